@@ -1,0 +1,88 @@
+using VellaRio.eMedDB;
+using System;
+using System.Linq;
+
+namespace VellaRio.eMedApp.Controls.Consult.Score
+{
+    /// <summary>
+    /// Reads a patient's latest lab results for a visit.
+    /// </summary>
+    public class ScoreLabHelper
+    {
+        /// <summary>
+        /// Returns 0 when the test code is not found, the patient has no test record of type 0, the
+        /// test is missing from that record, or the result text does not parse.
+        /// </summary>
+        private static double LoadLabTest(eMedDBContext emed, string labCode, long encounterId)
+        {
+            // Looks up the test only within the group whose Id is 1; if that group is missing, the
+            // next line throws on routineGroup.Id.
+            var routineGroup = emed.DB.LabTestGroupMasters.Where(i => i.Id == 1).FirstOrDefault();
+            var crpTest = emed.DB.LabTestMasters.Where(i => i.Code == labCode && i.LabtestGroupId == routineGroup.Id).FirstOrDefault();
+            if (crpTest != null)
+            {
+                // The visit must exist; otherwise FirstOrDefault gives null and reading P_id
+                // throws.
+                var pid = emed.DB.ConsultFiles.Where(i => i.Id == encounterId).FirstOrDefault().P_id;
+                int testType = 0;
+                // Takes the patient's most recent record of type 0 that is not deleted, by
+                // TestDate, not necessarily the record tied to this visit.
+                var patCinic = emed.DB.PatientTestClinics.Where(i => i.PatientId == pid && i.IsDeleted == false
+                && i.TestType == testType).OrderByDescending(x => x.TestDate).FirstOrDefault();
+                if (patCinic != null)
+                {
+                    var test = emed.DB.PatientTests.Where(i => i.PatientTestClinicId == patCinic.Id && i.TestMasterId == crpTest.Id).FirstOrDefault();
+                    if (test != null)
+                    {
+                        try
+                        {
+                            // Parses with the current culture, so a decimal point that does not
+                            // match it causes a parse failure and the method returns 0.
+                            double crp = double.Parse(test.ResultText);
+                            return crp;
+                        }
+                        catch (Exception)
+                        {
+                        }
+                    }
+                }
+            }
+            // A 0 here cannot be told apart from a real result of 0.
+            return 0;
+        }
+
+        public static double GetCRP(eMedDBContext emed, long encounterId)
+        {
+            double crp = LoadLabTest(emed, "CRP-N", encounterId);
+            return crp;
+        }
+
+        /// <summary>
+        /// Opens and disposes its own context for a single call.
+        /// </summary>
+        public static double GetCRP(long encounterId)
+        {
+            using (eMedDBContext emed = new eMedDBContext())
+            {
+                return GetCRP(emed, encounterId);
+            }
+        }
+
+        public static double GetESR(eMedDBContext emed, long encounterId)
+        {
+            double crp = LoadLabTest(emed, "ESRwes", encounterId);
+            return crp;
+        }
+
+        /// <summary>
+        /// Opens and disposes its own context for a single call.
+        /// </summary>
+        public static double GetESR(long encounterId)
+        {
+            using (eMedDBContext emed = new eMedDBContext())
+            {
+                return GetESR(emed, encounterId);
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+namespace VellaRio.eMedApp.Controls.Hospital
+{
+    /// <summary>
+    /// Callbacks a section implements so HospitalListCtr can fetch its items and start add or edit.
+    /// </summary>
+    public interface IHospitalListManager
+    {
+        void AddItem();
+        void EditItem(HospitalView view);
+        List<HospitalView> GetItems();
+    }
+    public interface IHospitalList
+    {
+        IHospitalListManager Manager { get; set; }
+        void ReloadList();
+    }
+}

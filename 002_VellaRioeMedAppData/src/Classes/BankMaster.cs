@@ -1,0 +1,34 @@
+using System;
+
+namespace VellaRio.eMedAppData.Classes
+{
+	
+	/// <summary>
+	/// Bank record with three address lines, a city reference and two phone numbers.
+	/// </summary>
+	[Serializable]
+	public class BankMaster : EMedBase 
+	{
+		public int Id { get; set; }
+		public string Code { get; set; }
+		public string Name { get; set; }
+		public string Add1 { get; set; }
+		public string Add2 { get; set; }
+		public string Add3 { get; set; }
+		public int CityId { get; set; }
+		public string PinCode { get; set; }
+		public string Tel1 { get; set; }
+		public string Tel2 { get; set; }
+
+        public override EMedBase GetNewInstance()
+        {
+            return new BankMaster();
+        }
+
+        public override string ToString()
+        {
+            return this.Name;
+        }
+
+    }
+}

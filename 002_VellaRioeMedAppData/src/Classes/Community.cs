@@ -1,0 +1,27 @@
+using System;
+using VellaRio.eMedAppData.Classes;
+
+
+namespace VellaRio.eMedAppData.Classes
+{
+	/// <summary>
+	/// Lookup entry with an integer Id and a Name.
+	/// </summary>
+	[Serializable()]
+	public class Community : EMedBase
+	{
+        public int Id { get; set; }
+        public string Name { get; set; }
+        public override EMedBase GetNewInstance()
+		{
+			return new Community();
+		}
+		/// <summary>
+		/// Returns Name, which may be null.
+		/// </summary>
+		public override string ToString()
+		{
+			return Name;
+		}
+    }
+}

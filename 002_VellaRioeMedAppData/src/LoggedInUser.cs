@@ -1,0 +1,11 @@
+namespace VellaRio.eMedAppData
+{
+    public class LoggedInUser
+    {
+        public LoggedInUser ()
+        {
+        }
+		
+            
+        }
+}

@@ -1,0 +1,209 @@
+using System.Data.Entity;
+
+namespace VellaRio.eMedDB.Model
+{
+    public class eMedEntities : DbContext
+    {
+        public eMedEntities(string connstring) : base(connstring)
+        {
+        }
+        public eMedEntities() : base("name=eMedEntities")
+        {
+        }
+
+        protected override void OnModelCreating(DbModelBuilder modelBuilder)
+        {
+            throw new System.Data.Entity.Infrastructure.UnintentionalCodeFirstException();
+        }
+
+        public DbSet<Address> Addresses { get; set; }
+        public DbSet<AgeMaster> AgeMasters { get; set; }
+        public DbSet<Alcohol> Alcohols { get; set; }
+        public DbSet<ApplicationLog> ApplicationLogs { get; set; }
+        public DbSet<AppointmentConfirmation> AppointmentConfirmations { get; set; }
+        public DbSet<AppointmentEntry> AppointmentEntries { get; set; }
+        public DbSet<APPOINTTYPEMAST> APPOINTTYPEMASTs { get; set; }
+        public DbSet<AptStatusMaster> AptStatusMasters { get; set; }
+        public DbSet<BankMaster> BankMasters { get; set; }
+        public DbSet<BloodGroup> BloodGroups { get; set; }
+        public DbSet<BodyTempratureMaster> BodyTempratureMasters { get; set; }
+        public DbSet<CityMaster> CityMasters { get; set; }
+        public DbSet<Clinicalsign> Clinicalsigns { get; set; }
+        public DbSet<ClinicalSignGr> ClinicalSignGrs { get; set; }
+        public DbSet<ClinicalSignMainGr> ClinicalSignMainGrs { get; set; }
+        public DbSet<ClubbingMaster> ClubbingMasters { get; set; }
+        public DbSet<Comment> Comments { get; set; }
+        public DbSet<CommonName> CommonNames { get; set; }
+        public DbSet<CommonNameImg> CommonNameImgs { get; set; }
+        public DbSet<CommonNameOth> CommonNameOths { get; set; }
+        public DbSet<Community> Communities { get; set; }
+        public DbSet<CompanyMaster> CompanyMasters { get; set; }
+        public DbSet<ConsultFile> ConsultFiles { get; set; }
+        public DbSet<ConsultRemark> ConsultRemarks { get; set; }
+        public DbSet<ConsultTypeMaster> ConsultTypeMasters { get; set; }
+        public DbSet<CoulterMain> CoulterMains { get; set; }
+        public DbSet<CoulterSetting> CoulterSettings { get; set; }
+        public DbSet<CounselMain> CounselMains { get; set; }
+        public DbSet<CounselSub> CounselSubs { get; set; }
+        public DbSet<Country> Countries { get; set; }
+        public DbSet<CyanosisMaster> CyanosisMasters { get; set; }
+        public DbSet<Deformity> Deformities { get; set; }
+        public DbSet<Diagnosis> Diagnoses { get; set; }
+        public DbSet<DiagnosisGroup> DiagnosisGroups { get; set; }
+        public DbSet<DiagnosissubGr> DiagnosissubGrs { get; set; }
+        public DbSet<DiagnosisSubsubGr> DiagnosisSubsubGrs { get; set; }
+        public DbSet<Diet> Diets { get; set; }
+        public DbSet<Disease> Diseases { get; set; }
+        public DbSet<Diseasetype> Diseasetypes { get; set; }
+        public DbSet<Drugfrequencyfile> Drugfrequencyfiles { get; set; }
+        public DbSet<DrugGenericMain> DrugGenericMains { get; set; }
+        public DbSet<DrugGroup> DrugGroups { get; set; }
+        public DbSet<DrugInteraction> DrugInteractions { get; set; }
+        public DbSet<DrugperfomaMain> DrugperfomaMains { get; set; }
+        public DbSet<DrugPerfomaRecommend> DrugPerfomaRecommends { get; set; }
+        public DbSet<Drugperfomasub> Drugperfomasubs { get; set; }
+        public DbSet<Drugsubfile> Drugsubfiles { get; set; }
+        public DbSet<EdemaMaster> EdemaMasters { get; set; }
+        public DbSet<Education> Educations { get; set; }
+        public DbSet<encounter> encounters { get; set; }
+        public DbSet<ExamList> ExamLists { get; set; }
+        public DbSet<ExamType> ExamTypes { get; set; }
+        public DbSet<Exercise> Exercises { get; set; }
+        public DbSet<Exercisetype> Exercisetypes { get; set; }
+        public DbSet<FacilityDefaultPhysician> FacilityDefaultPhysicians { get; set; }
+        public DbSet<FacilityMaster> FacilityMasters { get; set; }
+        public DbSet<FacilityPhysician> FacilityPhysicians { get; set; }
+        public DbSet<FormulationMaster> FormulationMasters { get; set; }
+        public DbSet<FrequencyMaster> FrequencyMasters { get; set; }
+        public DbSet<GeneralSetting> GeneralSettings { get; set; }
+        public DbSet<GenericMaster> GenericMasters { get; set; }
+        public DbSet<GenericSub> GenericSubs { get; set; }
+        public DbSet<GyncAmenorrheaMaster> GyncAmenorrheaMasters { get; set; }
+        public DbSet<GyncAmountMaster> GyncAmountMasters { get; set; }
+        public DbSet<GyncCycleLengthMaster> GyncCycleLengthMasters { get; set; }
+        public DbSet<GyncDysmenorrheaMaster> GyncDysmenorrheaMasters { get; set; }
+        public DbSet<GyncRegularityMaster> GyncRegularityMasters { get; set; }
+        public DbSet<Gynec> Gynecs { get; set; }
+        public DbSet<GynFlowMaster> GynFlowMasters { get; set; }
+        public DbSet<HeightUnitMaster> HeightUnitMasters { get; set; }
+        public DbSet<Holidaymaster> Holidaymasters { get; set; }
+        public DbSet<Hospital> Hospitals { get; set; }
+        public DbSet<HospitalBed> HospitalBeds { get; set; }
+        public DbSet<HospitalEncounter> HospitalEncounters { get; set; }
+        public DbSet<HospitalEncounterNote> HospitalEncounterNotes { get; set; }
+        public DbSet<HospitalFloor> HospitalFloors { get; set; }
+        public DbSet<HospitalNursingStation> HospitalNursingStations { get; set; }
+        public DbSet<HospitalPhysician> HospitalPhysicians { get; set; }
+        public DbSet<HospitalRoom> HospitalRooms { get; set; }
+        public DbSet<HospitalRoomBed> HospitalRoomBeds { get; set; }
+        public DbSet<HospitalRoomClass> HospitalRoomClasses { get; set; }
+        public DbSet<Hospitalsetting> Hospitalsettings { get; set; }
+        public DbSet<IcterusMaster> IcterusMasters { get; set; }
+        public DbSet<Imaging> Imagings { get; set; }
+        public DbSet<ImagingGroup> ImagingGroups { get; set; }
+        public DbSet<InsuranceCompanyMaster> InsuranceCompanyMasters { get; set; }
+        public DbSet<Invoice> Invoices { get; set; }
+        public DbSet<InvoiceItem> InvoiceItems { get; set; }
+        public DbSet<Joint> Joints { get; set; }
+        public DbSet<LabTestGroupMaster> LabTestGroupMasters { get; set; }
+        public DbSet<LabTestMaster> LabTestMasters { get; set; }
+        public DbSet<LabTestReport> LabTestReports { get; set; }
+        public DbSet<LocalityMaster> LocalityMasters { get; set; }
+        public DbSet<LymphadenopathyMaster> LymphadenopathyMasters { get; set; }
+        public DbSet<MaritalStatu> MaritalStatus { get; set; }
+        public DbSet<MedicalPractioner> MedicalPractioners { get; set; }
+        public DbSet<MuscleGroup> MuscleGroups { get; set; }
+        public DbSet<Muscle> Muscles { get; set; }
+        public DbSet<NormalRange> NormalRanges { get; set; }
+        public DbSet<Occupation> Occupations { get; set; }
+        public DbSet<OnsetMaster> OnsetMasters { get; set; }
+        public DbSet<PallorMaster> PallorMasters { get; set; }
+        public DbSet<PatientMaster> PatientMasters { get; set; }
+        public DbSet<PatientMedia> PatientMedias { get; set; }
+        public DbSet<PatientReport> PatientReports { get; set; }
+        public DbSet<PatientTest> PatientTests { get; set; }
+        public DbSet<PatientTestClinic> PatientTestClinics { get; set; }
+        public DbSet<PaymentReceipt> PaymentReceipts { get; set; }
+        public DbSet<PendingQuery> PendingQueries { get; set; }
+        public DbSet<Person> People { get; set; }
+        public DbSet<PersonContact> PersonContacts { get; set; }
+        public DbSet<Physician> Physicians { get; set; }
+        public DbSet<SyreToConfiguration> SyreToConfigurations { get; set; }
+        public DbSet<SyreToReport> SyreToReports { get; set; }
+        public DbSet<SyreToReportPreference> SyreToReportPreferences { get; set; }
+        public DbSet<SyreToRole> SyreToRoles { get; set; }
+        public DbSet<SyreToUser> SyreToUsers { get; set; }
+        public DbSet<SyreToUserPreference> SyreToUserPreferences { get; set; }
+        public DbSet<Recommendation> Recommendations { get; set; }
+        public DbSet<RecommendGrp> RecommendGrps { get; set; }
+        public DbSet<RelationMaster> RelationMasters { get; set; }
+        public DbSet<ReligionMaster> ReligionMasters { get; set; }
+        public DbSet<RemarkMaster> RemarkMasters { get; set; }
+        public DbSet<Routemaster> Routemasters { get; set; }
+        public DbSet<ScoreASDASCRP> ScoreASDASCRPs { get; set; }
+        public DbSet<ScoreASDASCRPQuestion> ScoreASDASCRPQuestions { get; set; }
+        public DbSet<ScoreASDASESR> ScoreASDASESRs { get; set; }
+        public DbSet<ScoreASDASESRQuestion> ScoreASDASESRQuestions { get; set; }
+        public DbSet<ScoreBASDAI> ScoreBASDAIs { get; set; }
+        public DbSet<ScoreBASDAIQuestion> ScoreBASDAIQuestions { get; set; }
+        public DbSet<ScoreBVA> ScoreBVAS { get; set; }
+        public DbSet<ScoreBVASItemDetail> ScoreBVASItemDetails { get; set; }
+        public DbSet<ScoreBVASOtherDetail> ScoreBVASOtherDetails { get; set; }
+        public DbSet<ScoreBVASSectionItem> ScoreBVASSectionItems { get; set; }
+        public DbSet<ScoreBVASSectionMaster> ScoreBVASSectionMasters { get; set; }
+        public DbSet<ScoreDAPSA> ScoreDAPSAs { get; set; }
+        public DbSet<ScoreDAPSAQuestion> ScoreDAPSAQuestions { get; set; }
+        public DbSet<ScoreDAPSASwollenJoint> ScoreDAPSASwollenJoints { get; set; }
+        public DbSet<ScoreDAPSATenderJoint> ScoreDAPSATenderJoints { get; set; }
+        public DbSet<ScoreDAS28> ScoreDAS28 { get; set; }
+        public DbSet<ScoreDas28Details> ScoreDas28Details { get; set; }
+        public DbSet<ScoreDas28Master> ScoreDas28Master { get; set; }
+        public DbSet<ScoreDiagnosi> ScoreDiagnosis { get; set; }
+        public DbSet<ScoreEncounterDetail> ScoreEncounterDetails { get; set; }
+        public DbSet<ScoreMain> ScoreMains { get; set; }
+        public DbSet<ScoreMMT> ScoreMMTs { get; set; }
+        public DbSet<ScoreMyositis> ScoreMyositis { get; set; }
+        public DbSet<ScoreMyositisDetail> ScoreMyositisDetails { get; set; }
+        public DbSet<ScorePASI> ScorePASIs { get; set; }
+        public DbSet<ScoreSclerosi> ScoreSclerosis { get; set; }
+        public DbSet<ScoreSclerosisDetail> ScoreSclerosisDetails { get; set; }
+        public DbSet<ScoreSclerosisMaster> ScoreSclerosisMasters { get; set; }
+        public DbSet<ScoreSection> ScoreSections { get; set; }
+        public DbSet<ScoreSectionEncounter> ScoreSectionEncounters { get; set; }
+        public DbSet<ScoreSectionItem> ScoreSectionItems { get; set; }
+        public DbSet<ScoreSledaiDetail> ScoreSledaiDetails { get; set; }
+        public DbSet<ScoreSledaiFile> ScoreSledaiFiles { get; set; }
+        public DbSet<ScoreSledaiMaster> ScoreSledaiMasters { get; set; }
+        public DbSet<SelfAssmt> SelfAssmts { get; set; }
+        public DbSet<sitemaster> sitemasters { get; set; }
+        public DbSet<SkeletalMain> SkeletalMains { get; set; }
+        public DbSet<SkeletalSub> SkeletalSubs { get; set; }
+        public DbSet<Smoking> Smokings { get; set; }
+        public DbSet<Speciality> Specialities { get; set; }
+        public DbSet<State> States { get; set; }
+        public DbSet<Suffix> Suffixes { get; set; }
+        public DbSet<Surgery> Surgeries { get; set; }
+        public DbSet<SurgeryGroup> SurgeryGroups { get; set; }
+        public DbSet<SurgerySubGroup> SurgerySubGroups { get; set; }
+        public DbSet<SurgerySubSubGroup> SurgerySubSubGroups { get; set; }
+        public DbSet<Symptom> Symptoms { get; set; }
+        public DbSet<SymptomGroup> SymptomGroups { get; set; }
+        public DbSet<Template> Templates { get; set; }
+        public DbSet<Titlemaster> Titlemasters { get; set; }
+        public DbSet<Tobacco> Tobacco { get; set; }
+        public DbSet<TODO> TODOes { get; set; }
+        public DbSet<TPAMaster> TPAMasters { get; set; }
+        public DbSet<Treatment> Treatments { get; set; }
+        public DbSet<TreatmentGroup> TreatmentGroups { get; set; }
+        public DbSet<UserRole> UserRoles { get; set; }
+        public DbSet<VisitConcept> VisitConcepts { get; set; }
+        public DbSet<WordTranslation> WordTranslations { get; set; }
+        public DbSet<SMSLog> SMSLogs { get; set; }
+        public DbSet<Drug> Drugs { get; set; }
+        public DbSet<CommonNameImgSub> CommonNameImgSubs { get; set; }
+        public DbSet<CommonNameOthSub> CommonNameOthSubs { get; set; }
+        public DbSet<CommonNameSub> CommonNameSubs { get; set; }
+        public DbSet<PatientStudy> PatientStudies { get; set; }
+        public DbSet<SyreToReportData> SyreToReportDatas { get; set; }
+    }
+}
