@@ -205,5 +205,8 @@ namespace VellaRio.eMedDB.Model
         public DbSet<CommonNameSub> CommonNameSubs { get; set; }
         public DbSet<PatientStudy> PatientStudies { get; set; }
         public DbSet<SyreToReportData> SyreToReportDatas { get; set; }
+        public DbSet<WardType> WardTypes { get; set; }
+        public DbSet<BedSiteType> BedSiteTypes { get; set; }
+        public DbSet<RoomClass> RoomClasses { get; set; }
     }
 }

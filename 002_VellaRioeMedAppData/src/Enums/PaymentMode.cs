@@ -11,6 +11,7 @@ namespace VellaRio.eMedAppData.Enums
         ONLINE = 3,
         PAYPAL = 4,
         CREDIT = 5,
-        DEBIT = 6
+        DEBIT = 6,
+        OTHER = 7
     }
 }

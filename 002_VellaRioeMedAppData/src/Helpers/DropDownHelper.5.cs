@@ -1,5 +1,4 @@
 using ComponentFactory.Krypton.Toolkit;
-using QuickMed;
 using VellaRio.eMedAppData.Classes;
 using System.Collections.Generic;
 using System.Linq;

@@ -5,6 +5,8 @@ using VellaRio.syreToServiceBroker;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using ConsultFile = VellaRio.eMedDB.Model.ConsultFile;
+using Gynec = VellaRio.eMedDB.Model.Gynec;
 
 namespace VellaRio.eMedAppData.Helpers
 {

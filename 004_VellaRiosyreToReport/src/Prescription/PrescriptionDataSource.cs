@@ -1,4 +1,3 @@
-using VellaRio.eMedAppData.CRUD;
 using VellaRio.eMedDB;
 using VellaRio.eMedDB.Model;
 using VellaRio.syreToReport.ReportSource;

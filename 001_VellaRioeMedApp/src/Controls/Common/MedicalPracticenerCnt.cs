@@ -8,6 +8,11 @@ using VellaRio.eMedAppData.Helpers;
 using VellaRio.eMedAppData.Enums;
 using VellaRio.eMedDB;
 using VellaRio.eMedDB.Model;
+using DBContext = VellaRio.eMedAppData.DBContext;
+using Address = VellaRio.eMedDB.Model.Address;
+using MedicalPractioner = VellaRio.eMedAppData.Classes.MedicalPractioner;
+using Speciality = VellaRio.eMedAppData.Classes.Speciality;
+using Titlemaster = VellaRio.eMedAppData.Classes.Titlemaster;
 
 
 namespace VellaRio.eMedApp.Controls.Common
@@ -42,7 +47,7 @@ namespace VellaRio.eMedApp.Controls.Common
             speciality.Id = "-1"; speciality.Name = "--select speciality--";
             m_speciallityDD.Items.Clear();
             m_speciallityDD.Items.Add(speciality);
-            helper.FillSpecialityType(m_speciallityDD, null, SpecialityType.MedicalPractitioner);
+            helper.FillSpecialityType(m_speciallityDD, null, SpecialityType.Other);
             m_speciallityDD.SelectedIndex = 0;
 
            

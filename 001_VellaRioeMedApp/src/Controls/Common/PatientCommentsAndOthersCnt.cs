@@ -121,9 +121,9 @@ namespace VellaRio.eMedApp.Controls.Common
             LoadInsCompany();
             LoadTPA();
             LoadPractitioner();
-            LoadComment(m_adminCB, CommentType.ADMINISTRATIVECOMMENT);
+            LoadComment(m_adminCB, CommentType.Administrative);
             LoadDrugComments();
-            LoadComment(m_medicalCB, CommentType.DISEASETREATMENTCOMMENT);
+            LoadComment(m_medicalCB, CommentType.Disease);
         }
 
         private void LoadDrugComments()

@@ -14,6 +14,11 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using DBContext = VellaRio.eMedAppData.DBContext;
+using FacilityMaster = VellaRio.eMedAppData.Classes.FacilityMaster;
+using Holidaymaster = VellaRio.eMedDB.Model.Holidaymaster;
+using PatientMaster = VellaRio.eMedAppData.Classes.PatientMaster;
+using SyreToConfiguration = VellaRio.eMedDB.Model.SyreToConfiguration;
 
 namespace VellaRio.eMedApp.Controls.Common
 {
@@ -65,7 +70,7 @@ namespace VellaRio.eMedApp.Controls.Common
             ColorCalendar();
         }
 
-        private AppointmentViewType _currView = AppointmentViewType.Daily;
+        private AppointmentViewType _currView = AppointmentViewType.DAILY;
         private string _appIdName = "Id";
         private DateTime _selectedDate = DateTime.Today;
 
@@ -482,7 +487,7 @@ namespace VellaRio.eMedApp.Controls.Common
             FacilityMaster lm = m_locDD.SelectedItem as FacilityMaster;
 
             string heading = selDate.ToString(dateFormat);
-            if (_currView == AppointmentViewType.Weekly)
+            if (_currView == AppointmentViewType.WEEKLY)
             {
                 heading = StartDate().ToString(dateFormat) + " to " + EndDate().ToString(dateFormat);
             }
@@ -502,7 +507,7 @@ namespace VellaRio.eMedApp.Controls.Common
         {
             DateTime date = Calendar.SelectedDate;
 
-            if (_currView == AppointmentViewType.Weekly)
+            if (_currView == AppointmentViewType.WEEKLY)
             {
                 // move it to sunday
                 date = date.AddDays((-1 * date.DayOfWeek.GetHashCode()));
@@ -517,7 +522,7 @@ namespace VellaRio.eMedApp.Controls.Common
         {
             DateTime date = Calendar.SelectedDate;
 
-            if (_currView == AppointmentViewType.Weekly)
+            if (_currView == AppointmentViewType.WEEKLY)
             {
                 // move it to saturday
                 date = date.AddDays((6 - date.DayOfWeek.GetHashCode()));
@@ -615,7 +620,7 @@ namespace VellaRio.eMedApp.Controls.Common
             DataTable data = DBContext.RunQuery(query);
             // check if all slots are filled
 
-            if (_currView == AppointmentViewType.Daily)
+            if (_currView == AppointmentViewType.DAILY)
             {
 
                 // Only the Daily view is filled out with empty slots. Weekly view shows booked
@@ -908,12 +913,12 @@ namespace VellaRio.eMedApp.Controls.Common
         #region Events
         void HandleDailyViewClick(object sender, EventArgs e)
         {
-            _currView = AppointmentViewType.Daily;
+            _currView = AppointmentViewType.DAILY;
             LoadAppointment();
         }
         void HandleWeeklyViewClick(object sender, EventArgs e)
         {
-            _currView = AppointmentViewType.Weekly;
+            _currView = AppointmentViewType.WEEKLY;
             LoadAppointment();
         }
         void HandleLocationChanged(object sender, EventArgs e)
@@ -1129,7 +1134,7 @@ namespace VellaRio.eMedApp.Controls.Common
         }
         void HandleTransferCliclk(object sender, EventArgs e)
         {
-            ChangeStatus(AppointmetStatus.Transferred);
+            ChangeStatus(AppointmetStatus.Transfer);
         }
 
 

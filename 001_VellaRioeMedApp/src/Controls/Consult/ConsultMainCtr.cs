@@ -12,6 +12,7 @@ using VellaRio.eMedAppData.Classes;
 using VellaRio.eMedAppData.Helpers;
 using VellaRio.eMedAppData.Interfaces;
 using VellaRio.eMedDB;
+using DBContext = VellaRio.eMedAppData.DBContext;
 
 namespace VellaRio.eMedApp.Controls.Consult
 {
@@ -70,7 +71,7 @@ namespace VellaRio.eMedApp.Controls.Consult
             }
             else if (pats.Rows.Count > 1)
             {
-                var patFrm = new Forms.Others.PatientSearchFrm();
+                var patFrm = new eMedApp.Forms.Others.PatientSearchFrm();
                 patFrm.SetSearchResult(pats,criteria);
                 if (patFrm.ShowDialog() == DialogResult.OK)
                 {

@@ -5,6 +5,7 @@ using VellaRio.eMedAppData;
 using VellaRio.eMedDB.Model;
 using System.Linq.Expressions;
 using VellaRio.eMedAppData.Enums;
+using DBContext = VellaRio.eMedAppData.DBContext;
 
 namespace VellaRio.eMedApp.Controls.Consult
 {

@@ -127,16 +127,16 @@ namespace VellaRio.eMedApp.Controls.Consult
                     var child_reco = (from i in Db.DrugPerfomaRecommends where i.Drugperfoma_id == id orderby i.drugRecommend_dispord select i).ToList();
                     // Note numbering continues after the InstructionDT rows already on the visit
                     // and advances locally for each note, in template display order.
-                    int recono = (from i in Db.VisitConcepts where i.Consult_id == consultId && i.Other_type == VisitConceptType.InstructionDT.ToString() select i).Count();
+                    int recono = (from i in Db.VisitConcepts where i.Consult_id == consultId && i.Other_type == VisitConceptType.Recommendation.ToString() select i).Count();
                     foreach (DrugPerfomaRecommend reco in child_reco)
                     {
                         long recoid = reco.drugrecommend_id;
-                        VisitConcept recoVC = (from i in Db.VisitConcepts where i.Consult_id == consultId && i.Other_type == VisitConceptType.InstructionDT.ToString() && i.Other_id == recoid select i).FirstOrDefault();
+                        VisitConcept recoVC = (from i in Db.VisitConcepts where i.Consult_id == consultId && i.Other_type == VisitConceptType.Recommendation.ToString() && i.Other_id == recoid select i).FirstOrDefault();
                         if (recoVC != null) { continue; }
 
                         recoVC = new VisitConcept();
 
-                        recoVC.Other_type = VisitConceptType.InstructionDT.ToString();
+                        recoVC.Other_type = VisitConceptType.Recommendation.ToString();
                         recoVC.Consult_id = consultId;
                         recoVC.Other_id = recoid;
                         recoVC.Other_remark = reco.drugRecommend_remark;
@@ -204,7 +204,7 @@ namespace VellaRio.eMedApp.Controls.Consult
         private void HandleLastEncounterClick(object sender, EventArgs e)
         {
             String prevConsultId = PreviousConsultFile.Id.ToString();
-            string strSQL = GetMedicationSQL(prevConsultId, VisitConceptType.RxDispense.ToString());
+            string strSQL = GetMedicationSQL(prevConsultId, VisitConceptType.Drug_Prescription.ToString());
             var ed = new GridDialog(PreviousConsultFile.Id, long.Parse(ConsultFile.Id));
             ed.IsPrevEncounter = (prevConsultId != ConsultFile.Id);
             ed.Text = "Medication Details";
@@ -257,7 +257,7 @@ namespace VellaRio.eMedApp.Controls.Consult
         /// </summary>
         protected virtual string GetOtherType
         {
-            get { return VisitConceptType.RxNew.ToString(); }
+            get { return VisitConceptType.Medication.ToString(); }
         }
         /// <summary>
         /// OtherType must be set before base.Init and LoadMedication, because the query filters by
@@ -267,7 +267,7 @@ namespace VellaRio.eMedApp.Controls.Consult
         {
             OtherType = GetOtherType;
             _opts.OtherType = OtherType;
-            if (_opts.OtherType == VisitConceptType.RxNew.ToString())
+            if (_opts.OtherType == VisitConceptType.Medication.ToString())
             {
                 _opts.Visible = false;
             }

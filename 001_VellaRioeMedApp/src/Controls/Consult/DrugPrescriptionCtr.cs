@@ -15,7 +15,7 @@ namespace VellaRio.eMedApp.Controls.Consult
         public DrugPrescriptionCtr()
         {
             InitializeComponent();
-            OtherType = VisitConceptType.DrugPrescritpion.ToString();
+            OtherType = VisitConceptType.Drug_Prescription.ToString();
             OptionAddButton.Text = "Add Drug";
             RecordHeader = "Prescription Information";
             Performa.Visible = true;
@@ -28,7 +28,7 @@ namespace VellaRio.eMedApp.Controls.Consult
         {
             get
             {
-                return VisitConceptType.DrugPrescritpion.ToString();
+                return VisitConceptType.Drug_Prescription.ToString();
             }
         } 
         protected override void Dispose(bool disposing)

@@ -6,13 +6,10 @@ using ComponentFactory.Krypton.Toolkit;
 using VellaRio.eMedAppData.Interfaces;
 using VellaRio.eMedDB.Model;
 using VellaRio.eMedApp.Forms.Others;
-using VellaRio.eMedApp.Classes;
 using VellaRio.eMedAppData.Enums;
-using VellaRio.eMedAppData.Objects;
 using VellaRio.eMedAppData.Helpers;
 using VellaRio.eMedApp.Forms.Master;
 using DevExpress.XtraGrid.Views.Grid;
-using VellaRio.eMedAppData.MasterDataProviders;
 
 namespace VellaRio.eMedApp.Controls.Consult
 {

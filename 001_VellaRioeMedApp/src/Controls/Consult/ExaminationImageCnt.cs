@@ -76,7 +76,7 @@ namespace VellaRio.eMedApp.Controls.Consult
             m_nameTB.Text=_currentMedia.Name;
             m_descriptTB.Text = _currentMedia.Description;
             MediaType mt = MediaTypeFromHashCode(_currentMedia.MediaType);
-            if(mt==MediaType.DocumentPDF)
+            if(mt==MediaType.Document)
             {
                 m_docRB.Checked = true;
             }
@@ -100,7 +100,7 @@ namespace VellaRio.eMedApp.Controls.Consult
         {
             if (MediaType.Image.GetHashCode() == code) return MediaType.Image;
             else if (MediaType.Audio.GetHashCode() == code) return MediaType.Audio;
-            else if (MediaType.DocumentPDF.GetHashCode() == code) return MediaType.DocumentPDF;
+            else if (MediaType.Document.GetHashCode() == code) return MediaType.Document;
             throw new Exception("Invalid media type");
         }
         public void Init()
@@ -173,7 +173,7 @@ namespace VellaRio.eMedApp.Controls.Consult
             {
                 if(m_imageRB.Checked)return MediaType.Image;
                 else if(m_audioRB.Checked)return MediaType.Audio;
-                else if(m_docRB.Checked)return MediaType.DocumentPDF;
+                else if(m_docRB.Checked)return MediaType.Document;
                 // When no type is checked, the panel treats the file as an image.
                 return MediaType.Image;
             }

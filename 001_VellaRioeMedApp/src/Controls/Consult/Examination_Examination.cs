@@ -17,6 +17,8 @@ using VellaRio.eMedAppData;
 using VellaRio.eMedApp.Controls.Common;
 using ExamType = VellaRio.eMedAppData.Classes.ExamType;
 using ExamList = VellaRio.eMedAppData.Classes.ExamList;
+using SkeletalMain = VellaRio.eMedDB.Model.SkeletalMain;
+using SkeletalSub = VellaRio.eMedDB.Model.SkeletalSub;
 
 namespace VellaRio.eMedApp.Controls.Consult
 {
@@ -470,7 +472,7 @@ namespace VellaRio.eMedApp.Controls.Consult
         }
         private void OpenViewDetails(string encounterId)
         {
-                Forms.Others.SkeletalViewFrm f = new Forms.Others.SkeletalViewFrm();
+                eMedApp.Forms.Others.SkeletalViewFrm f = new eMedApp.Forms.Others.SkeletalViewFrm();
                 f.ViewControl.VisitId = long.Parse(encounterId);
                 // Selection and copying are offered only for a visit other than the current
                 // consult.
@@ -494,7 +496,7 @@ namespace VellaRio.eMedApp.Controls.Consult
         /// visitId. A joint that already has a row in visitId is skipped, so current findings are
         /// never overwritten. Only SkeletalMain is copied; movement data in SkeletalSub is not.
         /// </summary>
-        private bool HandleOnGridOkClick(Forms.Others.GridDialog gd, List<string> slelectedId, long visitId)
+        private bool HandleOnGridOkClick(eMedApp.Forms.Others.GridDialog gd, List<string> slelectedId, long visitId)
         {
             try
             {
@@ -822,7 +824,7 @@ namespace VellaRio.eMedApp.Controls.Consult
             this.GroupHeader = "Skeletal";
             this.RecordHeader = "";
             this.AddendumHeader = "Also observed";
-            this.OtherType = VisitConceptType.OTHEREBs.ToString();
+            this.OtherType = VisitConceptType.Examination.ToString();
             // Runs before PopulateGroup and ShowExamination, which read ConsultFile and the tree.
             base.Init();
          

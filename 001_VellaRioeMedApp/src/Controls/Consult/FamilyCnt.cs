@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using VellaRio.eMedAppData;
 using ComponentFactory.Krypton.Toolkit;
 using VellaRio.eMedAppData.Enums;
-using VellaRio.eMedAppData.Forms;
 using VellaRio.eMedAppData.Helpers;
 using VellaRio.eMedAppData.Interfaces;
 using VellaRio.eMedApp.Forms.Others;
@@ -50,7 +49,7 @@ namespace VellaRio.eMedApp.Controls.Consult
         public void Init()
         {
             HeaderGroup.Visible = false;
-            OtherType = VisitConceptType.FAMILY.ToString();
+            OtherType = VisitConceptType.Family.ToString();
             RecordHeader = "Family Information";
             OptionPanel.Visible = true;
             OptionAddButton.Visible = true;
@@ -72,7 +71,7 @@ namespace VellaRio.eMedApp.Controls.Consult
             qry += " LEFT JOIN AgeMaster as am on am.Id=vc.Other_Field2";
             // Only this consult's rows, filtered by the same FAMILY type name that Init assigns to
             // OtherType.
-            qry += " WHERE vc.Consult_Id=" + ConsultFile.Id + " AND Other_Type='" + VisitConceptType.FAMILY+ "'";
+            qry += " WHERE vc.Consult_Id=" + ConsultFile.Id + " AND Other_Type='" + VisitConceptType.Family+ "'";
 
             eMedGrid.DataGridView.DataSource = DBContext.RunQuery(qry);
             List<string> hideCols = new List<string>();

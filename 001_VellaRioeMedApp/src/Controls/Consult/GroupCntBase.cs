@@ -1,6 +1,5 @@
 using ComponentFactory.Krypton.Toolkit;
 using DevExpress.XtraGrid.Columns;
-using VellaRio.eMedApp.Classes.Enums;
 using VellaRio.eMedAppData;
 using VellaRio.eMedAppData.Classes;
 using VellaRio.eMedAppData.Helpers;

@@ -91,7 +91,7 @@ namespace VellaRio.eMedApp.Controls.Consult
 
         public void Init()
         {
-            this.PatientTestType = PatientTestType.Imaging;
+            this.PatientTestType = PatientTestType.ImageTest;
             this.PatientClinicGrid.AddCount = false;
 
             this.PatientClinicGrid.HeaderText = "Imaging Investigations";
@@ -262,7 +262,7 @@ namespace VellaRio.eMedApp.Controls.Consult
             PatientTestEntryGrid.DataGridView.Columns[ResultColName].Width = 200;
             PatientTestEntryGrid.DataGridView.Columns["R_Remark"].MinimumWidth = 200;
             PatientTestEntryGrid.DataGridView.Columns["L_Remark"].MinimumWidth = 200;
-            if (this.PatientTestType == PatientTestType.Others)
+            if (this.PatientTestType == PatientTestType.OtherTest)
             {
                 PatientTestEntryGrid.DataGridView.Columns["R_Remark"].Visible = false;
                 PatientTestEntryGrid.DataGridView.Columns["L_Remark"].Visible = false;
@@ -301,7 +301,7 @@ namespace VellaRio.eMedApp.Controls.Consult
 
             GridDialog _gridDialog = new GridDialog();
             _gridDialog.IsPrevEncounter = false;
-            _gridDialog.Text = this.PatientTestType == PatientTestType.Imaging ? "Imaging Tests" : "Other Tests";
+            _gridDialog.Text = this.PatientTestType == PatientTestType.ImageTest ? "Imaging Tests" : "Other Tests";
             _gridDialog.KeyColName = "Id";
             _gridDialog.EMedGrid.NeedsHeader = true;
             _gridDialog.EMedGrid.HeaderText = "No of Tests :";

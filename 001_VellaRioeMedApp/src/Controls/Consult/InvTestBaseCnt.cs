@@ -25,7 +25,7 @@ namespace VellaRio.eMedApp.Controls.Consult
     {
         #region Data memmbers
         private PatientMaster _patMaster;
-        private PatientTestType _testType = PatientTestType.Other;
+        private PatientTestType _testType = PatientTestType.OtherTest;
         #endregion Data memmbers
 
         private eMedGrid m_labtestGrid;
@@ -537,7 +537,7 @@ namespace VellaRio.eMedApp.Controls.Consult
         public new void Init()
         {
             // The type must be set before LoadData, since the query filters on it.
-            base.PatientTestType = PatientTestType.Other;
+            base.PatientTestType = PatientTestType.OtherTest;
             PatientClinicGrid.HeaderText = "Other Test Information : ";
             PatientTestEntryGrid.HeaderText = "Other Test Result : ";
             GroupHeader = "Other Group Data";

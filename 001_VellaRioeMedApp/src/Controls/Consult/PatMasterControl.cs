@@ -794,7 +794,7 @@ namespace VellaRio.eMedApp.Controls.Consult
         {
             try
             {
-                using (Forms.WebCam.WebCamCapture cp = new Forms.WebCam.WebCamCapture())
+                using (eMedApp.Forms.WebCam.WebCamCapture cp = new eMedApp.Forms.WebCam.WebCamCapture())
                 {
                     cp.Text = "Capture Patient's Image";
                     if (cp.ShowDialog() == System.Windows.Forms.DialogResult.OK)

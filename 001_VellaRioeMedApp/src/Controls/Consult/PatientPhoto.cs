@@ -185,7 +185,7 @@ namespace VellaRio.eMedApp.Controls.Consult
             // its stored OriginalFileName.
             if (dt.Rows.Count == 0)
             {
-                media.MediaType = (int)MediaType.Photo;
+                media.MediaType = (int)MediaType.Image;
                 media.OriginalFileName = System.IO.Path.GetFileName(fileName);
                 media.PatientId = this.PatientId;
                 media.CreateDate = DateTime.Now;

@@ -13,6 +13,10 @@ using VellaRio.eMedAppData;
 using VellaRio.eMedAppData.Classes;
 using VellaRio.eMedApp.Forms.Splash;
 using VellaRio.eMedApp.Controls.Common;
+using DBContext = VellaRio.eMedAppData.DBContext;
+using AppointmentEntry = VellaRio.eMedDB.Model.AppointmentEntry;
+using ConsultFile = VellaRio.eMedDB.Model.ConsultFile;
+using SyreToUser = VellaRio.eMedDB.Model.SyreToUser;
 
 namespace VellaRio.eMedApp.Controls.Consult
 {

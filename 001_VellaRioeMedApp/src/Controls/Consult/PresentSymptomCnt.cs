@@ -12,6 +12,7 @@ using VellaRio.eMedAppData.Enums;
 using VellaRio.eMedAppData.Helpers;
 using VellaRio.eMedAppData.Interfaces;
 using VellaRio.eMedDB;
+using DBContext = VellaRio.eMedAppData.DBContext;
 
 namespace VellaRio.eMedApp.Controls.Consult;
 
@@ -152,7 +153,7 @@ public class PresentSymptomCnt : GroupCntBase, IeMedControl
             return;
         // OtherType must be set before anything reads Concepts, because every concept filter and
         // insert compares against it.
-        OtherType = VisitConceptType.Symptoms.ToString();
+        OtherType = VisitConceptType.Symptom.ToString();
 
         GroupHeader = "Symptom Group";
         RecordHeader = "Symptom Information";

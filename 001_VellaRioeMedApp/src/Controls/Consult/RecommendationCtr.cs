@@ -34,7 +34,7 @@ namespace VellaRio.eMedApp.Controls.Consult
             string sql = "select vc.Id,vc.Other_remark as [Recommendation], r.Id as RecoId FROM VisitConcepts as vc ";
             sql += " left JOIN Recommendations as r on r.Id =vc.Other_Id ";
             sql += " WHERE vc.Consult_Id=" + ConsultFile.Id;
-            sql += " AND vc.Other_Type='" + VisitConceptType.Recommendations.ToString() + "'";
+            sql += " AND vc.Other_Type='" + VisitConceptType.Recommendation.ToString() + "'";
             sql += " order by vc.other_no ";
 
             _reccoData = DBContext.RunQuery(sql);
@@ -120,7 +120,7 @@ namespace VellaRio.eMedApp.Controls.Consult
                                 ob.Consult_id = ConsultFile.Id;
                                 ob.Other_id = id;
                                 ob.Other_no = curCnt++;
-                                ob.Other_type = VisitConceptType.Recommendations.ToString();
+                                ob.Other_type = VisitConceptType.Recommendation.ToString();
                                 ob.Other_remark = dt.Rows[0]["Description"].ToString();
 
                                 db.ExecuteInsert(ob.GetInsertString());
@@ -132,7 +132,7 @@ namespace VellaRio.eMedApp.Controls.Consult
                             VisitConcepts ob = new VisitConcepts();
                             ob.Consult_id = ConsultFile.Id;
                             ob.Other_id = "0";
-                            ob.Other_type = VisitConceptType.Recommendations.ToString();
+                            ob.Other_type = VisitConceptType.Recommendation.ToString();
                             ob.Other_remark = dlg.FreeTextRecco;
                             ob.Other_no = curCnt++;
 
@@ -172,7 +172,7 @@ namespace VellaRio.eMedApp.Controls.Consult
 				if (MessageBox.Show("Are you sure you want to delete all records?", "Confirm delete all", MessageBoxButtons.YesNo) == DialogResult.No)
 					return;
 
-				string sql = "delete from visitconcepts where Other_type='" + VisitConceptType.Recommendations.ToString() + "' AND Consult_Id=" + ConsultFile.Id;
+				string sql = "delete from visitconcepts where Other_type='" + VisitConceptType.Recommendation.ToString() + "' AND Consult_Id=" + ConsultFile.Id;
 				DBContext.RunQuery(sql);
 				Init();
 			}
@@ -272,7 +272,7 @@ namespace VellaRio.eMedApp.Controls.Consult
                 string sql = "select cast(0 as bit) as 'select', vc.Id,vc.Other_remark as [Recommendation], r.Id as RecoId FROM VisitConcepts as vc ";
                 sql += " left JOIN Recommendations as r on r.Id =vc.Other_Id ";
                 sql += " WHERE vc.Consult_Id=" + PreviousConsultFile.Id.ToString();
-                sql += " AND vc.Other_Type='" + VisitConceptType.Recommendations.ToString() + "'";
+                sql += " AND vc.Other_Type='" + VisitConceptType.Recommendation.ToString() + "'";
                 sql += " order by vc.other_no ";
 
                 var gd = new GridDialog(PreviousConsultFile.Id, long.Parse(ConsultFile.Id));

@@ -46,7 +46,7 @@ namespace VellaRio.eMedApp.Controls.Consult
 
         private void HandleOnCellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (ConceptType!= VisitConceptType.Profile) return;
+            if (ConceptType!= VisitConceptType.Requisition_LabTest) return;
             try
             {
                 var id = this.eMedGrid1.DataGridView.Rows[e.RowIndex].Cells["id"].Value.ToString();
@@ -133,14 +133,14 @@ namespace VellaRio.eMedApp.Controls.Consult
         {
             var sql = "";
 
-            if (this.ConceptType == VisitConceptType.Profile)
+            if (this.ConceptType == VisitConceptType.Requisition_LabTest)
             {
                 sql += "select gr.Id as GroupId, vc.Id,ltrim(rtrim(gr.Name)) as [Group], ltrim(rtrim(test.labtest_commonname)) as Profile from visitconcepts as vc";
                 sql += " INNER JOIN commonname as test on test.commonname_id=vc.Other_Id";
                 sql += " INNER JOIN LabTestGroupMaster as gr on gr.Id=test.labgroupid ";
                 
             }
-            else if( this.ConceptType == VisitConceptType.Imaging || this.ConceptType == VisitConceptType.Others)
+            else if( this.ConceptType == VisitConceptType.Requisition_ImageTest || this.ConceptType == VisitConceptType.Requisition_OtherTest)
             {
                 sql += "select gr.Id as GroupId, vc.Id,ltrim(rtrim(gr.Name)) as [Group], ltrim(rtrim(test.Name)) as [TestName], vc.Other_remark as Remarks from visitconcepts as vc";
                 sql += " INNER JOIN Imaging as test on test.id=vc.Other_Id";
@@ -205,7 +205,7 @@ namespace VellaRio.eMedApp.Controls.Consult
             if (String.IsNullOrEmpty(id)) return;
             var sql = "";
 
-            if (ConceptType == VisitConceptType.Profile)
+            if (ConceptType == VisitConceptType.Requisition_LabTest)
             {
                 sql = "select  cn.[commonname_id] as Id, vc.Id as ConceptId,case when vc.Other_Id=cn.[commonname_id] then cast(1 as bit) else cast(0 as bit) end AS ' ', cn.labtest_commonName as Name from commonname as cn ";
                 sql += "LEFT JOIN VISITCONCEPTS as vc on vc.Other_Id=cn.[commonname_id] and vc.consult_Id=" + ConsultFile.Id;
@@ -215,7 +215,7 @@ namespace VellaRio.eMedApp.Controls.Consult
 
                 eMedGrid1.HeaderText = "Profiles/Tests - "+name.Trim();
             }
-            else if (ConceptType == VisitConceptType.Imaging || ConceptType == VisitConceptType.Others)
+            else if (ConceptType == VisitConceptType.Requisition_ImageTest || ConceptType == VisitConceptType.Requisition_OtherTest)
             {
 
                 sql = " select lm.Id,vc.Id as ConceptId, case when vc.Other_Id=lm.Id then cast(1 as bit) else cast(0 as bit) end AS ' ', ltrim(rtrim(lm.Name)) as Name, vc.other_remark as Remarks  from Imaging as lm ";
@@ -225,7 +225,7 @@ namespace VellaRio.eMedApp.Controls.Consult
 
                 eMedGrid1.HeaderText = "Imaging Tests - " + name.Trim();
 
-                if (this.ConceptType == VisitConceptType.Others)
+                if (this.ConceptType == VisitConceptType.Requisition_OtherTest)
                 {
                     eMedGrid1.HeaderText = "Other Tests - " + name.Trim();
                 }
@@ -235,7 +235,7 @@ namespace VellaRio.eMedApp.Controls.Consult
             this.eMedGrid1.DataGridView.Columns[_checkIndex].Width = 30;
             this.eMedGrid1.DataGridView.Columns["Name"].ReadOnly = true;
 
-            if (ConceptType == VisitConceptType.Imaging || ConceptType == VisitConceptType.Others)
+            if (ConceptType == VisitConceptType.Requisition_ImageTest || ConceptType == VisitConceptType.Requisition_OtherTest)
             {
                 this.eMedGrid1.DataGridView.Columns["Name"].Width = 200;
             }
@@ -248,7 +248,7 @@ namespace VellaRio.eMedApp.Controls.Consult
             eMedGrid1.SetInvisibleCols(invisibleList);
             this.HandleGroupColor(node);
 
-            if (this.eMedGrid1.DataGridView.Rows.Count > 0 && ConceptType == VisitConceptType.Profile)
+            if (this.eMedGrid1.DataGridView.Rows.Count > 0 && ConceptType == VisitConceptType.Requisition_LabTest)
             {
                 var profileId = this.eMedGrid1.DataGridView.Rows[0].Cells["id"].Value.ToString();
                 var profilename = this.eMedGrid1.DataGridView.Rows[0].Cells["name"].Value.ToString();
@@ -277,7 +277,7 @@ namespace VellaRio.eMedApp.Controls.Consult
         protected void HandleGroupColor(TreeNode node)
         {
             var sql = "select vc.Id from  VisitConcepts as vc ";
-            if (ConceptType == VisitConceptType.Profile)
+            if (ConceptType == VisitConceptType.Requisition_LabTest)
             {
                 sql += " Inner join commonname as lm on lm.commonname_id =vc.Other_Id AND lm.labgroupid=" + node.Tag.ToString();
             }
@@ -300,7 +300,7 @@ namespace VellaRio.eMedApp.Controls.Consult
             var dataTable = new DataTable();
 
 
-            if (ConceptType == VisitConceptType.Imaging)
+            if (ConceptType == VisitConceptType.Requisition_ImageTest)
             {
                 sql = "select id,Name from imaginggroup WHERE I_O='I' order by DisplayOrder ";
                 m_groupHeader.Text = "Group";
@@ -312,7 +312,7 @@ namespace VellaRio.eMedApp.Controls.Consult
                 dataTable = _imgGroup;
 
             }
-            else if (ConceptType == VisitConceptType.Others)
+            else if (ConceptType == VisitConceptType.Requisition_OtherTest)
             {
                 sql = "select id,Name from imaginggroup WHERE I_O='O' order by DisplayOrder ";
                 m_groupHeader.Text = "Group";

@@ -35,7 +35,7 @@ namespace VellaRio.eMedApp.Controls.Consult
         public void Init()
         {
             // Set before base.Init so the Rad type is in place when it runs.
-            ConceptType = VisitConceptType.Rad;
+            ConceptType = VisitConceptType.Requisition_ImageTest;
             base.Init();
         }
        
@@ -205,7 +205,7 @@ namespace VellaRio.eMedApp.Controls.Consult
         }
         public void Init()
         {
-            ConceptType = VisitConceptType.Lab;
+            ConceptType = VisitConceptType.Requisition_LabTest;
             base.Init();
         }
         /// <summary>
@@ -230,7 +230,7 @@ namespace VellaRio.eMedApp.Controls.Consult
 
             EmedGrid1.HeaderText = "Laboratory Tests ( " + name.Trim() + " ) : ";
             string sql = "";
-            if (ConceptType == VisitConceptType.Lab)
+            if (ConceptType == VisitConceptType.Requisition_LabTest)
             {
                 // The LEFT JOIN keeps every test of the group. The ' ' bit is 1 only where a
                 // concept row exists for this consult and type. For example, a group of 3 tests

@@ -19,7 +19,7 @@ namespace VellaRio.eMedApp.Controls.Consult
         public void Init()
         {
             // Set before base.Init so the Other type is in place when it runs.
-            ConceptType = VisitConceptType.Other;
+            ConceptType = VisitConceptType.Requisition_OtherTest;
             base.Init();
         }
         #region Component Designer generated code

@@ -6,11 +6,8 @@ using VellaRio.eMedAppData.Enums;
 using VellaRio.eMedAppData.Classes;
 using VellaRio.eMedAppData.Interfaces;
 using VellaRio.eMedAppData.Helpers;
-using VellaRio.eMedApp.Forms.Consult;
 using VellaRio.eMedApp.Controls.Common;
-using VellaRio.eMedAppData.Common;
 using ComponentFactory.Krypton.Toolkit;
-using VellaRio.eMedApp.Properties;
 
 namespace VellaRio.eMedApp.Controls.Consult
 {

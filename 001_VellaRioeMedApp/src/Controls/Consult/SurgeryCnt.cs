@@ -7,7 +7,6 @@ using VellaRio.eMedAppData.Interfaces;
 using VellaRio.eMedAppData.Helpers;
 using VellaRio.eMedApp.Forms.Others;
 using VellaRio.eMedApp.Controls.Common;
-using VellaRio.eMedAppData.Common;
 using System.Data;
 using VellaRio.eMedApp.Forms.Consult;
 using System.Linq;
@@ -50,7 +49,7 @@ namespace VellaRio.eMedApp.Controls.Consult
             }
             GroupHeader = "Surgery Group";
             RecordHeader = "Surgery Information";
-            OtherType = VisitConceptType.OptSurgery.ToString();
+            OtherType = VisitConceptType.Surgery.ToString();
             base.Init();
 
             // bind the column headers
@@ -88,7 +87,7 @@ namespace VellaRio.eMedApp.Controls.Consult
         {
             SurgerySubSubGroup grp = node.Tag as SurgerySubSubGroup;
             List<Surgery> surgeries = _surgery.Where(s => s.SurgerySubSubGroupId == grp.Id).ToList();
-            List<VisitConcepts> list = Concepts.Where(c => c.Other_type == VisitConceptType.OptSurgery.ToString()).ToList();
+            List<VisitConcepts> list = Concepts.Where(c => c.Other_type == VisitConceptType.Surgery.ToString()).ToList();
             bool isHit = false;
             foreach (Surgery sur in surgeries)
             {
@@ -159,7 +158,7 @@ namespace VellaRio.eMedApp.Controls.Consult
             try
             {
                 List<Surgery> surgeries = _surgery.Where(s => s.SurgerySubSubGroupId == grp.Id).ToList();
-                List<VisitConcepts> list = Concepts.Where(c => c.Other_type == VisitConceptType.OptSurgery.ToString()).ToList();
+                List<VisitConcepts> list = Concepts.Where(c => c.Other_type == VisitConceptType.Surgery.ToString()).ToList();
 
                 foreach (Surgery sm in surgeries)
                 {

@@ -182,7 +182,7 @@ namespace VellaRio.eMedApp.Controls.Consult
         {
             GroupHeader = "System";
             RecordHeader = "Systemic Examination";
-            OtherType = VisitConceptType.systemic.ToString();
+            OtherType = VisitConceptType.Systemic.ToString();
             base.Init();
             ConceptTable.Columns.Add("Id");
             ConceptTable.Columns.Add("ConceptId");

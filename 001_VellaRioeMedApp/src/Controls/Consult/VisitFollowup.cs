@@ -58,7 +58,7 @@ namespace VellaRio.eMedApp.Controls.Consult
 
                 long consultId = long.Parse(ConsultFile.Id);
                 long facilityId = long.Parse(ConsultFile.FacilityId);
-                string othertype = VisitConceptType.Prescription.ToString();
+                string othertype = VisitConceptType.Drug_Prescription.ToString();
                 var precriptions = eMedEntities.VisitConcepts.Where(x => x.Other_type == othertype && x.Consult_id == consultId)
                                 .OrderByDescending(x => x.Other_Todate).ToList();
                 // The list is sorted newest end date first, so element 0 holds the latest

@@ -1,8 +1,10 @@
+using System;
 using System.Collections.Generic;
 
 namespace VellaRio.eMedApp.Controls.Hospital
 {
     /// <summary>
+    /// IHospitalList shows a titled list; IHospitalListManager supplies, adds and edits its items.
     /// Callbacks a section implements so HospitalListCtr can fetch its items and start add or edit.
     /// </summary>
     public interface IHospitalListManager
@@ -15,5 +17,7 @@ namespace VellaRio.eMedApp.Controls.Hospital
     {
         IHospitalListManager Manager { get; set; }
         void ReloadList();
+
+        String Header { get; set; }
     }
 }

@@ -134,7 +134,7 @@ namespace VellaRio.eMedApp.Controls.Invoice
                     invoiceItem.UpdateDate = invoiceItem.CreateDate;
                     invoiceItem.UpdatedBy = invoiceItem.CreatedBy;
 
-                    invoiceItem.ItemType = InvoiceItemType.Charge.ToString();
+                    invoiceItem.ItemType = InvoiceItemType.Other.ToString();
 
                     // Only a new item is attached; an edited item is already tracked by the
                     // context.
@@ -209,7 +209,7 @@ namespace VellaRio.eMedApp.Controls.Invoice
                 {
                     if (inv != null && inv.Id > 0)
                     {
-                        inv.InvoiceStatus = InvoiceStatus.Cancled.ToString();
+                        inv.InvoiceStatus = InvoiceStatus.APPDELETED.ToString();
                         inv.UpdateDate = DateTime.Now;
                         inv.UpdatedBy = eMedContext.GetContext().SyreToUser.Id;
                     }
@@ -222,7 +222,7 @@ namespace VellaRio.eMedApp.Controls.Invoice
                         inv = new VellaRio.eMedDB.Model.Invoice();
                         inv.CreateDate = DateTime.Now;
                         inv.CreatedBy = eMedContext.GetContext().SyreToUser.Id;
-                        inv.InvoiceStatus = InvoiceStatus.Pending.ToString();
+                        inv.InvoiceStatus = InvoiceStatus.NOTSTARTED.ToString();
                         model.Invoices.Add(inv);
                     }
 
@@ -233,7 +233,7 @@ namespace VellaRio.eMedApp.Controls.Invoice
 
                     // SingleOrDefault throws if the invoice holds more than one Appointment line,
                     // so at most one is kept and updated in place.
-                    InvoiceItem itemInvoice = inv.InvoiceItems.Where(i => i.ItemType == InvoiceItemType.Appointment.ToString()).SingleOrDefault();
+                    InvoiceItem itemInvoice = inv.InvoiceItems.Where(i => i.ItemType == InvoiceItemType.ConsultFee.ToString()).SingleOrDefault();
 
                     APPOINTTYPEMAST apptype =  model.APPOINTTYPEMASTs.Where(t => t.Id == appentry.AppTypeMasterId).SingleOrDefault();
 
@@ -251,7 +251,7 @@ namespace VellaRio.eMedApp.Controls.Invoice
                     // For a newly created invoice, Id is still unset here; the line is also
                     // attached through inv.InvoiceItems.
                     itemInvoice.InvoiceId = inv.Id;
-                    itemInvoice.ItemType = InvoiceItemType.Appointment.ToString();
+                    itemInvoice.ItemType = InvoiceItemType.ConsultFee.ToString();
                     itemInvoice.Quantity = 1;
                     itemInvoice.UnitPrice = apptype.FEES.Value;
 

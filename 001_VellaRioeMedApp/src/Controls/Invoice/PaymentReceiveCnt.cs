@@ -1,6 +1,7 @@
 using VellaRio.eMedAppData;
 using VellaRio.eMedDB;
 using VellaRio.eMedDB.Model;
+using Enums = VellaRio.eMedAppData.Enums;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -119,19 +120,19 @@ namespace VellaRio.eMedApp.Controls.Invoice {
             // The guards let Init be called again without duplicating the list entries.
             if(this.m_paymentmodeDD.Items.Count == 0)
             {
-                this.m_paymentmodeDD.Items.Add(Enums.PaymentMode.Cash);
-                this.m_paymentmodeDD.Items.Add(Enums.PaymentMode.Cheque);
-                this.m_paymentmodeDD.Items.Add(Enums.PaymentMode.Card);
-                this.m_paymentmodeDD.Items.Add(Enums.PaymentMode.Other);
+                this.m_paymentmodeDD.Items.Add(Enums.PaymentMode.CASH);
+                this.m_paymentmodeDD.Items.Add(Enums.PaymentMode.CHEQUE);
+                this.m_paymentmodeDD.Items.Add(Enums.PaymentMode.CREDIT);
+                this.m_paymentmodeDD.Items.Add(Enums.PaymentMode.OTHER);
                 this.m_paymentmodeDD.SelectedIndex = 0;
             }
 
             if(this.m_checkStatusDD.Items.Count == 0)
             {
-                this.m_checkStatusDD.Items.Add(Enums.ChequeStatusMaster.Applied);
-                this.m_checkStatusDD.Items.Add(Enums.ChequeStatusMaster.Cleared);
-                this.m_checkStatusDD.Items.Add(Enums.ChequeStatusMaster.Cancelled);
-                this.m_checkStatusDD.Items.Add(Enums.ChequeStatusMaster.Hold);
+                this.m_checkStatusDD.Items.Add(Enums.ChequeStatusMaster.DEPOSITED);
+                this.m_checkStatusDD.Items.Add(Enums.ChequeStatusMaster.CLEARED);
+                this.m_checkStatusDD.Items.Add(Enums.ChequeStatusMaster.BOUNCED);
+                this.m_checkStatusDD.Items.Add(Enums.ChequeStatusMaster.RECEIVED);
 
                 this.m_checkStatusDD.SelectedIndex = 0;
             }
@@ -217,14 +218,14 @@ namespace VellaRio.eMedApp.Controls.Invoice {
         {
             // Items are enum values, so they are compared by name. The stored PaymentMode is that
             // name as a string.
-            this.m_chequeGB.Visible = this.m_paymentmodeDD.SelectedItem.ToString() == Enums.PaymentMode.Cheque.ToString();
+            this.m_chequeGB.Visible = this.m_paymentmodeDD.SelectedItem.ToString() == Enums.PaymentMode.CHEQUE.ToString();
         }
 
         private void Validate() {
             // Non-numeric text makes decimal.Parse throw, and the caller's catch shows the
             // message.
             if (decimal.Parse(this.m_amountTB.Text) <= 0) throw new Exception("Amount is invalid, it should be positive");
-            if (this.m_paymentmodeDD.SelectedItem.ToString() == Enums.PaymentMode.Cheque.ToString())
+            if (this.m_paymentmodeDD.SelectedItem.ToString() == Enums.PaymentMode.CHEQUE.ToString())
             {
                 // Index 0 is the placeholder added by FillBank.
                 if (m_bankDD.SelectedIndex == 0) throw new Exception("Please select a bank");

@@ -8,6 +8,7 @@ using VellaRio.eMedApp.Controls.Consult;
 using VellaRio.eMedAppData.Helpers;
 using VellaRio.eMedAppData;
 using VellaRio.eMedDB;
+using VellaRio.eMedDB.Model;
 using VellaRio.eMedApp.Controls.Consult.Queries;
 
 namespace VellaRio.eMedApp.Controls.Reception

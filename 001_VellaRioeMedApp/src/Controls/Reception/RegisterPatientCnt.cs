@@ -1,4 +1,3 @@
-using VellaRio.eMedAppData.DataLogic;
 using VellaRio.eMedAppData.Classes;
 
 using System.Data;
@@ -6,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using VellaRio.eMedAppData;
 using VellaRio.eMedAppData.Helpers;
-using static VellaRio.eMedAppData.ApiConstants;
-using static VellaRio.eMedAppData.QAppCommon;
 
 namespace VellaRio.eMedApp.Controls.Reception
 {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using VellaRio.eMedApp.Controls.Common;
 using VellaRio.eMedApp.Controls.Consult;
-using VellaRio.eMedApp.Controls.Patient;
 using VellaRio.eMedAppData.Classes;
 using VellaRio.eMedAppData.Interfaces;
 

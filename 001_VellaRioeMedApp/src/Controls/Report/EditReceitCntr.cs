@@ -47,7 +47,7 @@ namespace VellaRio.eMedApp.Controls.Report
                     PaymentReceipt paymentReceipt = DB.PaymentReceipts.Where(i => i.Id == invId).FirstOrDefault();
                     if (paymentReceipt != null)
                     {
-                        Invoice inv = DB.Invoices.Where(i => i.Id == paymentReceipt.InvoiceId).FirstOrDefault();
+                        VellaRio.eMedDB.Model.Invoice inv = DB.Invoices.Where(i => i.Id == paymentReceipt.InvoiceId).FirstOrDefault();
                         // The receipt's amount moves into the invoice discount, so that removing
                         // the payment does not leave the invoice owing.
                         inv.Discount = inv.Discount + paymentReceipt.Amount;

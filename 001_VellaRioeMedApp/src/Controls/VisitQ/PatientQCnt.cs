@@ -10,7 +10,6 @@ using VellaRio.eMedDB.Model;
 using VellaRio.eMedDB;
 using VellaRio.eMedAppData.Classes;
 using VellaRio.eMedAppData.Enums;
-using System.Data.Objects;
 using System.Data.Entity;
 using System.Data.SqlClient;
 using VellaRio.eMedAppData;
@@ -19,6 +18,8 @@ using VellaRio.eMedAppData.Helpers;
 using Spring.Rest.Client;
 using VellaRio.eMedApp.Controls.Common;
 using System.Data.Sql;
+using DBContext = VellaRio.eMedAppData.DBContext;
+using PatientMaster = VellaRio.eMedAppData.Classes.PatientMaster;
 
 
 namespace VellaRio.eMedApp.Controls.VisitQ
@@ -29,7 +30,7 @@ namespace VellaRio.eMedApp.Controls.VisitQ
     public partial class PatientQCnt : UserControl, IeMedControl, IRefreshable
     {
         private Boolean _isInitialized = false;
-        AppointmetStatus _qStatus = AppointmetStatus.New;
+        AppointmetStatus _qStatus = AppointmetStatus.NotArrived;
 
         public PatientQCnt()
         {
@@ -60,7 +61,7 @@ namespace VellaRio.eMedApp.Controls.VisitQ
                 ctrl.Dock = DockStyle.Fill;
                 ctrl.AppointmentId = aptId;
                 // A completed visit shows its payment details but offers no submit.
-                if (this.QStatus  == AppointmetStatus.Completed)
+                if (this.QStatus  == AppointmetStatus.VisitDone)
                 {
                     ctrl.SubmitButton.Visible = false;
                 }
@@ -73,7 +74,7 @@ namespace VellaRio.eMedApp.Controls.VisitQ
             {
                 // Double-clicking opens a consultation only for patients in the Waiting list. The
                 // form opens modeless, so this list does not refresh while it is open.
-                if (this.QStatus == AppointmetStatus.Waiting)
+                if (this.QStatus == AppointmetStatus.Transfer)
                 {
                     DataGridView grid = sender as DataGridView;
                     DataGridViewRow row = grid.Rows[e.RowIndex];
@@ -151,17 +152,17 @@ namespace VellaRio.eMedApp.Controls.VisitQ
                 NextButton.Text = "Transfer to In-Progress";
                 PrevButton.Text = "Not Arrived";
             }
-            if (this._qStatus == AppointmetStatus.Waiting)
+            if (this._qStatus == AppointmetStatus.Transfer)
             {
                 NextButton.Text = "Mark Consult Done";
                 PrevButton.Text = "Change To Waiting";
             }
-            if (this._qStatus == AppointmetStatus.InProgress)
+            if (this._qStatus == AppointmetStatus.ConsultDone)
             {
                 NextButton.Text = "Mark Visit Done";
                 PrevButton.Text = "Back to In-Progress";
             }
-            if (this._qStatus == AppointmetStatus.Completed)
+            if (this._qStatus == AppointmetStatus.VisitDone)
             {
                 NextButton.Visible = false;
             }
@@ -174,7 +175,7 @@ namespace VellaRio.eMedApp.Controls.VisitQ
                 {
                     DataGridViewRow dr = eMedGrid1.DataGridView.SelectedRows[0];
                     String aptId = dr.Cells["AptId"].Value.ToString();
-                    if (this._qStatus == AppointmetStatus.InProgress)
+                    if (this._qStatus == AppointmetStatus.ConsultDone)
                     {
                         // This check runs before the update so that an In-Progress visit with no
                         // invoice or an unpaid bill throws, the catch below shows the message, and
@@ -210,7 +211,7 @@ namespace VellaRio.eMedApp.Controls.VisitQ
             {
                 eMedEntities entities = ctx.DB;
 
-                Invoice inv  = (from i in entities.Invoices
+                VellaRio.eMedDB.Model.Invoice inv  = (from i in entities.Invoices
                                                                       where i.AppointmentId.Value == appId
                                                                       select i).FirstOrDefault();
                 if (inv == null)
@@ -254,7 +255,7 @@ namespace VellaRio.eMedApp.Controls.VisitQ
         private AppointmetStatus GetNextStatus()
         {
             int stat = this._qStatus.GetHashCode();
-            if (stat == AppointmetStatus.Completed.GetHashCode())
+            if (stat == AppointmetStatus.VisitDone.GetHashCode())
                 return this._qStatus;
             AppointmetStatus aptStatus = (AppointmetStatus)Enum.Parse(typeof(AppointmetStatus), (stat + 1).ToString());
             return aptStatus;
@@ -267,7 +268,7 @@ namespace VellaRio.eMedApp.Controls.VisitQ
         private AppointmetStatus GetPrevStatus()
         {
             int stat = this._qStatus.GetHashCode();
-            if (stat == AppointmetStatus.New.GetHashCode())
+            if (stat == AppointmetStatus.NotArrived.GetHashCode())
                 return this._qStatus;
             AppointmetStatus aptStatus = (AppointmetStatus)Enum.Parse(typeof(AppointmetStatus), (stat - 1).ToString());
             return aptStatus;
@@ -278,7 +279,7 @@ namespace VellaRio.eMedApp.Controls.VisitQ
         {
 
             string sqlQuery = "SELECT ";
-            if (QStatus == AppointmetStatus.Waiting || QStatus == AppointmetStatus.InProgress)
+            if (QStatus == AppointmetStatus.Transfer || QStatus == AppointmetStatus.ConsultDone)
                 sqlQuery += " TOP 50 ";
             // SN numbers the rows in arrival order. The aliases here are the column names that
             // later lines look up, so renaming one of them breaks those lookups.
@@ -297,7 +298,7 @@ namespace VellaRio.eMedApp.Controls.VisitQ
             // Only the other stages get a lower date bound. Waiting and In-Progress lists also
             // include earlier days' appointments up to the end of the picked date, capped at 50
             // rows, and HandleGridColor marks those older rows in red.
-            if (QStatus != AppointmetStatus.Waiting && (QStatus != AppointmetStatus.InProgress))
+            if (QStatus != AppointmetStatus.Transfer && (QStatus != AppointmetStatus.ConsultDone))
 
                 sqlQuery += " AND ae.Appoint_Date>='" + kryptonDateTimePicker1.Value.Date.ToString("yyyy-MM-dd HH:mm:ss") + "'";
             sqlQuery += " AND ae.Appoint_Date <'" + kryptonDateTimePicker1.Value.Date.AddDays (1).ToString("yyyy-MM-dd HH:mm:ss") + "'";
@@ -307,7 +308,7 @@ namespace VellaRio.eMedApp.Controls.VisitQ
             invCols.Add("Appoint_Date");
             invCols.Add("Reason");
             // Amount stays visible only in the Completed list, where its width is set below.
-            if (QStatus != AppointmetStatus.Completed )
+            if (QStatus != AppointmetStatus.VisitDone )
                 invCols.Add("Amount");
             DataTable dtb = new DataTable();
             using (DomainAPIBase api = new DomainAPIBase())
@@ -320,7 +321,7 @@ namespace VellaRio.eMedApp.Controls.VisitQ
             this.eMedGrid1.DataGridView.Columns["Gender"].Width = 20;
             this.eMedGrid1.DataGridView.Columns["SN"].Width = 30;
             this.eMedGrid1.DataGridView.Columns["AppointmentOn"].Width = 80;
-            if (_qStatus == AppointmetStatus.Completed)
+            if (_qStatus == AppointmetStatus.VisitDone)
             {
                 this.eMedGrid1.DataGridView.Columns["Amount"].Width = 100;
                 using (eMedDBContext ctx = new eMedDBContext())

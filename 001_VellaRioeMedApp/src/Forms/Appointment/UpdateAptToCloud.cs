@@ -1,11 +1,8 @@
 using System.Windows.Forms;
-using VellaRio.eMedAppData.Code;
-using VellaRio.eMedDB.Data;
 using VellaRio.eMedDB.Model;
 using System.Web;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using VellaRio.eMedShared;
 using Spring.Rest.Client;
 using Spring.Http.Converters.Json;
 using Encoding = System.Text.Encoding;

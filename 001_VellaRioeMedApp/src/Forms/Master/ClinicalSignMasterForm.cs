@@ -1,6 +1,4 @@
 using ComponentFactory.Krypton.Toolkit;
-using VellaRio.eMedApp.Classes;
-using VellaRio.eMedApp.Forms.Master.AddForm;
 using VellaRio.eMedAppData;
 using VellaRio.eMedAppData.Classes;
 using VellaRio.eMedAppData.Helpers;

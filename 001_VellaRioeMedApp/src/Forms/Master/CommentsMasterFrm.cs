@@ -1,5 +1,6 @@
 using VellaRio.eMedDB;
 using VellaRio.eMedDB.Model;
+using Enums = VellaRio.eMedAppData.Enums;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -14,8 +15,8 @@ namespace VellaRio.eMedApp.Forms.Master
         public CommentsMasterFrm()
         {
             InitializeComponent();
-            m_commentType.Items.Add(Enums.CommentType.Injury.ToString());
-            m_commentType.Items.Add(Enums.CommentType.Application.ToString());
+            m_commentType.Items.Add(Enums.CommentType.Administrative.ToString());
+            m_commentType.Items.Add(Enums.CommentType.Disease.ToString());
             // Setting the index raises SelectedIndexChanged, already wired in InitializeComponent,
             // so Search runs here before Load runs it again. The items must be added first, or
             // index 0 is out of range.

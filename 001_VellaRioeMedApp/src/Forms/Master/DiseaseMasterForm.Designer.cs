@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using VellaRio.eMedDB;
 using VellaRio.eMedDB.Model;
 using VellaRio.eMedAppData;
+using DBContext = VellaRio.eMedAppData.DBContext;
 
 namespace VellaRio.eMedApp.Forms.Master
 {

@@ -9,6 +9,11 @@ using VellaRio.eMedDB.Model;
 using VellaRio.eMedAppData.Classes;
 using ComponentFactory.Krypton.Toolkit;
 using VellaRio.eMedApp.Forms.Others;
+using Drug = VellaRio.eMedDB.Model.Drug;
+using FormulationMaster = VellaRio.eMedAppData.Classes.FormulationMaster;
+using FrequencyMaster = VellaRio.eMedDB.Model.FrequencyMaster;
+using GenericMaster = VellaRio.eMedAppData.Classes.GenericMaster;
+using Routemaster = VellaRio.eMedDB.Model.Routemaster;
 namespace VellaRio.eMedApp.Forms.Master
 {
     public partial class DrugMasterForm : KryptonForm

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using VellaRio.eMedDB.Model;
 using VellaRio.eMedAppData;
 using VellaRio.eMedDB;
+using DBContext = VellaRio.eMedAppData.DBContext;
 
 namespace VellaRio.eMedApp.Forms.Master
 {

@@ -5,7 +5,6 @@ using System.Text.RegularExpressions;
 using VellaRio.eMedAppData;
 using VellaRio.eMedAppData.Classes;
 using VellaRio.eMedAppData.Helpers;
-using VellaRio.eMedAppData.Data;
 
 namespace VellaRio.eMedApp.Forms.Master
 {

@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using VellaRio.eMedApp.Controls.Common;
-using VellaRio.eMedApp.Controls.Masters;
 using VellaRio.eMedAppData;
 using VellaRio.eMedAppData.Classes;
 using VellaRio.eMedAppData.Helpers;
-using VellaRio.syreToServiceBroker.Service;
 using System.Linq;
 
 namespace VellaRio.eMedApp.Forms.Master

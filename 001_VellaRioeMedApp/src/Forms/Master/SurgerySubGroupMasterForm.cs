@@ -5,6 +5,7 @@ using VellaRio.syreToReport;
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using DBContext = VellaRio.eMedAppData.DBContext;
 
 namespace VellaRio.eMedApp.Forms.Master
 {

@@ -10,6 +10,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using DBContext = VellaRio.eMedAppData.DBContext;
+using AgeMaster = VellaRio.eMedAppData.Classes.AgeMaster;
+using RelationMaster = VellaRio.eMedAppData.Classes.RelationMaster;
 
 namespace VellaRio.eMedApp.Forms.Others
 {
@@ -231,7 +234,7 @@ namespace VellaRio.eMedApp.Forms.Others
                 this._concept = new VisitConcepts();
                 // New rows are tagged with the Disease concept type name; the queries filter on
                 // this value.
-                this._concept.Other_type = (VisitConceptType.Disease).ToString();
+                this._concept.Other_type = (VisitConceptType.Family).ToString();
                 this._concept.Consult_id = this._visitId;
             }
             else

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using VellaRio.eMedAppData.Helpers;
 using VellaRio.eMedAppData.Classes;
 using VellaRio.eMedAppData;
+using Enums = VellaRio.eMedAppData.Enums;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
@@ -49,7 +50,7 @@ namespace VellaRio.eMedApp.Forms.Others
             {
                 m_deleteBT.Visible = false;
                 _concept = new VisitConcepts();
-                _concept.Other_type = Enums.VisitConceptType.Disease.ToString();
+                _concept.Other_type = Enums.VisitConceptType.Ailment.ToString();
                 _concept.Consult_id = _visitId;
             }
             else

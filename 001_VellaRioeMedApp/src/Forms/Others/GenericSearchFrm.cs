@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using VellaRio.eMedApp.Controls.Common;
 using VellaRio.eMedAppData.Classes;
 using VellaRio.eMedAppData;
+using Enums = VellaRio.eMedAppData.Enums;
 using VellaRio.eMedAppData.Helpers;
 
 
@@ -74,7 +75,7 @@ namespace VellaRio.eMedApp.Forms.Others
                 strSQL += " INNER JOIN DiseaseType as dt on dt.Id=d.DiseaseTypeId";
                 strSQL += " WHERE d.Name like '%" + criteria + "%'";
             }
-            else if (_searchType == Enums.SearchType.Establishment)
+            else if (_searchType == Enums.SearchType.Clinic)
             {
                 strSQL = "select p.Id,p.Establishment as [Clinic Name], (p.FirstName + ' ' + p.LastName) as Owner FROM MedicalPractioner as p";
                 strSQL += " WHERE p.Establishment like '%" + criteria + "%'";

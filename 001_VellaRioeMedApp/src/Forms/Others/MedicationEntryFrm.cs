@@ -4,6 +4,7 @@ using VellaRio.eMedAppData;
 using VellaRio.eMedAppData.Classes;
 using VellaRio.eMedAppData.Enums;
 using VellaRio.eMedAppData.Helpers;
+using VellaRio.eMedApp.Templates.Reducing;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -535,7 +536,7 @@ namespace VellaRio.eMedApp.Forms.Others
 				this.m_numDays.Enabled = false;
 				return;
 			}
-			if (this.ConceptType == VisitConceptType.T6.ToString())
+			if (this.ConceptType == VisitConceptType.Drug_Prescription.ToString())
 			{
 				// For T6 the to-date is the last day of the month containing from-date plus the
 				// day count: 10 Jan 2023 + 90 days = 10 Apr, plus a month = 10 May, first of that

@@ -1,7 +1,6 @@
 using ComponentFactory.Krypton.Toolkit;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using VellaRio.eMedApp.ViewModel.Schedule;
 using VellaRio.eMedDB;
 using VellaRio.eMedDB.Model;
 using System;

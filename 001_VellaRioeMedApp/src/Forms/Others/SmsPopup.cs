@@ -6,7 +6,6 @@ using System.Web;
 using ComponentFactory.Krypton.Toolkit;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using VellaRio.eMedApp.WebApi.Controllers;
 using VellaRio.eMedDB;
 using VellaRio.eMedDB.Model;
 

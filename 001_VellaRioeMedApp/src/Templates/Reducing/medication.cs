@@ -7,6 +7,7 @@ using VellaRio.eMedAppData.Classes;
 using VellaRio.eMedAppData.Helpers;
 using VellaRio.eMedDB;
 using System.Linq;
+using DBContext = VellaRio.eMedAppData.DBContext;
 
 namespace VellaRio.eMedApp.Templates.Reducing
 {

@@ -4,22 +4,12 @@ using VellaRio.eMedAppData;
 using VellaRio.eMedAppData.Classes;
 using VellaRio.eMedAppData.Helpers;
 using VellaRio.eMedAppData.Model;
-using VellaRio.eMedApp.Controls.Patient;
-using VellaRio.eMedApp.Controls.Visit;
-using VellaRio.eMedApp.Controls.Visit.VisitRepostory;
-using VellaRio.eMedApp.Controls.Visit.VisitRepostory.CC;
-using VellaRio.eMedApp.Controls.Visit.VisitRepostory.HPI;
-using VellaRio.eMedApp.Controls.Visit.VisitRepostory.PE;
 using VellaRio.eMedDB;
-using VellaRio.syreToServices.Natives;
-using AlvaRio.Rest.Contracts.Messages;
-using AlvaRio.Rest.Contracts.Nurse;
-using AlvaRio.Rest.Contracts.Support;
-using AlvaRio.Rest.Contracts.Tracker;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.Windows.Forms;
+using DBContext = VellaRio.eMedAppData.DBContext;
 
 namespace VellaRio.eMedApp.Controls.Consult.Queries
 {

@@ -1,5 +1,4 @@
 using ComponentFactory.Krypton.Toolkit;
-using VellaRio.eMedApp.Helpers;
 using VellaRio.eMedDB;
 using VellaRio.eMedDB.Model;
 using System;

@@ -1,10 +1,8 @@
 using DevExpress.XtraEditors;
 using Spring.Rest.Client;
 using Spring.Http.Converters.Json;
-using VellaRio.syreToServiceBroker.Libraries;
 using Newtonsoft.Json;
 using Spring.Http;
-using VellaRio.syreToServiceBroker.ViewModels;
 
 namespace VellaRio.eMedApp.Controls.Consult.Score
 { 

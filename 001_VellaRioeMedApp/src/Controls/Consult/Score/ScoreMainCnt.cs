@@ -79,7 +79,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
                         @"select distinct sm.ScoreType from scorediagnosis as sd 
                         inner join visitconcepts as vc on sd.DiagnosisId=vc.Other_Id
                         inner join ScoreMain as sm on sm.Id=sd.ScoreId
-                        where vc.other_Type='" + VisitConceptType.Diagnose.ToString() + "' AND vc.consult_Id=" + consultId;
+                        where vc.other_Type='" + VisitConceptType.Diagnosis.ToString() + "' AND vc.consult_Id=" + consultId;
 
             DataTable diagnosis = eMedDB.DBContext.RunQuery(query);
             if (diagnosis.Rows.Count != 0)

@@ -1,4 +1,3 @@
-using VellaRio.syreToServiceBroker.ViewModels;
 
 namespace VellaRio.eMedApp.Controls.Consult.Score
 {

@@ -33,7 +33,7 @@ namespace VellaRio.eMedApp.Controls.Report.HospAdmission
                 return _beds;
             }
         }
-        private Hospital _labDetails;
+        private VellaRio.eMedDB.Model.Hospital _labDetails;
 
         public string HospitalAddress
         {

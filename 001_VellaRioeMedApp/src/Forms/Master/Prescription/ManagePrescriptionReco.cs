@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using VellaRio.eMedAppData;
 using VellaRio.eMedDB;
+using Model = VellaRio.eMedDB.Model;
 
 namespace VellaRio.eMedApp.Forms.Master.Prescription
 {

@@ -48,7 +48,8 @@ namespace VellaRio.eMedDB.Enums
     {
         LabTest,
         ImageTest,
-        OtherTest
+        OtherTest,
+        Clinic = LabTest
     }
 
     public enum RestrictOptions
@@ -67,7 +68,9 @@ namespace VellaRio.eMedDB.Enums
     {
         Admin = 1,
         Doctor,
-        Receptionist
+        Receptionist,
+        SysAdmin = Admin,
+        Administrator = Admin
     }
 
     public enum SearchType

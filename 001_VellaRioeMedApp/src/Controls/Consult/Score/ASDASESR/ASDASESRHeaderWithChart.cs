@@ -7,7 +7,6 @@ using VellaRio.eMedDB.Model;
 using System.Linq;
 using System.Data.Entity;
 using VellaRio.eMedApp.Controls.Consult;
-using VellaRio.eMedApp.DataMngr;
 
 namespace VellaRio.eMedApp.Controls.Consult.Score.ASDASESR
 {

@@ -9,7 +9,6 @@ using VellaRio.eMedDB.Model;
 using System.Linq;
 using System.Data.Entity;
 using VellaRio.eMedApp.Controls.Consult;
-using VellaRio.eMedApp.DataMngr;
 #endregion
 
 namespace VellaRio.eMedApp.Controls.Consult.Score.ASDASESR

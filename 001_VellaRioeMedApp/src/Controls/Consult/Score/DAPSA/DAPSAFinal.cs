@@ -3,9 +3,6 @@ using System.Linq;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using VellaRio.eMedAppData.Entities;
-using VellaRio.syreToServiceBroker.RestClient;
-using VellaRio.eMedApp.Services;
 using VellaRio.eMedDB;
 using VellaRio.eMedDB.Model;
 

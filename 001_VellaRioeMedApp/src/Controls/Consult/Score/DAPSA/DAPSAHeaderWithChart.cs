@@ -2,10 +2,7 @@ using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using System.Web;
-using VellaRio.eMedAppData.Entities;
-using VellaRio.syreToServiceBroker.RestClient;
 using Newtonsoft.Json;
-using VellaRio.eMedApp.Services;
 using VellaRio.eMedDB.Model;
 using VellaRio.eMedDB;
 

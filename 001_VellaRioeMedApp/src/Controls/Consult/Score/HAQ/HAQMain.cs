@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using VellaRio.eMedApp.Controls.Consult.Score.ScoreInterface;
-using VellaRio.eMedApp.Controls.Consult.Score.RASS;
 using VellaRio.eMedDB;
 
 namespace VellaRio.eMedApp.Controls.Consult.Score.HAQ

@@ -1,0 +1,9 @@
+namespace VellaRio.eMedApp.Controls.Consult.Score.ASDASESR
+{
+    /// <summary>
+    /// The score history chart under the name this section's designer code uses.
+    /// </summary>
+    public class ScoreChart : VellaRio.eMedApp.Controls.Consult.Score.ScoreChart
+    {
+    }
+}

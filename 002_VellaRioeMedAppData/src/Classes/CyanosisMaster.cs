@@ -1,0 +1,17 @@
+using System;
+
+namespace VellaRio.eMedAppData.Classes
+{
+    /// <summary>
+    /// Cyanosis finding list item used by consultations, shown in Sequence order.
+    /// </summary>
+    [Serializable]
+    public class CyanosisMaster : EMedBase
+    {
+        public int Id { get; set; }
+        public string Name { get; set; }
+        public int Sequence { get; set; }
+        public override EMedBase GetNewInstance() { return new CyanosisMaster(); }
+        public override string ToString() { return Name; }
+    }
+}

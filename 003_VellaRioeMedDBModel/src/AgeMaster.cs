@@ -1,0 +1,8 @@
+namespace VellaRio.eMedDB.Model
+{
+    public partial class AgeMaster
+    {
+        public long Id { get; set; }
+        public string Name { get; set; }
+    }
+}

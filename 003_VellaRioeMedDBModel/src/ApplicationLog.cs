@@ -1,0 +1,7 @@
+namespace VellaRio.eMedDB.Model
+{
+    public partial class ApplicationLog
+    {
+        public long Id { get; set; }
+    }
+}

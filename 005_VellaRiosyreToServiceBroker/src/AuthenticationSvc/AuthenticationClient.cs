@@ -1,0 +1,21 @@
+// Stand-in for the svcutil-generated proxy of Authentication.svc (written from its callers).
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+
+namespace VellaRio.syreToServiceBroker.AuthenticationSvc
+{
+    public partial class AuthenticationClient : ClientBase<IAuthentication>, IAuthentication
+    {
+        public AuthenticationClient(Binding binding, EndpointAddress remoteAddress) : base(binding, remoteAddress) { }
+
+        public User Login(UserModel user) => Channel.Login(user);
+        public void Log(ErrorModel err) => Channel.Log(err);
+        public ErrorModel[] GetLogs(string machineName) => Channel.GetLogs(machineName);
+        public string Echo(string input) => Channel.Echo(input);
+        public void CreateBackup(UserModel user, string identifier) => Channel.CreateBackup(user, identifier);
+        public BackupStatus GetBackupStatus(UserModel user, string identifier) => Channel.GetBackupStatus(user, identifier);
+        public string[] GetRestoreFiles(UserModel user) => Channel.GetRestoreFiles(user);
+        public void DoRestore(UserModel user, string filename) => Channel.DoRestore(user, filename);
+        public BackupStatus GetRestoreStatus(UserModel user, string filename) => Channel.GetRestoreStatus(user, filename);
+    }
+}
