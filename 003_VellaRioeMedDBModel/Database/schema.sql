@@ -218,9 +218,9 @@ CREATE TABLE CompanyMaster (
 
 CREATE TABLE ConsultFile (
     Id bigint IDENTITY(1,1) PRIMARY KEY,
-    P_id bigint NULL,
+    P_id bigint NOT NULL DEFAULT 0,
     Consult_No int NOT NULL DEFAULT 0,
-    Consult_Date datetime NULL,
+    Consult_Date datetime NOT NULL DEFAULT GETDATE(),
     ConsultTypeMasterId int NOT NULL DEFAULT 0,
     Weight decimal(18,2) NULL,
     Height decimal(18,2) NULL,
@@ -260,13 +260,13 @@ CREATE TABLE ConsultFile (
     coatno nvarchar(255) NULL,
     Doctor_ID int NULL,
     UserId int NOT NULL DEFAULT 0,
-    LastAccessDate datetime NULL,
+    LastAccessDate datetime NOT NULL DEFAULT GETDATE(),
     IsLocked bit NULL,
     ConsultStatus nvarchar(255) NULL,
-    PhysicianUserId bigint NULL,
+    PhysicianUserId bigint NOT NULL DEFAULT 0,
     Physician2UserId bigint NULL,
     Physician3UserId bigint NULL,
-    FacilityId bigint NULL
+    FacilityId bigint NOT NULL DEFAULT 0
 );
 
 CREATE TABLE ConsultRemarks (
@@ -641,7 +641,7 @@ CREATE TABLE GyncRegularityMaster (
 
 CREATE TABLE Gynec (
     Id bigint IDENTITY(1,1) PRIMARY KEY,
-    ConsultId bigint NULL,
+    ConsultId bigint NOT NULL DEFAULT 0,
     LastMensturalPeriod datetime NULL,
     FlowMasterId int NOT NULL DEFAULT 0,
     CycleLengthId int NOT NULL DEFAULT 0,
@@ -1951,8 +1951,8 @@ CREATE TABLE UserRole (
 
 CREATE TABLE VisitConcepts (
     Id bigint IDENTITY(1,1) PRIMARY KEY,
-    Consult_id bigint NULL,
-    Other_id bigint NULL,
+    Consult_id bigint NOT NULL DEFAULT 0,
+    Other_id bigint NOT NULL DEFAULT 0,
     Other_type nvarchar(255) NULL,
     Other_no int NULL,
     Other_remark nvarchar(max) NULL,

@@ -1,4 +1,4 @@
-// Stand-in for the server's JSON api (/api/maintenance/..., answered from the backups it holds) and for the licence server (/api/licence/..., always refuses).
+// Stand-in for the server's JSON api (/api/maintenance/..., answered from the backups it holds; /api/appointment/synch, kept in appointments.json), the SMS gateway (/api/sms/message, kept in sms.json) and the licence server (/api/licence/..., always refuses).
 using System;
 using System.Collections.Concurrent;
 using System.IO;
@@ -58,6 +58,8 @@ namespace SyreToServerStub
                     status = 403;
                     reply = new { status = "refused", message = "This copy is not licensed. The licence server refused key " + (string)req["key"] + ".", expiry = (DateTime?)null };
                 }
+                else if (path == "/api/appointment/synch") reply = StoreAppointments(req);
+                else if (path == "/api/sms/message") reply = StoreSms(req, ctx.Request.Headers["username"]);
                 else reply = Maintenance(path, req, ref status);
             }
             catch (Exception ex)
@@ -100,6 +102,37 @@ namespace SyreToServerStub
                     status = 404;
                     return new { status = "error", message = "unknown path " + path };
             }
+        }
+
+        /// <summary>Keeps the clinic's appointments sent by Master > Appointments > Synch in appointments.json, one entry per ExternalId.</summary>
+        object StoreAppointments(JObject req)
+        {
+            var sent = req["appointments"] as JArray ?? new JArray();
+            lock (this)
+            {
+                string file = Path.Combine(Path.GetDirectoryName(store.LogFile), "appointments.json");
+                var all = File.Exists(file) ? JObject.Parse(File.ReadAllText(file)) : new JObject();
+                foreach (var apt in sent) all[(string)apt["ExternalId"]] = apt;
+                File.WriteAllText(file, all.ToString());
+                return new { status = "ok", received = sent.Count, stored = all.Count };
+            }
+        }
+
+        /// <summary>The SMS gateway (SMS_SERVER_URL): records each message in sms.json and answers as a gateway that delivered it.</summary>
+        object StoreSms(JObject req, string user)
+        {
+            string id = Guid.NewGuid().ToString("N");
+            lock (this)
+            {
+                string file = Path.Combine(Path.GetDirectoryName(store.LogFile), "sms.json");
+                var all = File.Exists(file) ? JArray.Parse(File.ReadAllText(file)) : new JArray();
+                req["id"] = id;
+                req["user"] = user;
+                req["sentOn"] = DateTime.Now;
+                all.Add(req);
+                File.WriteAllText(file, all.ToString());
+            }
+            return new { status = "success", id };
         }
 
         /// <summary>Copies a backup file into the downloads folder; progress is read with getdownloadmessage.</summary>

@@ -465,7 +465,10 @@ sealed class Parser
             { kind = Next().Text.ToUpperInvariant(); Kw("OUTER"); ExpectKw("JOIN"); }
             else if (Cur.Is("CROSS") && Peek().Is("JOIN")) { p += 2; left = new JoinRef { L = left, R = TablePrimary(), Kind = "CROSS" }; continue; }
             else if (Cur.Is("CROSS") && Peek().Is("APPLY") || Cur.Is("OUTER") && Peek().Is("APPLY"))
-                throw new SqlError(40000, "CROSS APPLY and OUTER APPLY are not supported by this server.");
+            {
+                kind = Next().Text.ToUpperInvariant() + " APPLY"; p++;
+                left = new JoinRef { L = left, R = TablePrimary(), Kind = kind }; continue;
+            }
             else return left;
             var right = TablePrimary();
             ExpectKw("ON");
@@ -489,7 +492,11 @@ sealed class Parser
                     if (d.Alias != null && Cur.IsOp("(")) { p++; d.ColAliases = new(); do d.ColAliases.Add(Name()); while (Op(",")); ExpectOp(")"); }
                     return d;
                 }
-                catch (SqlError) { p = save2; }
+                catch (SqlError e)
+                {
+                    p = save2;
+                    try { var j = TableWithJoins(); ExpectOp(")"); return j; } catch (SqlError) { throw e; }
+                }
             }
             var inner = TableWithJoins(); ExpectOp(")");
             return inner;

@@ -1,5 +1,7 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -17,13 +19,18 @@ namespace VellaRio.eMedApp.Controls.Common
         private string _headerText = "";
         private bool _addCount = true;
         private bool _needsHeader = true;
+        private IBindingList _boundList;
+        private object _colsSource;
+        private readonly List<KeyValuePair<bool, List<string>>> _colCalls = new List<KeyValuePair<bool, List<string>>>();
 
         public eMedGrid()
         {
             InitializeComponent();
-            m_grid.DataBindingComplete += (s, e) => WriteHeader();
+            m_grid.DataBindingComplete += HandleDataBindingComplete;
             m_grid.RowsAdded += (s, e) => WriteHeader();
             m_grid.RowsRemoved += (s, e) => WriteHeader();
+            m_grid.DataSourceChanged += (s, e) => WatchList(BoundList() as IBindingList);
+            this.Disposed += (s, e) => WatchList(null);
         }
 
         public KryptonDataGridView DataGridView
@@ -86,15 +93,12 @@ namespace VellaRio.eMedApp.Controls.Common
 
         /// <summary>
         /// Hides the named columns of the current binding (names ignore case); the others keep
-        /// their visibility. A later rebinding regenerates the columns, so call it after binding.
+        /// their visibility. Binding another source shows all its columns again.
         /// </summary>
         public void SetInvisibleCols(List<string> cols)
         {
-            foreach (DataGridViewColumn col in m_grid.Columns)
-            {
-                if (Contains(cols, col))
-                    col.Visible = false;
-            }
+            ApplyCols(false, cols);
+            Remember(false, cols);
         }
 
         /// <summary>
@@ -102,10 +106,43 @@ namespace VellaRio.eMedApp.Controls.Common
         /// </summary>
         public void SetVisibleCols(List<string> cols)
         {
+            ApplyCols(true, cols);
+            Remember(true, cols);
+        }
+
+        private void ApplyCols(bool only, List<string> cols)
+        {
             foreach (DataGridViewColumn col in m_grid.Columns)
             {
-                col.Visible = Contains(cols, col);
+                if (only)
+                    col.Visible = Contains(cols, col);
+                else if (Contains(cols, col))
+                    col.Visible = false;
             }
+        }
+
+        /// <summary>
+        /// Mono rebuilds the columns of the same source when the grid moves to another parent, so
+        /// the calls made for that source are replayed after each binding.
+        /// </summary>
+        private void Remember(bool only, List<string> cols)
+        {
+            if (!ReferenceEquals(_colsSource, m_grid.DataSource))
+            {
+                _colCalls.Clear();
+                _colsSource = m_grid.DataSource;
+            }
+            _colCalls.Add(new KeyValuePair<bool, List<string>>(only, cols == null ? new List<string>() : new List<string>(cols)));
+        }
+
+        private void HandleDataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            if (ReferenceEquals(_colsSource, m_grid.DataSource))
+            {
+                foreach (var call in _colCalls)
+                    ApplyCols(call.Key, call.Value);
+            }
+            WriteHeader();
         }
 
         private static bool Contains(List<string> cols, DataGridViewColumn col)
@@ -115,12 +152,35 @@ namespace VellaRio.eMedApp.Controls.Common
                 || string.Equals(c, col.DataPropertyName, StringComparison.OrdinalIgnoreCase));
         }
 
+        private IList BoundList()
+        {
+            var source = m_grid.DataSource as IListSource;
+            return source != null ? source.GetList() : m_grid.DataSource as IList;
+        }
+
+        /// <summary>
+        /// Rows added to or removed from a bound table also update the count.
+        /// </summary>
+        private void WatchList(IBindingList list)
+        {
+            if (_boundList != null) _boundList.ListChanged -= HandleListChanged;
+            _boundList = list;
+            if (_boundList != null) _boundList.ListChanged += HandleListChanged;
+            WriteHeader();
+        }
+
+        private void HandleListChanged(object sender, ListChangedEventArgs e)
+        {
+            WriteHeader();
+        }
+
         private void WriteHeader()
         {
             string text = _headerText;
             if (_addCount)
             {
-                int count = m_grid.Rows.Count - (m_grid.AllowUserToAddRows ? 1 : 0);
+                var list = BoundList();
+                int count = list != null ? list.Count : m_grid.Rows.Count - (m_grid.AllowUserToAddRows ? 1 : 0);
                 text += Math.Max(count, 0).ToString();
             }
             m_header.Values.Heading = text;

@@ -1,6 +1,7 @@
 using VellaRio.eMedAppData;
 using VellaRio.eMedDB;
 using VellaRio.eMedDB.Model;
+using VellaRio.eMedApp.Common;
 using Enums = VellaRio.eMedAppData.Enums;
 using System;
 using System.Collections.Generic;

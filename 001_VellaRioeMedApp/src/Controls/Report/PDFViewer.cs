@@ -23,6 +23,7 @@ namespace VellaRio.eMedApp.Controls.Report
         public PDFViewer()
         {
             InitializeComponent();
+            m_pagesPanel.Resize += (s, e) => FitPages();
         }
 
         public string HeaderText
@@ -201,7 +202,6 @@ namespace VellaRio.eMedApp.Controls.Report
         private void ShowPages(List<Image> pages)
         {
             ClearPages();
-            int width = PageWidth();
             m_pagesPanel.SuspendLayout();
             foreach (var page in pages)
             {
@@ -210,12 +210,25 @@ namespace VellaRio.eMedApp.Controls.Report
                 box.SizeMode = PictureBoxSizeMode.Zoom;
                 box.BackColor = Color.White;
                 box.BorderStyle = BorderStyle.FixedSingle;
-                int w = Math.Min(page.Width, width);
-                box.Size = new Size(w, Math.Max(1, page.Height * w / Math.Max(1, page.Width)));
                 box.Margin = new Padding(6);
                 m_pagesPanel.Controls.Add(box);
             }
+            FitPages();
             m_pagesPanel.ResumeLayout();
+        }
+
+        /// <summary>
+        /// Pages are shown at most as wide as the panel, never larger than drawn.
+        /// </summary>
+        private void FitPages()
+        {
+            int width = PageWidth();
+            foreach (var box in m_pagesPanel.Controls.OfType<PictureBox>())
+            {
+                if (box.Image == null) continue;
+                int w = Math.Min(box.Image.Width, width);
+                box.Size = new Size(w, Math.Max(1, box.Image.Height * w / Math.Max(1, box.Image.Width)));
+            }
         }
 
         private void ShowNote(string text)

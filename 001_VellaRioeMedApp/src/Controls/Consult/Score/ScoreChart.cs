@@ -100,14 +100,15 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
 
             int n = _points.Count;
             var pts = new PointF[n];
+            float labelWidth = g.MeasureString("00/00/00", Font).Width + 4;
+            float inset = Math.Min(labelWidth / 2, plot.Width / 4f);
             for (int i = 0; i < n; i++)
             {
-                float x = n == 1 ? plot.Left + plot.Width / 2f : plot.Left + 10 + (plot.Width - 20) * i / (float)(n - 1);
+                float x = n == 1 ? plot.Left + plot.Width / 2f : plot.Left + inset + (plot.Width - 2 * inset) * i / (float)(n - 1);
                 float y = plot.Bottom - (float)((_points[i].Score - min) / (max - min) * plot.Height);
                 pts[i] = new PointF(x, y);
             }
 
-            float labelWidth = g.MeasureString("00/00/00", Font).Width + 4;
             int step = Math.Max(1, (int)Math.Ceiling(n * labelWidth / Math.Max(plot.Width, 1)));
             using (var linePen = new Pen(Color.SteelBlue, 2f))
             {
