@@ -9,4 +9,6 @@ if [ -n "$need" ]; then
   apt-get update -q
   DEBIAN_FRONTEND=noninteractive apt-get install -y -q mono-complete libgdiplus xvfb xauth poppler-utils >/dev/null
 fi
+make -s -C stubs/native
+dotnet build stubs/SqlServer -nologo -v q -clp:ErrorsOnly
 dotnet build VellaRioeMed.sln -nologo -v q -clp:ErrorsOnly

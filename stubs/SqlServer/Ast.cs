@@ -52,7 +52,7 @@ sealed class ColumnDef
     public long Seed = 1; public Expr Default;
 }
 sealed class CreateTableStmt : Stmt { public List<string> Name; public List<ColumnDef> Cols = new(); public List<string> PkCols; public List<List<string>> Uniques = new(); }
-sealed class AlterTableStmt : Stmt { public List<string> Name; public List<ColumnDef> Add = new(); public List<string> DropCols = new(); public ColumnDef Alter; }
+sealed class AlterTableStmt : Stmt { public List<string> Name; public List<ColumnDef> Add = new(); }
 sealed class CreateIndexStmt : Stmt { public bool Unique; public string Name; public List<string> Table; public List<(string Col, bool Desc)> Cols = new(); }
 sealed class CreateViewStmt : Stmt { public List<string> Name; public List<string> ColAliases; public QueryExpr Q; }
 sealed class DropStmt : Stmt { public string Kind; public List<List<string>> Names = new(); public bool IfExists; }

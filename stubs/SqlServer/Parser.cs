@@ -351,12 +351,6 @@ sealed class Parser
             SkipToStatementEnd();
             return s;
         }
-        if (Kw("DROP"))
-        {
-            if (Kw("COLUMN")) { do s.DropCols.Add(Name()); while (Op(",")); return s; }
-            SkipToStatementEnd(); return new NoOpStmt();
-        }
-        if (Kw("ALTER")) { ExpectKw("COLUMN"); s.Alter = ColumnDefinition(); return s; }
         SkipToStatementEnd();
         return new NoOpStmt();
     }
@@ -480,11 +474,11 @@ sealed class Parser
     {
         if (Cur.IsOp("("))
         {
-            int save = p; p++;
+            p++;
             if (Cur.Is("SELECT") || Cur.IsOp("("))
             {
                 // a derived table, or a parenthesised join that starts with one
-                int save2 = p;
+                int save = p;
                 try
                 {
                     var q = Query(); ExpectOp(")");
@@ -494,7 +488,7 @@ sealed class Parser
                 }
                 catch (SqlError e)
                 {
-                    p = save2;
+                    p = save;
                     try { var j = TableWithJoins(); ExpectOp(")"); return j; } catch (SqlError) { throw e; }
                 }
             }

@@ -56,6 +56,8 @@ sealed class Session : ICatalog, IDisposable
         Functions.Register(db, this);
     }
 
+    public void Interrupt() => SQLitePCL.raw.sqlite3_interrupt(db.Handle);
+
     public void Dispose()
     {
         try { if (sqliteTx) Exec("ROLLBACK"); } catch (SqliteException) { }
@@ -75,12 +77,7 @@ sealed class Session : ICatalog, IDisposable
     {
         using var cmd = db.CreateCommand();
         cmd.CommandText = sql;
-        if (args != null)
-        {
-            string[] names = { "$t", "$o", "$c", "$ty", "$n", "$i", "$d", "$v" };
-            int k = 0;
-            foreach (var n in names) if (sql.Contains(n + ",") || sql.Contains(n + ")") || sql.Contains(n + " ") || sql.EndsWith(n)) cmd.Parameters.AddWithValue(n, args[k++] ?? DBNull.Value);
-        }
+        for (int i = 0; args != null && i < args.Length; i++) cmd.Parameters.AddWithValue("$a" + i, args[i] ?? DBNull.Value);
         cmd.ExecuteNonQuery();
     }
 
@@ -132,7 +129,7 @@ sealed class Session : ICatalog, IDisposable
     public void Commit(IOut o)
     {
         if (!InTransaction) throw new SqlError(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.");
-        if (sqliteTx) Exec("COMMIT");
+        if (sqliteTx && SQLitePCL.raw.sqlite3_get_autocommit(db.Handle) == 0) Exec("COMMIT");
         EndTx(o, 9);
     }
 
@@ -159,6 +156,7 @@ sealed class Session : ICatalog, IDisposable
 
     void EnsureWriteTx()
     {
+        if (sqliteTx && SQLitePCL.raw.sqlite3_get_autocommit(db.Handle) != 0) sqliteTx = false;
         if (InTransaction && !sqliteTx) { Exec("BEGIN IMMEDIATE"); sqliteTx = true; }
     }
 

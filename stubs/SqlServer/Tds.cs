@@ -30,7 +30,38 @@ sealed class TdsConnection : IOut
 
     public TdsConnection(Stream net, Shared shared) { this.net = net; this.shared = shared; }
 
+    // A reader thread takes requests off the socket so that an attention (cancel/timeout) can interrupt a running statement.
+    readonly System.Collections.Concurrent.BlockingCollection<(byte Type, byte Status, byte[] Msg)> inbox = new();
+    readonly object gate = new();
+    bool executing, cancelRequested;
+    int attentionsAnswered;
+
     public void Run()
+    {
+        new Thread(ReadLoop) { IsBackground = true }.Start();
+        try
+        {
+            foreach (var (type, status, msg) in inbox.GetConsumingEnumerable())
+            {
+                switch (type)
+                {
+                    case PktPrelogin: Prelogin(); break;
+                    case PktLogin: Login(msg); break;
+                    case PktSql: case PktRpc: case PktTm: Request(type, status, msg); break;
+                    case PktAttention:
+                        lock (gate) { if (attentionsAnswered > 0) { attentionsAnswered--; continue; } }
+                        Done(0xFD, 0x20, 0, 0); Flush();
+                        break;
+                    default: throw new IOException("unexpected TDS packet type " + type);
+                }
+            }
+        }
+        catch (IOException) { }
+        catch (Exception e) { Console.Error.WriteLine($"[spid {spid}] {e}"); }
+        finally { lock (gate) { session?.Dispose(); session = null; } net.Dispose(); }
+    }
+
+    void ReadLoop()
     {
         try
         {
@@ -38,109 +69,51 @@ sealed class TdsConnection : IOut
             {
                 var msg = ReadMessage(out byte type, out byte status);
                 if (msg == null) break;
-                switch (type)
-                {
-                    case PktPrelogin: Prelogin(msg); break;
-                    case PktLogin: Login(msg); break;
-                    case PktSql: case PktRpc: case PktTm: Request(type, status, msg); break;
-                    case PktAttention: Done(0xFD, 0x20, 0, 0); Flush(); break;
-                    default: throw new IOException("unexpected TDS packet type " + type);
-                }
+                if (type == PktAttention)
+                    lock (gate) if (executing && !cancelRequested) { cancelRequested = true; session?.Interrupt(); }
+                inbox.Add((type, status, msg));
             }
         }
-        catch (IOException) { }
-        catch (Exception e) { Console.Error.WriteLine($"[spid {spid}] {e}"); }
-        finally { session?.Dispose(); net.Dispose(); }
+        catch (Exception) { }
+        lock (gate) if (executing) session?.Interrupt();     // the client went away: stop its statement
+        inbox.CompleteAdding();
     }
 
     // ---------- packets ----------
-    // With MARS the client wraps every TDS packet in an SMP header (MC-SMP) naming a session id;
-    // all sessions share this connection's SQL session, replies go back on the asking session.
-    sealed class Chan { public MemoryStream Msg; public byte Type, Status; public uint Received, SendSeq; public byte PacketId; }
-    bool mars;
-    readonly Dictionary<ushort, Chan> chans = new() { [0] = new Chan() };
-    ushort sid;
+    byte packetId;
 
     byte[] ReadMessage(out byte type, out byte status)
     {
         type = 0; status = 0;
+        var body = new MemoryStream();
         var hdr = new byte[8];
+        bool first = true;
         while (true)
         {
-            byte[] packets;
-            if (mars)
-            {
-                var smp = new byte[16];
-                if (!ReadExact(smp, 16)) return null;
-                byte flags = smp[1];
-                ushort id = BinaryPrimitives.ReadUInt16LittleEndian(smp.AsSpan(2));
-                int len = (int)BinaryPrimitives.ReadUInt32LittleEndian(smp.AsSpan(4)) - 16;
-                packets = new byte[Math.Max(0, len)];
-                if (!ReadExact(packets, packets.Length)) return null;
-                if (flags == 0x01) { chans[id] = new Chan(); continue; }       // SYN
-                if (flags == 0x04) { chans.Remove(id); continue; }           // FIN
-                if (flags != 0x08 || !chans.TryGetValue(id, out var ch)) continue;
-                ch.Received++;
-                SmpHeader(0x02, id, ch.SendSeq, ch.Received + 4, 0);           // ACK: let the client send on
-                net.Flush();
-                sid = id;
-            }
-            else
-            {
-                if (!ReadExact(hdr, 8)) return null;
-                int len = hdr[2] << 8 | hdr[3];
-                packets = new byte[len];
-                hdr.CopyTo(packets, 0);
-                if (!ReadInto(packets, 8, len - 8)) return null;
-                sid = 0;
-            }
-            var c = chans[sid];
-            for (int off = 0; off + 8 <= packets.Length;)
-            {
-                int plen = packets[off + 2] << 8 | packets[off + 3];
-                if (c.Msg == null) { c.Msg = new MemoryStream(); c.Type = packets[off]; c.Status = packets[off + 1]; }
-                c.Msg.Write(packets, off + 8, plen - 8);
-                bool eom = (packets[off + 1] & 1) != 0;
-                off += plen;
-                if (eom)
-                {
-                    type = c.Type; status = c.Status;
-                    var m = c.Msg.ToArray(); c.Msg = null;
-                    return m;
-                }
-            }
+            if (!ReadExact(hdr, 8)) return null;
+            if (first) { type = hdr[0]; status = hdr[1]; first = false; }
+            int len = hdr[2] << 8 | hdr[3];
+            var data = new byte[len - 8];
+            if (!ReadExact(data, data.Length)) return null;
+            body.Write(data);
+            if ((hdr[1] & 1) != 0) return body.ToArray();
         }
     }
 
-    bool ReadInto(byte[] b, int off, int n)
+    bool ReadExact(byte[] b, int n)
     {
         int got = 0;
-        while (got < n) { int k = net.Read(b, off + got, n - got); if (k <= 0) return false; got += k; }
+        while (got < n) { int k = net.Read(b, got, n - got); if (k <= 0) return false; got += k; }
         return true;
-    }
-
-    bool ReadExact(byte[] b, int n) => ReadInto(b, 0, n);
-
-    void SmpHeader(byte flags, ushort id, uint seq, uint window, int dataLen)
-    {
-        var h = new byte[16];
-        h[0] = 0x53; h[1] = flags;
-        BinaryPrimitives.WriteUInt16LittleEndian(h.AsSpan(2), id);
-        BinaryPrimitives.WriteUInt32LittleEndian(h.AsSpan(4), (uint)(16 + dataLen));
-        BinaryPrimitives.WriteUInt32LittleEndian(h.AsSpan(8), seq);
-        BinaryPrimitives.WriteUInt32LittleEndian(h.AsSpan(12), window);
-        net.Write(h);
     }
 
     void SendPacket(byte[] data, int off, int n, bool last)
     {
-        var c = chans[sid];
         var hdr = new byte[8];
         hdr[0] = PktReply; hdr[1] = (byte)(last ? 1 : 0);
         BinaryPrimitives.WriteUInt16BigEndian(hdr.AsSpan(2), (ushort)(n + 8));
         BinaryPrimitives.WriteUInt16BigEndian(hdr.AsSpan(4), (ushort)spid);
-        hdr[6] = ++c.PacketId;
-        if (mars) SmpHeader(0x08, sid, ++c.SendSeq, c.Received + 4, n + 8);
+        hdr[6] = ++packetId;
         net.Write(hdr); net.Write(data, off, n);
     }
 
@@ -182,14 +155,9 @@ sealed class TdsConnection : IOut
     void Done(byte token, ushort status, byte curCmd, long count) { B(token); U16(status); U16(curCmd); I64(count); }
 
     // ---------- handshake ----------
-    void Prelogin(byte[] req)
+    void Prelogin()
     {
-        bool wantMars = false;
-        for (int i = 0; i + 5 <= req.Length && req[i] != 0xFF; i += 5)
-        {
-            int off0 = req[i + 1] << 8 | req[i + 2], len0 = req[i + 3] << 8 | req[i + 4];
-            if (req[i] == 4 && len0 >= 1 && off0 < req.Length) wantMars = req[off0] == 1;
-        }
+        // MARS is refused: Mono's managed SNI cannot run it, and clients then fall back to one result set at a time
         byte[] opts = { 0, 1, 2, 3, 4 };
         byte[][] data =
         {
@@ -197,7 +165,7 @@ sealed class TdsConnection : IOut
             new byte[] { 2 },            // ENCRYPT_NOT_SUP
             new byte[] { 0 },
             new byte[] { 0, 0, 0, 0 },
-            new byte[] { (byte)(wantMars ? 1 : 0) },
+            new byte[] { 0 },
         };
         int off = opts.Length * 5 + 1;
         for (int i = 0; i < opts.Length; i++)
@@ -208,7 +176,6 @@ sealed class TdsConnection : IOut
         B(0xFF);
         foreach (var d in data) buf.Write(d);
         Flush();
-        mars = wantMars;
     }
 
     void Login(byte[] m)
@@ -249,6 +216,7 @@ sealed class TdsConnection : IOut
         }
         int pos = 0;
         if (tdsVersion >= 0x72000000) pos = (int)BinaryPrimitives.ReadUInt32LittleEndian(m);
+        lock (gate) { executing = true; cancelRequested = false; }
         try
         {
             if (type == PktSql) session.Execute(Encoding.Unicode.GetString(m, pos, m.Length - pos), null, this);
@@ -257,7 +225,10 @@ sealed class TdsConnection : IOut
         }
         catch (SqlError e) { Error(e); }
         catch (Exception e) when (e is not IOException) { Console.Error.WriteLine($"[spid {spid}] {e}"); Error(new SqlError(50000, e.Message)); }
-        Finish();
+        bool cancelled;
+        lock (gate) { executing = false; cancelled = cancelRequested; if (cancelled) attentionsAnswered++; }
+        if (cancelled) { buf.SetLength(0); pending = null; Done(0xFD, 0x20, 0, 0); Flush(); }
+        else Finish();
     }
 
     void Finish()
@@ -368,6 +339,13 @@ sealed class TdsConnection : IOut
     public void Rows(List<Col> cols, List<object[]> rows)
     {
         FlushPending(true);
+        long start = buf.Length;
+        try { Tokens(cols, rows); }
+        catch { buf.SetLength(start); throw; }
+    }
+
+    void Tokens(List<Col> cols, List<object[]> rows)
+    {
         var types = cols.Select((c, i) => WireType(c.Type, rows, i)).ToList();
         B(0x81); U16(cols.Count);
         for (int i = 0; i < cols.Count; i++)

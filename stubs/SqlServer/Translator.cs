@@ -79,7 +79,7 @@ sealed class Translator
                     }
                     if (!dr.IfExists && cat.Find(n[^1]) == null) throw new SqlError(3701, $"Cannot drop the {dr.Kind.ToLowerInvariant()} '{string.Join(".", n)}', because it does not exist or you do not have permission.");
                     t.Ddl.Add(($"DROP {dr.Kind} IF EXISTS {Q(n[^1])}", null));
-                    t.Ddl.Add(("DELETE FROM __tds_columns WHERE tbl = $t", new object[] { n[^1] }));
+                    t.Ddl.Add(("DELETE FROM __tds_columns WHERE tbl = $a0", new object[] { n[^1] }));
                 }
                 return t;
             }
@@ -88,7 +88,7 @@ sealed class Translator
                 var ti = Table(tr.Table);
                 var t = new Translated { Ddl = new(), IsWrite = true };
                 t.Ddl.Add(($"DELETE FROM {Q(ti.Name)}", null));
-                if (ti.IdentityCol != null) t.Ddl.Add(("DELETE FROM sqlite_sequence WHERE name = $t", new object[] { ti.Name }));
+                if (ti.IdentityCol != null) t.Ddl.Add(("DELETE FROM sqlite_sequence WHERE name = $a0", new object[] { ti.Name }));
                 return t;
             }
         }
@@ -116,25 +116,17 @@ sealed class Translator
         var sb = new StringBuilder();
         if (s.Rows != null)
         {
-            var keep = Enumerable.Range(0, cols.Count).ToList();
-            if (s.Rows.Count == 1)
-            {
-                foreach (var r in s.Rows) if (r.Count != cols.Count && !(r.Count == 0))
-                    throw new SqlError(109, "There are more columns in the INSERT statement than values specified in the VALUES clause. The number of values in the VALUES clause must match the number of columns specified in the INSERT statement.");
-                if (s.Rows[0].Count == 0) keep.Clear();
-                else keep = keep.Where(i => s.Rows[0][i] is not DefaultExpr).ToList();
-            }
+            foreach (var row in s.Rows)
+                if (row.Count != cols.Count && !(row.Count == 0 && s.Rows.Count == 1))
+                    throw new SqlError(row.Count > cols.Count ? 110 : 109, $"There are {(row.Count > cols.Count ? "fewer" : "more")} columns in the INSERT statement than values specified in the VALUES clause. The number of values in the VALUES clause must match the number of columns specified in the INSERT statement.");
+            // DEFAULT in a single row leaves the column out, so SQLite applies the column default
+            var keep = Enumerable.Range(0, cols.Count).Where(i => s.Rows.Count > 1 || s.Rows[0].Count > 0 && s.Rows[0][i] is not DefaultExpr).ToList();
             if (keep.Count == 0) sb.Append($"INSERT INTO {Q(ti.Name)} DEFAULT VALUES");
             else
             {
                 sb.Append($"INSERT INTO {Q(ti.Name)} ({string.Join(", ", keep.Select(i => Q(cols[i].Name)))}) VALUES ");
-                for (int r = 0; r < s.Rows.Count; r++)
-                {
-                    var row = s.Rows[r];
-                    if (row.Count != cols.Count) throw new SqlError(110, "There are fewer columns in the INSERT statement than values specified in the VALUES clause. The number of values in the VALUES clause must match the number of columns specified in the INSERT statement.");
-                    if (r > 0) sb.Append(", ");
-                    sb.Append('(').Append(string.Join(", ", keep.Select(i => row[i] is DefaultExpr ? (cols[i].Default ?? "NULL") : Assign(row[i], scope, cols[i].Type)))).Append(')');
-                }
+                sb.Append(string.Join(", ", s.Rows.Select(row => "(" + string.Join(", ", keep.Select(i =>
+                    row[i] is DefaultExpr ? cols[i].Default ?? "NULL" : Assign(row[i], scope, cols[i].Type))) + ")")));
             }
         }
         else
@@ -172,6 +164,13 @@ sealed class Translator
             return Str(DateUtil.Store(d.Value, to.Kind));
         }
         if (to.Kind == TK.UniqueIdentifier) return Str(text.ToUpperInvariant());
+        if (to.IsNumeric)
+        {
+            string t = text.Trim();
+            if (t.Length == 0) return "0";
+            if (double.TryParse(t, System.Globalization.NumberStyles.Float, Inv, out _)) return t;
+            throw new SqlError(245, $"Conversion failed when converting the varchar value '{text}' to data type {to}.");
+        }
         return null;
     }
 
@@ -193,63 +192,32 @@ sealed class Translator
 
     Translated Update(UpdateStmt s)
     {
-        if (s.Top != null) throw new SqlError(40000, "UPDATE TOP is not supported by this server.");
+        if (s.Top != null || s.From != null) throw new SqlError(40000, "UPDATE with TOP or FROM is not supported by this server.");
+        var ti = Table(s.Target);
+        if (ti.IsView) throw new SqlError(4405, $"View or function '{ti.Name}' is not updatable.");
         var scope = new Scope();
-        string target; TableInfo ti; string fromWhere = null; string targetAlias = null;
-        if (s.From == null)
-        {
-            ti = Table(s.Target);
-            if (ti.IsView) throw new SqlError(4405, $"View or function '{ti.Name}' is not updatable.");
-            scope.Srcs.Add(new Src { Alias = ti.Name, Table = ti.Name, Cols = ti.Cols });
-            target = Q(ti.Name);
-        }
-        else
-        {
-            // UPDATE x SET ... FROM <tables> WHERE ...: x names a table or alias in the FROM list.
-            string from = string.Join(", ", s.From.Select(f => TableSql(f, scope)));
-            var src = scope.Srcs.Find(x => x.Alias.Equals(s.Target[^1], StringComparison.OrdinalIgnoreCase))
-                      ?? scope.Srcs.Find(x => x.Table != null && x.Table.Equals(s.Target[^1], StringComparison.OrdinalIgnoreCase));
-            if (src?.Table == null) throw new SqlError(208, $"Invalid object name '{string.Join(".", s.Target)}'.");
-            ti = cat.Find(src.Table);
-            targetAlias = src.Alias;
-            string where = s.Where != null ? X(s.Where, scope, out _) : "1";
-            fromWhere = $" FROM {from} WHERE ({where})";
-            target = $"{Q(ti.Name)} AS __upd";
-        }
+        scope.Srcs.Add(new Src { Alias = ti.Name, Table = ti.Name, Cols = ti.Cols });
         var sets = new List<string>();
         foreach (var (colParts, op, val) in s.Sets)
         {
             var col = ColOf(ti, colParts[^1]);
-            Expr v = val;
-            if (op != "=") v = new Binary { Op = op[..1], L = new ColRef { Parts = colParts }, R = val };
-            string vs = v is DefaultExpr ? (col.Default ?? "NULL") : Assign(v, scope, col.Type);
-            sets.Add(targetAlias == null ? $"{Q(col.Name)} = {vs}"
-                : $"{Q(col.Name)} = (SELECT {vs}{fromWhere} AND {Q(targetAlias)}.rowid = __upd.rowid LIMIT 1)");
+            Expr v = op == "=" ? val : new Binary { Op = op[..1], L = new ColRef { Parts = colParts }, R = val };
+            sets.Add($"{Q(col.Name)} = {(v is DefaultExpr ? col.Default ?? "NULL" : Assign(v, scope, col.Type))}");
         }
-        string sql = $"UPDATE {target} SET {string.Join(", ", sets)}";
-        if (targetAlias != null) sql += $" WHERE __upd.rowid IN (SELECT {Q(targetAlias)}.rowid{fromWhere})";
-        else if (s.Where != null) sql += " WHERE " + X(s.Where, scope, out _);
+        string sql = $"UPDATE {Q(ti.Name)} SET {string.Join(", ", sets)}";
+        if (s.Where != null) sql += " WHERE " + X(s.Where, scope, out _);
         return new Translated { Sql = sql, CurCmd = 0xC5, IsWrite = true };
     }
 
     Translated Delete(DeleteStmt s)
     {
-        if (s.Top != null) throw new SqlError(40000, "DELETE TOP is not supported by this server.");
+        if (s.Top != null || s.From != null) throw new SqlError(40000, "DELETE with TOP or FROM is not supported by this server.");
+        var ti = Table(s.Target);
         var scope = new Scope();
-        if (s.From == null)
-        {
-            var ti = Table(s.Target);
-            scope.Srcs.Add(new Src { Alias = ti.Name, Table = ti.Name, Cols = ti.Cols });
-            string sql = $"DELETE FROM {Q(ti.Name)}";
-            if (s.Where != null) sql += " WHERE " + X(s.Where, scope, out _);
-            return new Translated { Sql = sql, CurCmd = 0xC4, IsWrite = true };
-        }
-        string from = string.Join(", ", s.From.Select(f => TableSql(f, scope)));
-        var src = scope.Srcs.Find(x => x.Alias.Equals(s.Target[^1], StringComparison.OrdinalIgnoreCase))
-                  ?? scope.Srcs.Find(x => x.Table != null && x.Table.Equals(s.Target[^1], StringComparison.OrdinalIgnoreCase));
-        if (src?.Table == null) throw new SqlError(208, $"Invalid object name '{string.Join(".", s.Target)}'.");
-        string w = s.Where != null ? X(s.Where, scope, out _) : "1";
-        return new Translated { Sql = $"DELETE FROM {Q(src.Table)} WHERE rowid IN (SELECT {Q(src.Alias)}.rowid FROM {from} WHERE {w})", CurCmd = 0xC4, IsWrite = true };
+        scope.Srcs.Add(new Src { Alias = ti.Name, Table = ti.Name, Cols = ti.Cols });
+        string sql = $"DELETE FROM {Q(ti.Name)}";
+        if (s.Where != null) sql += " WHERE " + X(s.Where, scope, out _);
+        return new Translated { Sql = sql, CurCmd = 0xC4, IsWrite = true };
     }
 
     Translated CreateTable(CreateTableStmt s)
@@ -280,7 +248,7 @@ sealed class Translator
         foreach (var u in s.Uniques) defs.Add("UNIQUE (" + string.Join(", ", u.Select(Q)) + ")");
         var t = new Translated { Sql = $"CREATE TABLE {Q(name)} ({string.Join(", ", defs)})", Ddl = new(), IsWrite = true };
         AddCatalogRows(t, name, cols, false);
-        if (ident != null && ident.Seed != 1) t.Ddl.Add(("INSERT INTO sqlite_sequence (name, seq) VALUES ($t, $o)", new object[] { name, ident.Seed - 1 }));
+        if (ident != null && ident.Seed != 1) t.Ddl.Add(("INSERT INTO sqlite_sequence (name, seq) VALUES ($a0, $a1)", new object[] { name, ident.Seed - 1 }));
         return t;
     }
 
@@ -289,7 +257,7 @@ sealed class Translator
         for (int i = 0; i < cols.Count; i++)
         {
             var c = cols[i];
-            t.Ddl.Add(("INSERT INTO __tds_columns (tbl, ord, col, type, nullable, ident, dflt, isview) VALUES ($t, $o, $c, $ty, $n, $i, $d, $v)",
+            t.Ddl.Add(("INSERT INTO __tds_columns (tbl, ord, col, type, nullable, ident, dflt, isview) VALUES ($a0, $a1, $a2, $a3, $a4, $a5, $a6, $a7)",
                 new object[] { table, first + i, c.Name, c.Type.IsUnknown ? "sql_variant" : c.Type.ToString(), c.Nullable ? 1 : 0, c.Identity ? 1 : 0, c.Default, view ? 1 : 0 }));
         }
     }
@@ -312,18 +280,6 @@ sealed class Translator
             added.Add(col);
         }
         AddCatalogRows(t, ti.Name, added, false, ti.Cols.Count);
-        foreach (var dc in s.DropCols)
-        {
-            var col = ColOf(ti, dc);
-            t.Ddl.Add(($"ALTER TABLE {Q(ti.Name)} DROP COLUMN {Q(col.Name)}", null));
-            t.Ddl.Add(("DELETE FROM __tds_columns WHERE tbl = $t AND col = $c", new object[] { ti.Name, col.Name }));
-        }
-        if (s.Alter != null)
-        {
-            var col = ColOf(ti, s.Alter.Name);
-            t.Ddl.Add(("UPDATE __tds_columns SET type = $ty, nullable = $n WHERE tbl = $t AND col = $c",
-                new object[] { ti.Name, col.Name, s.Alter.Type.ToString(), s.Alter.Nullable ? 1 : 0 }));
-        }
         return t;
     }
 
@@ -525,21 +481,15 @@ sealed class Translator
                 C("ORDINAL_POSITION", SqlType.Int), C("COLUMN_DEFAULT", new SqlType(TK.NVarChar, 4000)), C("IS_NULLABLE", new SqlType(TK.VarChar, 3)), C("DATA_TYPE", Name128) };
             return $"SELECT {db} AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, tbl AS TABLE_NAME, col AS COLUMN_NAME, ord + 1 AS ORDINAL_POSITION, dflt AS COLUMN_DEFAULT, CASE nullable WHEN 1 THEN 'YES' ELSE 'NO' END AS IS_NULLABLE, CASE WHEN instr(type, '(') > 0 THEN substr(type, 1, instr(type, '(') - 1) ELSE type END AS DATA_TYPE FROM __tds_columns";
         }
-        if (IsS("sys") && (IsN("tables") || IsN("objects") || IsN("views")))
+        if (IsS("sys") && IsN("tables"))
         {
-            cols = new() { C("name", Name128), C("object_id", SqlType.Int), C("schema_id", SqlType.Int), C("type", new SqlType(TK.Char, 2)), C("type_desc", new SqlType(TK.NVarChar, 60)) };
-            string filter = IsN("tables") ? " AND type = 'table'" : IsN("views") ? " AND type = 'view'" : "";
-            return $"SELECT name, rowid AS object_id, 1 AS schema_id, CASE type WHEN 'view' THEN 'V' ELSE 'U' END AS type, CASE type WHEN 'view' THEN 'VIEW' ELSE 'USER_TABLE' END AS type_desc FROM sqlite_master WHERE {user}{filter}";
+            cols = new() { C("name", Name128), C("object_id", SqlType.Int), C("schema_id", SqlType.Int) };
+            return $"SELECT name, rowid AS object_id, 1 AS schema_id FROM sqlite_master WHERE {user} AND type = 'table'";
         }
         if (IsS("sys") && IsN("databases") || IsN("sysdatabases"))
         {
             cols = new() { C("name", Name128), C("database_id", SqlType.Int), C("dbid", SqlType.SmallInt) };
             return $"SELECT 'master' AS name, 1 AS database_id, 1 AS dbid UNION ALL SELECT {db}, 5, 5";
-        }
-        if (IsS("sys") && IsN("schemas"))
-        {
-            cols = new() { C("name", Name128), C("schema_id", SqlType.Int) };
-            return "SELECT 'dbo' AS name, 1 AS schema_id";
         }
         return null;
     }

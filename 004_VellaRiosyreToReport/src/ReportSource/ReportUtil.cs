@@ -12,6 +12,7 @@ namespace VellaRio.syreToReport.ReportSource
     public class ReportUtil
     {
         static List<WordTranslation> _traslations;
+        public static void ResetTranslations() { _traslations = null; }
         /// <summary>
         /// The translation table is read once per process and cached, so later database edits are
         /// not seen until restart. Falls back to the word itself when no translation matches.

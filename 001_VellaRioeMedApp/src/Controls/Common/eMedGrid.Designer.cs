@@ -40,7 +40,7 @@ namespace VellaRio.eMedApp.Controls.Common
             this.m_grid.Location = new System.Drawing.Point(0, 25);
             this.m_grid.Name = "m_grid";
             this.m_grid.ReadOnly = true;
-            this.m_grid.RowHeadersVisible = false;
+            this.m_grid.RowHeadersVisible = true;
             this.m_grid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.m_grid.Size = new System.Drawing.Size(400, 175);
             this.m_grid.TabIndex = 1;

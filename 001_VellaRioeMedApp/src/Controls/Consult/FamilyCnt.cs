@@ -54,6 +54,7 @@ namespace VellaRio.eMedApp.Controls.Consult
             OptionPanel.Visible = true;
             OptionAddButton.Visible = true;
             OptionViewDetailButton.Visible = false;
+            OptionAddButton.Click -= new EventHandler(HandleAddFamilyInfo);
             OptionAddButton.Click += new EventHandler(HandleAddFamilyInfo);
             base.Init();
             LoadFamilyDetails();

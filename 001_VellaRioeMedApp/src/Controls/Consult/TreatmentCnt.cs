@@ -114,6 +114,7 @@ namespace VellaRio.eMedApp.Controls.Consult
             GroupHeader = "Treatment Group";
             RecordHeader = "Treatment Information";
             OtherType = VisitConceptType.Treatment.ToString();
+            base.Init();
             ConceptTable.Columns.Add("Id");
             ConceptTable.Columns.Add("IsPair");
             ConceptTable.Columns.Add("ConceptID");
@@ -122,7 +123,6 @@ namespace VellaRio.eMedApp.Controls.Consult
             ConceptTable.Columns.Add("Right Remarks");
             ConceptTable.Columns.Add("Left Result");
             ConceptTable.Columns.Add("Left Remarks");
-            base.Init();
             LoadData();
         }
         private void ShowTreatment(TreatmentGroup tg)

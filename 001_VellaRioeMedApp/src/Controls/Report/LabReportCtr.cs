@@ -19,6 +19,7 @@ namespace VellaRio.eMedApp.Controls.Report
             InitializeComponent();
             m_testGrid.HeaderText = "Lab tests : ";
             m_testGrid.DataGridView.MultiSelect = false;
+            m_testGrid.DataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             searchControlHeaderDisplay1.OnSearchComplete += HandleSearchComplete;
         }
 

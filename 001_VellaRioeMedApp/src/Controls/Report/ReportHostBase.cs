@@ -17,7 +17,7 @@ namespace VellaRio.eMedApp.Controls.Report
         /// <summary>
         /// Report names under which paper sizes are kept (SyreToReport.Name, upper case).
         /// </summary>
-        public static readonly string[] ReportNames = { "LAB_REPLY", "IMAGING_REPLY", "PRESCRIPTION", "REFERRING_DOCTOR_NOTE", "HOSPITAL_ADMISSION", "SPECIALIST_REFERRAL", "CERTIFICATE", "REQUISITION", "LAB_REPORT", "RECEIPT_REGISTER" };
+        public static readonly string[] ReportNames = { "IMAGING_REPLY", "PRESCRIPTION", "REFERRING_DOCTOR_NOTE", "HOSPITAL_ADMISSION", "SPECIALIST_REFERRAL", "CERTIFICATE", "REQUISITION", "LAB_REPORT", "RECEIPT_REGISTER" };
 
         private IEditableReport _editable;
         private long _visitId;

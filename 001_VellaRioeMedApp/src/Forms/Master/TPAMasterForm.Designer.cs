@@ -87,9 +87,10 @@ namespace VellaRio.eMedApp.Forms.Master
             // 
             // addressCnt1
             // 
-            this.addressCnt1.Location = new System.Drawing.Point(3, 3);
+            this.addressCnt1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.addressCnt1.Location = new System.Drawing.Point(0, 0);
             this.addressCnt1.Name = "addressCnt1";
-            this.addressCnt1.Size = new System.Drawing.Size(462, 256);
+            this.addressCnt1.Size = new System.Drawing.Size(722, 319);
             this.addressCnt1.TabIndex = 0;
             // 
             // tabPage2
@@ -104,9 +105,10 @@ namespace VellaRio.eMedApp.Forms.Master
             // 
             // personContactCnt1
             // 
-            this.personContactCnt1.Location = new System.Drawing.Point(3, 3);
+            this.personContactCnt1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.personContactCnt1.Location = new System.Drawing.Point(0, 0);
             this.personContactCnt1.Name = "personContactCnt1";
-            this.personContactCnt1.Size = new System.Drawing.Size(710, 313);
+            this.personContactCnt1.Size = new System.Drawing.Size(722, 319);
             this.personContactCnt1.TabIndex = 0;
             // 
             // kryptonGroupBox1

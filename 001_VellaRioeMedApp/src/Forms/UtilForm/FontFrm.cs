@@ -18,14 +18,7 @@ namespace VellaRio.eMedApp.Forms.UtilForm
             InitializeComponent();
             try
             {
-                // LanguageHelper loads its font file and the installed languages on first use, and
-                // throws here when the font file is missing.
-                foreach (var lang in LanguageHelper._langs.OrderBy(l => l.Name))
-                {
-                    m_languageCB.Items.Add(lang.Name);
-                }
-                string current = InputLanguage.CurrentInputLanguage.Culture.EnglishName.ToLower();
-                m_languageCB.SelectedItem = m_languageCB.Items.Cast<string>().FirstOrDefault(n => n == current);
+                LoadLanguages();
             }
             catch (Exception ex)
             {
@@ -33,6 +26,20 @@ namespace VellaRio.eMedApp.Forms.UtilForm
                 m_statusLBL.Values.Text = "Languages are not available : " + inner.Message;
                 m_applyBT.Enabled = false;
             }
+        }
+
+        /// <summary>
+        /// LanguageHelper loads its font file and the installed languages on first use, and throws
+        /// when the font file is missing; a method of its own keeps that inside the caller's try.
+        /// </summary>
+        private void LoadLanguages()
+        {
+            foreach (var lang in LanguageHelper._langs.OrderBy(l => l.Name))
+            {
+                m_languageCB.Items.Add(lang.Name);
+            }
+            string current = InputLanguage.CurrentInputLanguage.Culture.EnglishName.ToLower();
+            m_languageCB.SelectedItem = m_languageCB.Items.Cast<string>().FirstOrDefault(n => n == current);
         }
 
         private static bool IsHindi(string name)

@@ -17,6 +17,7 @@ namespace VellaRio.eMedApp.Controls.Report.lab
             InitializeComponent();
             eMedGrid1.HeaderText = "Encounters : ";
             eMedGrid1.DataGridView.MultiSelect = false;
+            eMedGrid1.DataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
         }
 
         public eMedGrid eMedGrid

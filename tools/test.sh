@@ -1,0 +1,14 @@
+#!/bin/bash
+# Installs what a new machine lacks, builds, starts the stand-ins on a fresh database and runs the tests.
+set -uo pipefail
+cd "$(dirname "$0")/.."
+bash tools/setup.sh || exit 1
+. tools/standins.sh
+RUN=$(mktemp -d) SQL_PORT=14350 SRV_PORT=18095
+export MONO_IOMAP=all
+standins_start || exit 1
+xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests/VellaRio.eMed.Tests.csproj --no-build -nologo
+rc=$?
+standins_stop
+rm -rf "$RUN"
+exit $rc
