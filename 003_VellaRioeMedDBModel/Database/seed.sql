@@ -97,3 +97,64 @@ INSERT INTO FrequencyMaster (Name) VALUES ('OD'), ('BD'), ('TDS'), ('QID'), ('HS
 INSERT INTO WardType (Name) VALUES ('General'), ('Semi-Private'), ('Private'), ('ICU');
 INSERT INTO BedSiteType (Name) VALUES ('Window'), ('Middle'), ('Door');
 INSERT INTO RoomClass (Name) VALUES ('Economy'), ('Standard'), ('Deluxe');
+
+-- score questions the score tabs are built from (no master screen edits them). BASDAI is the weighted mean
+-- (questions 1-4 weigh 2, 5-6 weigh 1, i.e. (Q1+Q2+Q3+Q4+(Q5+Q6)/2)/5); BASFI and BASMI are plain means.
+INSERT INTO ScoreBASDAIQuestion (DisplayOrder, ScoreType, Header, Question, WTG) VALUES
+    (1, 'BASDAI', 'Fatigue', 'Overall level of fatigue / tiredness you have experienced', 2),
+    (2, 'BASDAI', 'Spinal pain', 'Overall level of neck, back or hip pain you have had', 2),
+    (3, 'BASDAI', 'Peripheral joints', 'Overall level of pain / swelling in joints other than neck, back or hips', 2),
+    (4, 'BASDAI', 'Enthesitis', 'Overall level of discomfort from any areas tender to touch or pressure', 2),
+    (5, 'BASDAI', 'Morning stiffness', 'Overall level of morning stiffness you have had from the time you wake up', 1),
+    (6, 'BASDAI', 'Morning stiffness duration', 'How long does your morning stiffness last from the time you wake up (0 = none, 10 = 2 hours or more)', 1),
+    (1, 'BASFI', 'Socks', 'Putting on your socks or tights without help or aids', 1),
+    (2, 'BASFI', 'Bending', 'Bending forward from the waist to pick up a pen from the floor without an aid', 1),
+    (3, 'BASFI', 'Reaching', 'Reaching up to a high shelf without help or aids', 1),
+    (4, 'BASFI', 'Chair', 'Getting up out of an armless dining room chair without using your hands or any other help', 1),
+    (5, 'BASFI', 'Floor', 'Getting up off the floor without help from lying on your back', 1),
+    (6, 'BASFI', 'Standing', 'Standing unsupported for 10 minutes without discomfort', 1),
+    (7, 'BASFI', 'Steps', 'Climbing 12-15 steps without using a handrail or walking aid', 1),
+    (8, 'BASFI', 'Looking over shoulder', 'Looking over your shoulder without turning your body', 1),
+    (9, 'BASFI', 'Demanding activities', 'Doing physically demanding activities (e.g. physiotherapy exercises, gardening or sports)', 1),
+    (10, 'BASFI', 'Full day', 'Doing a full day''s activities, whether at home or at work', 1),
+    (1, 'BASMI', 'Tragus to wall', 'Tragus to wall distance (0-10)', 1),
+    (2, 'BASMI', 'Lumbar side flexion', 'Lumbar side flexion (0-10)', 1),
+    (3, 'BASMI', 'Lumbar flexion', 'Lumbar flexion, modified Schober (0-10)', 1),
+    (4, 'BASMI', 'Intermalleolar distance', 'Maximal intermalleolar distance (0-10)', 1),
+    (5, 'BASMI', 'Cervical rotation', 'Cervical rotation (0-10)', 1);
+
+-- ASDAS questions: the screens store each answer by a keyword of its text (pain, stiffness, spondylitis, swelling)
+INSERT INTO ScoreASDASCRPQuestion (Question, DisplayOrder, ScoreType, [Left], [Right]) VALUES
+    ('1) How would you describe the overall level of neck, back or hip pain you have had?', 1, 'ASDASCRP', 'NONE', 'VERY SEVERE'),
+    ('2) How long does your morning stiffness last from the time you wake up?', 2, 'ASDASCRP', '0 HOURS', '2 OR MORE HOURS'),
+    ('3) How active was your spondylitis on average during the last week?', 3, 'ASDASCRP', 'NOT ACTIVE', 'VERY ACTIVE'),
+    ('4) How would you describe the overall level of swelling in joints other than neck, back or hips?', 4, 'ASDASCRP', 'NONE', 'VERY SEVERE');
+INSERT INTO ScoreASDASESRQuestion (Question, DisplayOrder, ScoreType, [Left], [Right]) VALUES
+    ('1) How would you describe the overall level of neck, back or hip pain you have had?', 1, 'ASDASESR', 'NONE', 'VERY SEVERE'),
+    ('2) How long does your morning stiffness last from the time you wake up?', 2, 'ASDASESR', '0 HOURS', '2 OR MORE HOURS'),
+    ('3) How active was your spondylitis on average during the last week?', 3, 'ASDASESR', 'NOT ACTIVE', 'VERY ACTIVE'),
+    ('4) How would you describe the overall level of swelling in joints other than neck, back or hips?', 4, 'ASDASESR', 'NONE', 'VERY SEVERE');
+
+-- lab tests the scores read: ScoreLabHelper looks up codes 'ESRwes' and 'CRP-N' in lab test group 1 (DAPSA, ASDAS),
+-- DAS28 / ACR-EULAR read results of lab tests 23 (ESR) and 24 (CRP) by id
+SET IDENTITY_INSERT LabTestGroupMaster ON;
+INSERT INTO LabTestGroupMaster (Id, Code, Name, DisplayOrder) VALUES (1, 'RTN', 'Routine', 1);
+SET IDENTITY_INSERT LabTestGroupMaster OFF;
+SET IDENTITY_INSERT LabTestMaster ON;
+INSERT INTO LabTestMaster (Id, Code, Name, LabtestGroupId, DisplayOrder, RangeFrom, RangeTo, Unit) VALUES
+    (23, 'ESRwes', 'ESR (Westergren)', 1, 1, 0, 20, 'mm/hr'),
+    (24, 'CRP-N', 'C-reactive protein', 1, 2, 0, 6, 'mg/L');
+SET IDENTITY_INSERT LabTestMaster OFF;
+
+-- muscle groups and muscles of the myositis score (MMT: axial 2, proximal 16, distal 8 values of 0-10); IsMM8 marks the MMT8 set
+SET IDENTITY_INSERT MuscleGroup ON;
+INSERT INTO MuscleGroup (Id, Name, MinRange, MaxRange) VALUES (1, 'Axial', 0, 20), (2, 'Proximal', 0, 160), (3, 'Distal', 0, 80);
+SET IDENTITY_INSERT MuscleGroup OFF;
+INSERT INTO Muscles (Name, MuscleGroupId, HasLeft, HasRight, HasAxial, IsMM8) VALUES
+    ('Neck flexors', 1, 0, 0, 1, 1), ('Neck extensors', 1, 0, 0, 1, 0),
+    ('Trapezius (shoulder elevators)', 2, 1, 1, 0, 0), ('Deltoid (shoulder abductors)', 2, 1, 1, 0, 1),
+    ('Biceps (elbow flexors)', 2, 1, 1, 0, 1), ('Gluteus maximus (hip extensors)', 2, 1, 1, 0, 1),
+    ('Gluteus medius (hip abductors)', 2, 1, 1, 0, 1), ('Iliopsoas (hip flexors)', 2, 1, 1, 0, 0),
+    ('Hamstrings (knee flexors)', 2, 1, 1, 0, 0), ('Quadriceps (knee extensors)', 2, 1, 1, 0, 1),
+    ('Wrist extensors', 3, 1, 1, 0, 1), ('Wrist flexors', 3, 1, 1, 0, 0),
+    ('Ankle dorsiflexors', 3, 1, 1, 0, 1), ('Ankle plantar flexors', 3, 1, 1, 0, 0);

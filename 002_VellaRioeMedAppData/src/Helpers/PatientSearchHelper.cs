@@ -129,9 +129,9 @@ namespace VellaRio.eMedAppData.Helpers
         /// </summary>
         public static string GetNextPatientCode()
         {
-            // Max is taken on p_code as stored. If the column is text, "99" sorts above "100" and
-            // the next code could repeat an existing one.
-            string sql = "select Max(P_code) from patientmaster";
+            // p_code is text, where Max puts "99" above "100": the longest code, then the highest,
+            // is the numeric maximum. "-1" marks appointment-only patients and is left out.
+            string sql = "select top 1 P_code from patientmaster where P_code not like '-%' order by len(P_code) desc, P_code desc";
 
             DataTable dt = DBContext.RunQuery(sql);
             if (dt.Rows.Count == 0)

@@ -36,7 +36,7 @@ namespace VellaRio.syreToReport.Appointment
                 PhysicianName = phy.Name;
                 var sql = @"
                     select apt.APPOINT_DATE   as AptTime,ltrim(rtrim(am.APPOINT_TYPE_DESC)) as AptType 
-                    ,pm.p_Code as PatCode
+                    ,cast(pm.p_Code as bigint) as PatCode
                     , ( ltrim(rtrim(pm.p_firstname)) + ' ' +  ltrim(rtrim(pm.p_middlename)) + ' ' +  ltrim(rtrim(pm.p_lastname))) as PatName
                     ,cm.Name as City,contact.Mobile1 as Contact
 

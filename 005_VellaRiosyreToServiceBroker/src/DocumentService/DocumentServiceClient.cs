@@ -37,7 +37,7 @@ namespace VellaRio.syreToServiceBroker.DocumentService
         public event EventHandler<GetReportCompletedEventArgs> GetReportCompleted;
 
         public string UploadDocument(string username, string password, long locationID, long mediaId, long patientId, string docOriginalName, byte[] document, string mediaGroup)
-            => Channel.UploadDocument(username, password, locationID, mediaId, patientId, docOriginalName, document, mediaGroup);
+            => NoContextCall.Run(() => Channel.UploadDocument(username, password, locationID, mediaId, patientId, docOriginalName, document, mediaGroup));
 
         public IAsyncResult BeginUploadDocument(string username, string password, long locationID, long mediaId, long patientId, string docOriginalName, byte[] document, string mediaGroup, AsyncCallback callback, object asyncState)
             => Channel.BeginUploadDocument(username, password, locationID, mediaId, patientId, docOriginalName, document, mediaGroup, callback, asyncState);
@@ -45,7 +45,7 @@ namespace VellaRio.syreToServiceBroker.DocumentService
         public string EndUploadDocument(IAsyncResult result) => Channel.EndUploadDocument(result);
 
         public byte[] GetDocumentById(string username, string password, long locationID, long patientMediaId)
-            => Channel.GetDocumentById(username, password, locationID, patientMediaId);
+            => NoContextCall.Run(() => Channel.GetDocumentById(username, password, locationID, patientMediaId));
 
         public IAsyncResult BeginGetDocumentById(string username, string password, long locationID, long patientMediaId, AsyncCallback callback, object asyncState)
             => Channel.BeginGetDocumentById(username, password, locationID, patientMediaId, callback, asyncState);
@@ -53,7 +53,7 @@ namespace VellaRio.syreToServiceBroker.DocumentService
         public byte[] EndGetDocumentById(IAsyncResult result) => Channel.EndGetDocumentById(result);
 
         public void DeleteDocument(string username, string password, long locationID, long patientMediaId)
-            => Channel.DeleteDocument(username, password, locationID, patientMediaId);
+            => NoContextCall.Run(() => Channel.DeleteDocument(username, password, locationID, patientMediaId));
 
         public IAsyncResult BeginDeleteDocument(string username, string password, long locationID, long patientMediaId, AsyncCallback callback, object asyncState)
             => Channel.BeginDeleteDocument(username, password, locationID, patientMediaId, callback, asyncState);
@@ -61,7 +61,7 @@ namespace VellaRio.syreToServiceBroker.DocumentService
         public void EndDeleteDocument(IAsyncResult result) => Channel.EndDeleteDocument(result);
 
         public PatientMediaInfo GetReport(string username, string password, string reportName, long encounterId, bool refresh)
-            => Channel.GetReport(username, password, reportName, encounterId, refresh);
+            => NoContextCall.Run(() => Channel.GetReport(username, password, reportName, encounterId, refresh));
 
         public IAsyncResult BeginGetReport(string username, string password, string reportName, long encounterId, bool refresh, AsyncCallback callback, object asyncState)
             => Channel.BeginGetReport(username, password, reportName, encounterId, refresh, callback, asyncState);

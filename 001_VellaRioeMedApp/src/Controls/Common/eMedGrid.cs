@@ -171,6 +171,13 @@ namespace VellaRio.eMedApp.Controls.Common
 
         private void HandleListChanged(object sender, ListChangedEventArgs e)
         {
+            // .NET rebuilds the columns when the bound table gains or loses a column; Mono does not.
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted)
+            {
+                var source = m_grid.DataSource;
+                m_grid.DataSource = null;
+                m_grid.DataSource = source;
+            }
             WriteHeader();
         }
 

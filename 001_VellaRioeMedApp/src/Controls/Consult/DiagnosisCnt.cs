@@ -342,7 +342,7 @@ namespace VellaRio.eMedApp.Controls.Consult
             eMedGrid.DataGridView.Columns["Diagnosis"].ReadOnly = true;
             // Remarks is locked for the whole column here, and PostBind reopens it only on rows
             // that already have a concept id.
-            eMedGrid.DataGridView.Columns["remarks"].ReadOnly = true;
+            eMedGrid.DataGridView.Columns["Remarks"].ReadOnly = true;
             eMedGrid.DataGridView.Columns["Diagnosis"].MinimumWidth = 300;
             eMedGrid.DataGridView.Columns["Diagnosis"].Width = 300;
             PostBind();

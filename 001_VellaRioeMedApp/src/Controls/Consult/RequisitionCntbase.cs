@@ -261,7 +261,10 @@ namespace VellaRio.eMedApp.Controls.Consult
             this.eMedGrid2.HeaderText = "Tests in " + profilename;
 
             var Id = Int32.Parse(profileId);
-            var labTestMasters = CacheHelper.labTestMaster.Where(i => i.CommonId == Id).ToList();
+            var all = CacheHelper.labTestMaster;
+            if (all == null)
+                using (var api = new DomainAPIBase()) all = api.GetAll(new LabTestMaster()).Select(e => e as LabTestMaster).ToList();
+            var labTestMasters = all.Where(i => i.CommonId == Id).ToList();
             var dataset = new DataTable();
             dataset.Columns.Add("Name");
             foreach (var labTestMaster in labTestMasters)

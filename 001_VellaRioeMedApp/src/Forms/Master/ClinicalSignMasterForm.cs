@@ -163,7 +163,7 @@ namespace VellaRio.eMedApp.Forms.Master
                     m_svGB.Visible = false;
                 }
                 FillDDClinicalSignGroup(cSign.ClinicalSignGroupId);
-                m_groupNameCB.SelectedIndex = Convert.ToInt32(cSign.ClinicalSignGroupId);
+                foreach (ClinicalSignGr g in m_groupNameCB.Items) if (g.Id == cSign.ClinicalSignGroupId) m_groupNameCB.SelectedItem = g;
             }
         }
 

@@ -76,6 +76,7 @@ namespace VellaRio.eMedApp.Forms.Master
 
                 Option op = new Option();
                 op.Name = "--select disease--";
+                op.Id = "0";
                 m_diseaseCB.Items.Add(op);
                 selOption = op;
                 foreach (Disease dis in diseases)

@@ -72,6 +72,7 @@ namespace VellaRio.eMedApp.Forms.Master
                 m_searchCB.Items.Clear();
                 Option option = new Option();
                 option.Name = "--select exam name--";
+                option.Id = "0";
                 m_searchCB.Items.Add(option);
                 selectedoption = option;
                 foreach (ExamList e in  exams)

@@ -126,7 +126,7 @@ namespace VellaRio.eMedApp.Forms.Master
                     throw new Exception("Please enter group name");
                 }
 
-                if (this.m_medicalPrectitionerCB.SelectedIndex == 0)
+                if (this.m_medicalPrectitionerCB.SelectedIndex <= 0)
                     throw new Exception("Please select a practitioner");
 
 

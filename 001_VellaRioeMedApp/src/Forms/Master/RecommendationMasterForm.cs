@@ -79,7 +79,7 @@ namespace VellaRio.eMedApp.Forms.Master
                 m_displayOrderTB.Text = Convert.ToString(Recommendations.DisplayOrder);
                 m_codeTB.Text = Recommendations.Code;
                 FillDDRecommendationsGroup(Recommendations.Id.ToString());
-                m_recoGroupCB.SelectedIndex = Convert.ToInt32(Recommendations.RecommendationGroupId);
+                foreach (RecommendGrp g in m_recoGroupCB.Items) if (g.Id == Recommendations.RecommendationGroupId) m_recoGroupCB.SelectedItem = g;
             }
             else
             {

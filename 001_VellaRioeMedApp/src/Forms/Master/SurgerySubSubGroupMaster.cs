@@ -113,7 +113,7 @@ namespace VellaRio.eMedApp.Forms.Master
                 m_codeTB.Text = _SurgerySSG.Code;
                 m_displayOrderTB.Text = Convert.ToString(_SurgerySSG.DisplayOrder);
                 FillDDSurgerySubGroup(_SurgerySSG.Id.ToString());
-                m_surgerySGCB.SelectedIndex = _SurgerySSG.SurgerySubGroupId;
+                foreach (SurgerySubGroup g in m_surgerySGCB.Items) if (g.Id == _SurgerySSG.SurgerySubGroupId) m_surgerySGCB.SelectedItem = g;
             }
         }
 

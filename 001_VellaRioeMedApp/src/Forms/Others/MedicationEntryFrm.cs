@@ -309,10 +309,10 @@ namespace VellaRio.eMedApp.Forms.Others
 			}
 			// Drug_Routes is a comma-separated list of route ids. Ids with no matching master row
 			// are skipped.
-			string[] array = this._drug.Drug_Routes.Split(new char[]
+			string[] array = (this._drug.Drug_Routes ?? "").Split(new char[]
 			{
 				','
-			});
+			}, System.StringSplitOptions.RemoveEmptyEntries);
 			for (int i = 0; i < array.Length; i++)
 			{
 				string id = array[i];

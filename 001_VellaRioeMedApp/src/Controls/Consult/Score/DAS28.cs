@@ -266,10 +266,10 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
                 m_dasTable.Rows.Add(row);
             }
             eMedGrid1.DataGridView.DataSource = m_dasTable;
-            eMedGrid1.DataGridView.Columns["name"].ReadOnly = true;
+            eMedGrid1.DataGridView.Columns["Name"].ReadOnly = true;
             eMedGrid1.DataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
             eMedGrid1.DataGridView.AutoResizeColumns();
-            eMedGrid1.DataGridView.Columns["name"].Width = 200;
+            eMedGrid1.DataGridView.Columns["Name"].Width = 200;
             eMedGrid1.DataGridView.Columns["ScoreMasterid"].Visible = false;
             eMedGrid1.DataGridView.Columns["id"].Visible = false;
             eMedGrid2.DataGridView.DataSource = m_scoreTable;

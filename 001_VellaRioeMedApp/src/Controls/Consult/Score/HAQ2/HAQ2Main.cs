@@ -39,6 +39,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.HAQ2
             haQ2Section11.ScoreMain = this;
             haQ2Section11.ScoreType = ScoreType;
             haQ2Section11.InitAll();
+            ReloadChart();
         }
 
 

@@ -11,7 +11,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.HAQ2
     {
         public string SectionName { get; set; }
         public long VisitId { get; set; }
-        public int Score { get; set; }
+        public int Score { get; set; } = -1;
         public List<string> Aids { get; set; }
         public List<string> HelpNeeded { get; set; }
 
