@@ -44,7 +44,6 @@ namespace VellaRio.eMed.Tests
         internal static ConsultMainCtr Consult(long patientId)
         {
             var c = Ui.Show(new ConsultMainCtr());
-            c.NeedsReport = false;
             c.Init();
             c.PatientMaster = new PatientSearchHelper().GetPatientMaster(patientId.ToString());
             Ui.Pump();
@@ -92,6 +91,19 @@ namespace VellaRio.eMed.Tests
             var s = Ui.Field<T>(c, field);
             Assert.Same(s, Ui.Field<Panel>(c, "m_rightPanel").Controls[0]);
             return s;
+        }
+
+        /// <summary>
+        /// The sections read their master lists once per program start; this starts them afresh, as a
+        /// program started after the test's master rows were added would.
+        /// </summary>
+        internal static void FreshMasterLists()
+        {
+            foreach (var (type, fields) in new[] {
+                (typeof(PresentSymptomCnt), new[] { "_symptoms", "_symtomGroup" }), (typeof(AilmentCnt), new[] { "_diseaseType", "_disease" }),
+                (typeof(DiagnosisCnt), new[] { "_diagnosis" }), (typeof(RequisitionCntbase), new[] { "_labGroup" }) })
+                foreach (var f in fields)
+                    type.GetField(f, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
         }
 
         internal static Model.ConsultFile Visit(long id)
@@ -247,6 +259,7 @@ namespace VellaRio.eMed.Tests
             string group = Session.Unique("Fever group"), symptom = Session.Unique("High fever");
             var gid = Insert("insert into SymptomGroup (Name, DisplayOrder) values ('" + group + "', 0)");
             var sid = Insert("insert into Symptom (Name, symptgr_ID, DisplayOrder, PROBABLE_RESULTS) values ('" + symptom + "', " + gid + ", 1, 'Mild*Severe')");
+            FreshMasterLists();
             Ui.Run(() =>
             {
                 var c = NewVisit(pid, "Personal", out long id);
@@ -277,6 +290,7 @@ namespace VellaRio.eMed.Tests
             string type = Session.Unique("Endocrine"), ailment = Session.Unique("Diabetes");
             var tid = Insert("insert into Diseasetype (Name) values ('" + type + "')");
             var did = Insert("insert into Disease (Name, DiseaseTypeId) values ('" + ailment + "', " + tid + ")");
+            FreshMasterLists();
             Func<ConsultMainCtr, AilmentCnt> open = c =>
             {
                 var a = Ui.Field<AilmentCnt>(Section<HistoryCtr>(c, "HandleHistoryClick", "_history"), "ailmentCnt1");
@@ -351,6 +365,7 @@ namespace VellaRio.eMed.Tests
             var sg = Insert("insert into DiagnosissubGr (Name, DiagnosisGroupId) values ('Inflammatory', " + g + ")");
             var ssg = Insert("insert into DiagnosisSubsubGr (Name, DiagnosisSubGroupId) values ('Polyarthritis', " + sg + ")");
             var did = Insert("insert into Diagnosis (Name, SubSubGroupId) values ('" + diagnosis + "', " + ssg + ")");
+            FreshMasterLists();
             Func<ConsultMainCtr, DiagnosisCnt> open = c =>
             {
                 var d = Ui.Field<DiagnosisCnt>(Section<ConclusionCtr>(c, "HandleConslusionClick", "_conclusion"), "diagnosisCnt1");
@@ -494,6 +509,7 @@ namespace VellaRio.eMed.Tests
             var gid = Insert("insert into LabTestGroupMaster (Name, DisplayOrder) values ('" + group + "', -1000)");
             var cid = Insert("insert into CommonName (labtest_commonname, labgroupid) values ('" + profile + "', '" + gid + "')");
             Insert("insert into LabTestMaster (Name, LabtestGroupId, CommonId) values ('Cholesterol', " + gid + ", " + cid + ")");
+            FreshMasterLists();
             Func<ConsultMainCtr, RequisitionLabTestCtr> open = c =>
             {
                 var r = Ui.Field<RequisitionLabTestCtr>(Section<RequisitionFormCtr>(c, "HandleRequisitionClick", "_requisiton"), "requisitionLabTestCtr1");

@@ -1,6 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using VellaRio.eMedApp;
@@ -22,7 +23,15 @@ namespace VellaRio.eMed.Tests
     public class MasterTests : IDisposable
     {
         public MasterTests() { Session.Login(); CacheHelper.CacheEnabled = false; }
-        public void Dispose() { CacheHelper.CacheEnabled = true; }
+        public void Dispose() { CacheOn(); }
+
+        /// <summary>Turns the cache back on, emptied, so later tests do not read the lists filled here.</summary>
+        internal static void CacheOn()
+        {
+            CacheHelper.CacheEnabled = true;
+            foreach (var f in typeof(CacheHelper).GetFields(BindingFlags.Public | BindingFlags.Static).Where(x => x.FieldType != typeof(bool)))
+                f.SetValue(null, null);
+        }
 
         internal static void Set(object f, string box, object text) { Ui.Field<Control>(f, box).Text = Convert.ToString(text); }
         internal static string Get(object f, string box) { return Ui.Field<Control>(f, box).Text; }
@@ -170,6 +179,7 @@ namespace VellaRio.eMed.Tests
                 using (var f = Ui.Show(new InsuranceMaster()))
                 {
                     var name = Session.Unique("Ins");
+                    Assert.Equal(0, Combo(f, "m_searchCB").SelectedIndex);
                     Ui.Click(f, "HandleSaveClick");
                     Assert.Contains("enter a name", Ui.LastMessage);
                     Set(f, "m_genInfoCodeTB", "IC"); Set(f, "m_nameTB", name);
@@ -180,6 +190,7 @@ namespace VellaRio.eMed.Tests
                     Ui.Field<TabControl>(f, "tabControl1").SelectedIndex = 0;
                     Set(f, "m_nameTB", name + "b");
                     Ui.Click(f, "HandleSaveClick");
+                    Saved(0, "InsuranceCompanyMaster", "Name=@p0", name);
                     Saved(1, "InsuranceCompanyMaster", "Name=@p0 and AddressId=@p1", name + "b", address);
                     Pick(f, "m_searchCB", name + "b");
                     Ui.Click(f, "HandleDeleteClick");

@@ -14,7 +14,7 @@ namespace VellaRio.eMed.Tests
     public class MasterTests2 : IDisposable
     {
         public MasterTests2() { Session.Login(); CacheHelper.CacheEnabled = false; }
-        public void Dispose() { CacheHelper.CacheEnabled = true; }
+        public void Dispose() { CacheOn(); }
 
         [Fact]
         public void SurgeryMasterNeedsASubSubGroup()

@@ -24,7 +24,7 @@ namespace VellaRio.eMed.Tests
 {
     public class ReceptionTests
     {
-        static ReceptionTests() { System.Net.ServicePointManager.MaxServicePointIdleTime = 10000; } // TEMPIDLE
+        static ReceptionTests() { System.Net.ServicePointManager.DefaultConnectionLimit = 16; } // TEMPTP
         static readonly EventArgs E = EventArgs.Empty;
 
         static PatientMaster NewPatient(string first, string code = null)

@@ -60,8 +60,12 @@ namespace VellaRio.eMed.Tests
                     "DAS28", "ACR-EULAR", "Health Assessment", "MMT", "PASI", "DAPSA", "ASDASCRP", "ASDASESR" },
                     tabs.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray());
                 lock (Ui.Messages) Ui.Messages.Clear();
-                foreach (TabPage p in tabs.TabPages) Select(cnt, p.Text);
-                Assert.Equal(18, Ui.Field<List<string>>(cnt, "_loadedTabs").Count);
+                foreach (TabPage p in tabs.TabPages)
+                {
+                    Select(cnt, p.Text);
+                    var score = p.Controls[0]; // each page loads its score for the visit when it is opened
+                    Assert.Equal(all[1], (long)(score.GetType().GetProperty("VisitId") ?? score.GetType().GetProperty("EncounterId")).GetValue(score));
+                }
                 Assert.Empty(Ui.Messages);
                 // the program keeps one score screen and re-inits it for the next patient
                 cnt.PatientMaster = new App.PatientMaster { Id = pasi[0] + "" };

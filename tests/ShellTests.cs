@@ -55,7 +55,7 @@ namespace VellaRio.eMed.Tests
 
     public class ShellTests
     {
-        static ShellTests() { System.Net.ServicePointManager.MaxServicePointIdleTime = 10000; } // TEMPIDLE
+        static ShellTests() { System.Net.ServicePointManager.DefaultConnectionLimit = 16; } // TEMPTP
         /// <summary>Starts as Program.Main does: the main window's Load shows the login, answered with admin/admin.</summary>
         static MainForm Start()
         {

@@ -6,7 +6,7 @@ cd "$(dirname "$0")/.."
 bash tools/setup.sh || exit 1
 . tools/standins.sh
 RUN=$PWD/run SQL_PORT=14330 SRV_PORT=18090
-export MONO_IOMAP=all
+export MONO_IOMAP=all XDG_DATA_HOME=$RUN/xdg
 standins_start || exit 1
 trap standins_stop EXIT
 APP=001_VellaRioeMedApp/bin/Debug/VellaRio.eMedApp.exe

@@ -32,7 +32,7 @@ namespace VellaRio.eMedApp.Controls.Hospital
         public void ReloadList()
         {
             eMedGrid1.DataGridView.DataSource = Manager.GetItems();
-            eMedGrid1.DataGridView.Columns["id"].Visible = false;
+            eMedGrid1.DataGridView.Columns["Id"].Visible = false;
         }
         private void HandleOnCellClick(object sender, DataGridViewCellEventArgs e)
         {

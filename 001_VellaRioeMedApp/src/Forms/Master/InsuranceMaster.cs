@@ -141,7 +141,7 @@ namespace VellaRio.eMedApp.Forms.Master
              addressCnt1.Init();
             personContactCnt1.Init();
             InsuranceCompanyMaster i = new InsuranceCompanyMaster();
-            addressCnt1.AddressID =i.AddressId.Value.ToString();
+            addressCnt1.AddressID =i.AddressId.ToString();
             personContactCnt1.PersonContactId = i.ContactId.HasValue ? i.ContactId.Value : 0;
             // Passing 0 leaves the placeholder entry selected, which clears the fields through the
             // selection handler.
@@ -159,7 +159,10 @@ namespace VellaRio.eMedApp.Forms.Master
             i.Name = "--Select Insurance Company --";
             m_searchCB.Items.Clear();
             m_searchCB.Items.Add(i);
-            d.FillInsuranceCompanyMaster(m_searchCB, code.ToString());
+            // The helper lists eMedAppData.Classes items, which the handlers cannot use as EF entities.
+            m_searchCB.DisplayMember = "Name";
+            using (eMedDBContext db = new eMedDBContext())
+                foreach (InsuranceCompanyMaster c in db.DB.InsuranceCompanyMasters.OrderBy(x => x.Name).ToList()) { m_searchCB.Items.Add(c); if (c.Id == code) m_searchCB.SelectedItem = c; }
             if(code<=0)
             {
                 m_searchCB.SelectedIndex = 0;
