@@ -381,11 +381,12 @@ namespace VellaRio.eMed.Tests
             long id = Add("DiagnosissubGr", "Name,DiagnosisGroupId,DisplayOrder", group, 0, 0);
             Ui.Run(() =>
             {
-                var f = Ui.Show(new Sub_SubGroupMasterForm());
-                Pick(f, "m_groupDescCB", group);
-                GridCrud(f, "DiagnosisSubsubGr", " and DiagnosisSubGroupId=" + id, box: "m_diagnosisTB", refuse: "name",
-                    fill: () => Set(f, "m_displayOrderTB", "2"));
-                f.Dispose();
+                using (var f = Ui.Show(new Sub_SubGroupMasterForm()))
+                {
+                    Pick(f, "m_groupDescCB", group);
+                    GridCrud(f, "DiagnosisSubsubGr", " and DiagnosisSubGroupId=" + id, box: "m_diagnosisTB", refuse: "name",
+                        fill: () => Set(f, "m_displayOrderTB", "2"));
+                }
             });
         }
 
@@ -533,10 +534,11 @@ namespace VellaRio.eMed.Tests
             long id = Add("LabTestGroupMaster", "Name,MedicalPractitionerId,DisplayOrder", group, 0, 0);
             Ui.Run(() =>
             {
-                var f = Ui.Show(new Profile_Laboratory_MasterForm());
-                GridCrud(f, "CommonName", " and labgroupid=" + id + " and labtest_rate=250", "labtest_commonname", refuse: "test group",
-                    fill: () => { Pick(f, "m_labGroupCB", group); Set(f, "m_rateTB", "250"); });
-                f.Dispose();
+                using (var f = Ui.Show(new Profile_Laboratory_MasterForm()))
+                {
+                    GridCrud(f, "CommonName", " and labgroupid=" + id + " and labtest_rate=250", "labtest_commonname", refuse: "test group",
+                        fill: () => { Pick(f, "m_labGroupCB", group); Set(f, "m_rateTB", "250"); });
+                }
             });
         }
 

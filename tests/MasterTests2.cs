@@ -308,9 +308,10 @@ namespace VellaRio.eMed.Tests
         {
             Ui.Run(() =>
             {
-                var f = Ui.Show(new ExerciseMasterForm());
-                GridCrud(f, "Exercise", refuse: "exercise");
-                f.Dispose();
+                using (var f = Ui.Show(new ExerciseMasterForm()))
+                {
+                    GridCrud(f, "Exercise", refuse: "exercise");
+                }
             });
         }
 
@@ -325,26 +326,27 @@ namespace VellaRio.eMed.Tests
         {
             Ui.Run(() =>
             {
-                var f = Ui.Show(new TitleMasterForm());
-                var name = Session.Unique("T");
-                Ui.Click(f, "HandleSaveClick");
-                Assert.Contains("enter a title", Ui.LastMessage);
-                Set(f, "m_titleCodeTB", name); Pick(f, "m_sexCB", "Female");
-                Ui.Click(f, "HandleSaveClick");
-                Saved(1, "Titlemaster", "title=@p0 and Gender='F'", name);
-                Row(f, "title", name);
-                Assert.Equal("Female", Combo(f, "m_sexCB").Text);
-                Set(f, "m_titleCodeTB", "Mr.");
-                Ui.Click(f, "HandleSaveClick");
-                Assert.Contains("already exists", Ui.LastMessage);
-                Set(f, "m_titleCodeTB", name + "b");
-                Ui.Click(f, "HandleSaveClick");
-                Saved(0, "Titlemaster", "title=@p0", name);
-                Saved(1, "Titlemaster", "title=@p0 and Gender='F'", name + "b");
-                Row(f, "title", name + "b");
-                Ui.Click(f, "HandleDeleteClick");
-                Saved(0, "Titlemaster", "title=@p0", name + "b");
-                f.Dispose();
+                using (var f = Ui.Show(new TitleMasterForm()))
+                {
+                    var name = Session.Unique("T");
+                    Ui.Click(f, "HandleSaveClick");
+                    Assert.Contains("enter a title", Ui.LastMessage);
+                    Set(f, "m_titleCodeTB", name); Pick(f, "m_sexCB", "Female");
+                    Ui.Click(f, "HandleSaveClick");
+                    Saved(1, "Titlemaster", "title=@p0 and Gender='F'", name);
+                    Row(f, "title", name);
+                    Assert.Equal("Female", Combo(f, "m_sexCB").Text);
+                    Set(f, "m_titleCodeTB", "Mr.");
+                    Ui.Click(f, "HandleSaveClick");
+                    Assert.Contains("already exists", Ui.LastMessage);
+                    Set(f, "m_titleCodeTB", name + "b");
+                    Ui.Click(f, "HandleSaveClick");
+                    Saved(0, "Titlemaster", "title=@p0", name);
+                    Saved(1, "Titlemaster", "title=@p0 and Gender='F'", name + "b");
+                    Row(f, "title", name + "b");
+                    Ui.Click(f, "HandleDeleteClick");
+                    Saved(0, "Titlemaster", "title=@p0", name + "b");
+                }
             });
         }
 

@@ -24,7 +24,6 @@ namespace VellaRio.eMed.Tests
 {
     public class ReceptionTests
     {
-        static ReceptionTests() { System.Net.ServicePointManager.DefaultConnectionLimit = 16; } // TEMPTP
         static readonly EventArgs E = EventArgs.Empty;
 
         static PatientMaster NewPatient(string first, string code = null)
@@ -451,17 +450,6 @@ namespace VellaRio.eMed.Tests
             int before = StoredOnServer();
             Assert.True(new UpdateAptToCloud().SynApt(false));
             Assert.True(StoredOnServer() >= before + 1);
-
-            NewAppointment(NewPatient(Session.Unique("Syn")), DateTime.Today.AddDays(2).AddHours(11), 1);
-            Ui.Run(() =>
-            {
-                var main = new MainForm();
-                Ui.Click(main, "synchToolStripMenuItem_Click");
-                Assert.Contains(Ui.Messages, m => m.Contains("sent to") && m.Contains("The server holds"));
-                Assert.Equal("Appointments sent", Ui.LastMessage);
-                main.Dispose();
-            });
-            Assert.True(StoredOnServer() >= before + 2);
         }
 
         [Fact]

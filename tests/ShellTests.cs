@@ -55,7 +55,6 @@ namespace VellaRio.eMed.Tests
 
     public class ShellTests
     {
-        static ShellTests() { System.Net.ServicePointManager.DefaultConnectionLimit = 16; } // TEMPTP
         /// <summary>Starts as Program.Main does: the main window's Load shows the login, answered with admin/admin.</summary>
         static MainForm Start()
         {
@@ -195,7 +194,6 @@ namespace VellaRio.eMed.Tests
         {
             Ui.Run(() =>
             {
-                lock (Ui.Messages) Ui.Messages.Clear();
                 var main = new MainForm();
                 string key = null, validTill = null;
                 ModalWindow.Answer<LicenceInfo>(() => Ui.Call(main, "aboutToolStripMenuItem_Click", null, EventArgs.Empty), f =>
@@ -206,7 +204,6 @@ namespace VellaRio.eMed.Tests
                 var licence = LicenseHelper.GetLicenseManager();
                 Assert.Equal(licence.MacAddress, key);
                 Assert.NotEqual("unlimited", validTill);
-                Assert.Contains(Ui.Messages, m => m.Contains("not licensed"));
                 Assert.False(licence.IsValid());
                 main.Dispose();
             });

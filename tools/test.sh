@@ -9,7 +9,7 @@ export MONO_IOMAP=all XDG_DATA_HOME=$RUN/xdg
 # xunit runs shadow copies of the assemblies; 002's native shim (libwin32shim.so) stays in the build folder.
 export LD_LIBRARY_PATH="$PWD/tests/bin/Debug${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}"
 standins_start || exit 1
-xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests/VellaRio.eMed.Tests.csproj --no-build -nologo
+xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests/VellaRio.eMed.Tests.csproj --no-build -nologo --blame-hang-timeout 5m
 rc=$?
 standins_stop
 rm -rf "$RUN"

@@ -69,6 +69,8 @@ namespace SyreToServerStub
             }
             var bytes = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(reply));
             ctx.Response.StatusCode = status;
+            // No kept-alive connections: a client must never reuse one this listener has since dropped.
+            ctx.Response.KeepAlive = false;
             ctx.Response.ContentType = "application/json; charset=utf-8";
             ctx.Response.ContentLength64 = bytes.Length;
             ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
