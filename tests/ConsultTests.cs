@@ -319,7 +319,7 @@ namespace VellaRio.eMed.Tests
             Session.Login();
             var pid = NewPatient();
             string lab = Session.Unique("City Lab"), group = Session.Unique("Haematology");
-            Insert("insert into MedicalPractioner (FirstName, Lastname, ESTABLISHMENT) values ('Lab', 'Doctor', '" + lab + "')");
+            Insert("insert into MedicalPractioner (FirstName, Middlename, Lastname, ESTABLISHMENT) values ('Lab', '', 'Doctor', '" + lab + "')");
             var gid = Insert("insert into LabTestGroupMaster (Name, DisplayOrder) values ('" + group + "', -1000)");
             var tid = Insert("insert into LabTestMaster (Name, LabtestGroupId, RangeFrom, RangeTo, Unit) values ('Haemoglobin', " + gid + ", 12, 16, 'g/dl')");
             Func<ConsultMainCtr, InvTestLabCnt> open = c =>

@@ -44,7 +44,7 @@ namespace VellaRio.eMed.Tests
                 var v = Add(db, new ConsultFile { P_id = p.Id, Consult_No = 1, Consult_Date = DateTime.Today.AddHours(10), ConsultTypeMasterId = 1, PhysicianUserId = 1, FacilityId = 1, UserId = 1, LastAccessDate = DateTime.Now });
                 var dx = Add(db, new Diagnosis { Name = d.Diagnosis });
                 var drug = Add(db, new Drug { drug_brandname = d.Drug, Drug_Name = "colchicine", drug_formulation = 1 });
-                var lab = Add(db, new MedicalPractioner { FirstName = "Asha", Lastname = "Rao" + u, ESTABLISHMENT = d.Lab });
+                var lab = Add(db, new MedicalPractioner { FirstName = "Asha", Middlename = "", Lastname = "Rao" + u, ESTABLISHMENT = d.Lab });
                 var test = Add(db, new CommonName { labtest_commonname = d.Test, labtest_rate = 300 });
                 var master = Add(db, new LabTestMaster { Name = d.Test, Unit = "mg/dl", RangeFrom = 3, RangeTo = 7 });
                 var address = Add(db, new Address { Address1 = "12 Hill Road", CityId = 1, StateId = 1, CountryId = 1, ZIP = "400050" });

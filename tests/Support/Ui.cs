@@ -19,10 +19,19 @@ namespace VellaRio.eMed.Tests
     /// </summary>
     public static class Ui
     {
-        static readonly Host _host;
+        static Host _host;
         public static readonly List<string> Messages = new List<string>();
 
         static Ui()
+        {
+            Start();
+        }
+
+        /// <summary>
+        /// Starts the UI thread and its host window; again when a test has ended the message loop
+        /// (the program calls Application.Exit on a cancelled login or an unreachable server).
+        /// </summary>
+        static void Start()
         {
             var ready = new ManualResetEvent(false);
             Host host = null;
@@ -62,6 +71,8 @@ namespace VellaRio.eMed.Tests
         public static void Run(Action action)
         {
             Exception error = null;
+            if (_host.IsDisposed || !_host.IsHandleCreated)
+                Start();
             _host.Invoke((Action)(() =>
             {
                 try
