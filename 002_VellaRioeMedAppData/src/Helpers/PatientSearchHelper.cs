@@ -129,24 +129,17 @@ namespace VellaRio.eMedAppData.Helpers
         /// </summary>
         public static string GetNextPatientCode()
         {
-            // p_code is text, where Max puts "99" above "100": the longest code, then the highest,
-            // is the numeric maximum. "-1" marks appointment-only patients and is left out.
-            string sql = "select top 1 P_code from patientmaster where P_code not like '-%' order by len(P_code) desc, P_code desc";
-
-            DataTable dt = DBContext.RunQuery(sql);
-            if (dt.Rows.Count == 0)
-                return "1";
-
-            try
+            // p_code is text, where Max puts "99" above "100": the highest numeric code is taken.
+            // "-1" marks appointment-only patients and is left out.
+            DataTable dt = DBContext.RunQuery("select P_code from patientmaster where P_code not like '-%'");
+            long latestCode = 0;
+            foreach (DataRow row in dt.Rows)
             {
-                long latestCode = long.Parse(dt.Rows[0][0].ToString());
-
-                return (latestCode + 1).ToString();
+                long code;
+                if (long.TryParse(row[0].ToString(), out code) && code > latestCode)
+                    latestCode = code;
             }
-            catch
-            {
-                return "1";
-            }
+            return (latestCode + 1).ToString();
         }
 
         static string PadDigits(long num, int len, char paddingChar)
