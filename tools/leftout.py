@@ -22,12 +22,6 @@ def write(proj, left):
     text = text.replace("</Project>", "\n".join(lines) + "\n</Project>") if left else text
     open(proj, "w").write(text)
 
-def build(proj, extra):
-    args = ["dotnet", "build", proj, "-nologo", "-clp:NoSummary", "-p:IncludeAll=true"]
-    args += ["-p:ExtraRemove=" + ";".join(extra)] if extra else []
-    out = subprocess.run(args, capture_output=True, text=True).stdout
-    return out
-
 def run(part):
     proj = csproj(part)
     pdir = os.path.dirname(proj)
