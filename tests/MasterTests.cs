@@ -17,15 +17,14 @@ namespace VellaRio.eMed.Tests
     /// <summary>
     /// Master menu, jobs 10-36 (MasterTests2 has 37-60): each master is created as MainForm's handler
     /// creates it, a row is added, edited and deleted through its own handlers and checked in the
-    /// database. Drop-down lists are read fresh (cache off): with the cache on, a row added earlier in
-    /// the same process would not be listed.
+    /// database. The cache is on, as the program runs it, and emptied before and after each test.
     /// </summary>
     public class MasterTests : IDisposable
     {
-        public MasterTests() { Session.Login(); CacheHelper.CacheEnabled = false; }
+        public MasterTests() { Session.Login(); CacheOn(); }
         public void Dispose() { CacheOn(); }
 
-        /// <summary>Turns the cache back on, emptied, so later tests do not read the lists filled here.</summary>
+        /// <summary>Turns the cache on, emptied, so a test does not read the lists another filled.</summary>
         internal static void CacheOn()
         {
             CacheHelper.CacheEnabled = true;
@@ -145,7 +144,7 @@ namespace VellaRio.eMed.Tests
         }
 
         [Fact]
-        public void BankMasterSavesEditsAndDeletesABank()
+        public void BankMasterSavesEditsAndDeletesBanksAddedInOneSessionAndShowsASeededBank()
         {
             Ui.Run(() =>
             {
@@ -157,6 +156,8 @@ namespace VellaRio.eMed.Tests
                     Set(f, "m_bankNameTB", name); Set(f, "m_bankCodeTB", "BC1"); Pick(f, "m_cityCB", "Pune");
                     Ui.Click(f, "HandleSaveClick");
                     Saved(1, "BankMaster", "Name=@p0 and Code='BC1' and CityId=2", name);
+                    Set(f, "m_bankNameTB", name + "2");
+                    Ui.Click(f, "HandleSaveClick");
                     Pick(f, "m_bankSearchCB", name);
                     Assert.Equal("BC1", Get(f, "m_bankCodeTB"));
                     Assert.Equal("Pune", Combo(f, "m_cityCB").Text);
@@ -167,6 +168,13 @@ namespace VellaRio.eMed.Tests
                     Pick(f, "m_bankSearchCB", name + "b");
                     Ui.Click(f, "HandleDeleteClick");
                     Saved(0, "BankMaster", "Name=@p0", name + "b");
+                    var cb = Combo(f, "m_bankSearchCB");
+                    Assert.DoesNotContain(name + "b", cb.Items.Cast<object>().Select(cb.GetItemText));
+                    Pick(f, "m_bankSearchCB", name + "2");
+                    Pick(f, "m_bankSearchCB", "HDFC Bank");
+                    Assert.Equal("", Get(f, "m_pinCodeTB"));
+                    Assert.Equal("HDFC", Get(f, "m_bankCodeTB"));
+                    Assert.Equal("Mumbai", Combo(f, "m_cityCB").Text);
                 }
             });
         }

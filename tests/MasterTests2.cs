@@ -13,7 +13,7 @@ namespace VellaRio.eMed.Tests
     /// <summary>Master menu, jobs 37-60, with the helpers of MasterTests.</summary>
     public class MasterTests2 : IDisposable
     {
-        public MasterTests2() { Session.Login(); CacheHelper.CacheEnabled = false; }
+        public MasterTests2() { Session.Login(); CacheOn(); }
         public void Dispose() { CacheOn(); }
 
         [Fact]

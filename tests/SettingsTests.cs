@@ -118,6 +118,19 @@ namespace VellaRio.eMed.Tests
                 facilities.SetItemChecked(facilities.Items.Cast<FacilityMaster>().ToList().FindIndex(f => f.Id == 1), true);
                 Ui.Click(users, "m_SaveBT_Click");
                 Assert.Equal("", Ui.LastMessage);
+                Assert.Equal(0, edit.UserId);
+                Assert.Equal("", Ui.Field<Control>(edit, "m_NameTB").Text);
+                string next = Session.Unique("Nurse");
+                Ui.Field<Control>(edit, "m_NameTB").Text = next;
+                Ui.Field<Control>(edit, "m_UsernameTB").Text = next;
+                Ui.Field<Control>(edit, "m_PasswordTB").Text = "pw2";
+                Ui.Click(users, "m_SaveBT_Click");
+                using (var db = new eMedDBContext())
+                {
+                    Assert.True(db.DB.SyreToUsers.Any(u => u.Id == 1 && u.Name == "Administrator" && u.Username == "admin" && u.Password == "admin"));
+                    Assert.Equal(2, db.DB.UserRoles.Count(r => r.UserId == 1));
+                    Assert.True(db.DB.SyreToUsers.Any(u => u.Name == next && u.Id > 1));
+                }
 
                 var session = NewContext();
                 SyreToLoginFrm.Login(session, name.ToLower(), "pw1");
@@ -132,6 +145,23 @@ namespace VellaRio.eMed.Tests
                 Assert.Equal(0, grid.Rows.Count);
                 var e = Assert.ThrowsAny<Exception>(() => SyreToLoginFrm.Login(NewContext(), name.ToLower(), "pw1"));
                 Assert.Equal("This user is disabled.", e.Message);
+            });
+        }
+
+        [Fact]
+        public void FacilitiesTabLoadsTheSeededClinicWithItsAddressContactAndPhysicians()
+        {
+            Ui.Run(() =>
+            {
+                var form = Ui.Show(new UserManagement());
+                Ui.Click(form, "HandleRefreshFacilityClick");
+                Ui.Field<TabControl>(form, "tabControl1").SelectedTab = Ui.Field<TabPage>(form, "m_facilityTab");
+                Assert.Equal("", Ui.LastMessage);
+                var fac = Ui.Field<FacilityManagementCtr>(form, "facilityManagementCtr1");
+                Assert.Equal("Main Clinic", Ui.Field<Control>(fac, "m_facNameTB").Text);
+                Assert.Equal("1 Station Road", Ui.Field<Control>(Ui.Field<Control>(fac, "addressCnt1"), "m_address1TB").Text);
+                Assert.Equal("22001234", Ui.Field<Control>(Ui.Field<Control>(fac, "personContactCnt1"), "m_offPhone1").Text);
+                Assert.Contains("Administrator", Ui.Field<ComboBox>(Ui.Field<Control>(fac, "facPhysicianCtrl1"), "m_phyDD1").Items.Cast<object>().Select(o => o.ToString()));
             });
         }
 

@@ -12,10 +12,17 @@ INSERT INTO SyreToUser (Id, Name, Username, Password, IsDisabled) VALUES (1, 'Ad
 SET IDENTITY_INSERT SyreToUser OFF;
 INSERT INTO UserRole (UserId, RoleId) VALUES (1, 1), (1, 2);
 
+-- a facility always has its Address and PersonContact rows (FacilityManagementCtr)
+SET IDENTITY_INSERT Address ON;
+INSERT INTO Address (Id, Address1, CityId, StateId, CountryId, ZIP, IsMailingAddress) VALUES (1, '1 Station Road', 1, 1, 1, '400001', 1);
+SET IDENTITY_INSERT Address OFF;
+SET IDENTITY_INSERT PersonContact ON;
+INSERT INTO PersonContact (Id, Email1, OffStdCode, OffTelephone1) VALUES (1, 'mainclinic@example.com', '022', '22001234');
+SET IDENTITY_INSERT PersonContact OFF;
 SET IDENTITY_INSERT FacilityMaster ON;
-INSERT INTO FacilityMaster (Id, Name, AppStartHour, AppStartMinute, AppEndHour, AppEndMinute, SlotSize, WeeklyDayOff,
+INSERT INTO FacilityMaster (Id, Name, AddressId, ContactId, AppStartHour, AppStartMinute, AppEndHour, AppEndMinute, SlotSize, WeeklyDayOff,
     BreakStartHour, BreakStartMinute, BreakDuration, TimeFormat, Active, ReceiptAddress)
-VALUES (1, 'Main Clinic', 9, 0, 18, 0, 15, 0, 13, 0, 60, 'h:mm tt', 1, 'Main Clinic, 1 Station Road, Mumbai 400001');
+VALUES (1, 'Main Clinic', 1, 1, 9, 0, 18, 0, 15, 0, 13, 0, 60, 'h:mm tt', 1, 'Main Clinic, 1 Station Road, Mumbai 400001');
 SET IDENTITY_INSERT FacilityMaster OFF;
 INSERT INTO FacilityPhysician (FacilityId, PhysicianUserId) VALUES (1, 1);
 

@@ -208,6 +208,8 @@ namespace ComponentFactory.Krypton.Toolkit
         public KryptonMaskedTextBox() { StateCommon = new PaletteInputControl(() => InputState.Apply(this, StateCommon)); }
         public PaletteInputControl StateCommon { get; }
         public PaletteMode PaletteMode { get; set; } = PaletteMode.Global;
+        // Krypton's box takes a null Text as ""; Mono's MaskedTextBox throws on it.
+        public override string Text { get => base.Text; set => base.Text = value ?? ""; }
     }
 
     public class KryptonRichTextBox : RichTextBox

@@ -101,6 +101,7 @@ namespace VellaRio.eMedApp.Forms.Master
             m_address3TB.Text = "";
             m_tele1TB.Text = "";
             m_telephone2TB.Text = "";
+            CacheHelper.bankMaster = null;
             FillDDBank("");
             SelectCity(0);
         }

@@ -120,6 +120,7 @@ namespace VellaRio.eMedApp.Forms.Master
             m_inPairNRB.Checked = true;
             m_inRemarkNRB.Checked = true;
             m_svNRB.Checked = true;
+            CacheHelper.clinicalSign = null;
             FillDDClinicalSign("");
             m_groupNameCB.SelectedIndex = 0;
         }

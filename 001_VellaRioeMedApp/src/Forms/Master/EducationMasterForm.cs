@@ -76,6 +76,7 @@ namespace VellaRio.eMedApp.Forms.Master
         private void PostSave()
         {
             this.m_religionTB.Text = "";
+            CacheHelper.education = null;
             this.FillDDEducation("");
         }
 

@@ -60,6 +60,7 @@ namespace VellaRio.eMedApp.Forms.Master
                 }
                 dbContext.Commit();
                 PostSave();
+                CacheHelper.examType = null;
                 FillDDExamType(null);
             }
             catch (Exception ex)
@@ -162,6 +163,7 @@ namespace VellaRio.eMedApp.Forms.Master
                 dbContext.ExecuteQuery(sql);
 
                 dbContext.Commit();
+                CacheHelper.examType = null;
                 FillDDExamType(null);
             }
             catch (Exception ex)

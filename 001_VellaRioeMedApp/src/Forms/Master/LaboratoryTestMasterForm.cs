@@ -150,6 +150,7 @@ namespace VellaRio.eMedApp.Forms.Master
             m_methodTB.Text = "";
             m_probableResultTB.Text = "";
             FillDDLabTestGroup("");
+            CacheHelper.labTestMaster = null;
             FillDDLabTest("");
         }
 

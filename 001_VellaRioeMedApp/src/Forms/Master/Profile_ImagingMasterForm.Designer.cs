@@ -146,6 +146,7 @@ namespace VellaRio.eMedApp.Forms.Master
             m_imagingNameTB.Text = "";            
             m_displayOrderTB.Text = "";
             FillDDImagingGroup("");
+            CacheHelper.imaging = null;
             FillDDImaging("");
         }
 

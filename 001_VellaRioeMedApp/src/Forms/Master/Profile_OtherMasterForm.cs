@@ -127,6 +127,7 @@ namespace VellaRio.eMedApp.Forms.Master
             this.m_imagingNameTB.Text = "";
             this.m_displayOrderTB.Text = "";
             FillDDImagingGroup("");
+            CacheHelper.imaging = null;
             FillDDImaging("");
         }
 

@@ -148,6 +148,7 @@ namespace VellaRio.eMedApp.Forms.Master
             m_displayOrderTB.Text = "";
             m_codeTB.Text = "";
             m_recoGroupCB.SelectedIndex = 0;
+            CacheHelper.recommendations = null;
             FillDDRecommendations("");
         }
 

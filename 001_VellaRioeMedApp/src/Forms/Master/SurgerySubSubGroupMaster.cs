@@ -100,6 +100,7 @@ namespace VellaRio.eMedApp.Forms.Master
             m_surgerySSGTB.Text = "";
             m_codeTB.Text = "";
             m_displayOrderTB.Text = "";
+            CacheHelper.surgerySubSubGroup = null;
             FillDDSurgerySubSubGroup("");
             FillDDSurgerySubGroup("");
         }

@@ -81,6 +81,7 @@ namespace VellaRio.eMedApp.Forms.Master
         {
             m_symptomNameTB.Text = "";
             m_displayOrderTB.Text = "";
+            CacheHelper.symptomGroup = null;
             FillDDSurgeryGroup("");
         }
 

@@ -115,6 +115,7 @@ namespace VellaRio.eMedApp.Forms.Master
             m_displayOrderTB.Text = "";
             // This keeps the same order as on load, with groups before symptoms.
             FillDDSymptomGroup("");
+            CacheHelper.symptom = null;
             FillDDSymptom("");
         }
         #endregion

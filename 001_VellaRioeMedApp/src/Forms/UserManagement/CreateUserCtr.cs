@@ -84,8 +84,8 @@ public class CreateUserCtr : UserControl
         try
         {
             manageusersCtr1.SaveUser();
-            m_AddBT_Click(null, null);
             LoadUsers();
+            m_AddBT_Click(null, null);
         }
         catch (Exception exception)
         {
