@@ -81,14 +81,12 @@ namespace VellaRio.eMed.Tests
         [Fact]
         public void BvasSumsPersistentAndNewItemsCappedPerSection()
         {
-            Section("BVAS", 1, "General", 2, 3, "Myalgia", 1, 1, "Fever >= 38 C", 2, 2, "Weight loss >= 2 kg", 2, 2);
-            Section("BVAS", 2, "Renal", 6, 12, "Hypertension", 1, 4, "Proteinuria > 1+", 2, 4, "Haematuria >= 10 rbc/hpf", 3, 6);
             var v = Visits("BVAS");
             Ui.Run(() =>
             {
                 var bvas = Open<BVASMain>(v, 1, "BVAS", "bvasMain1");
-                foreach (var q in new[] { "Myalgia", "Fever >= 38 C", "Hypertension" }) Press(Question<BVASQuestion>(bvas, q), "m_persistent");
-                foreach (var q in new[] { "Proteinuria > 1+", "Haematuria >= 10 rbc/hpf" }) Press(Question<BVASQuestion>(bvas, q), "m_newWorst");
+                foreach (var q in new[] { "Myalgia", "Fever", "Hypertension" }) Press(Question<BVASQuestion>(bvas, q), "m_persistent");
+                foreach (var q in new[] { "Proteinuria", "Haematuria" }) Press(Question<BVASQuestion>(bvas, q), "m_newWorst");
                 // persistent: general 1 + 2 = 3 capped at 2, renal 1 -> 3; new/worse: renal 4 + 6 = 10
                 Assert.Contains("Persistent Score : 3", Label(bvas, "m_currScoreLbl"));
                 Assert.Contains("New/Worst Score : 10", Label(bvas, "m_currScoreLbl"));
@@ -100,7 +98,6 @@ namespace VellaRio.eMed.Tests
         [Fact]
         public void SledaiAddsTheWeightsOfThePresentDescriptors()
         {
-            Sledai("Seizure", 8, "Arthritis", 4, "Rash", 2, "Fever", 1);
             var v = Visits("SLEDAI");
             long v1 = v[1];
             Ui.Run(() =>
@@ -127,58 +124,50 @@ namespace VellaRio.eMed.Tests
         [Fact]
         public void VdiCountsDamageItemsAndMarksThemAtTheNextVisit()
         {
-            Section("VDI", 1, "Ocular", 0, 0, "Cataract", 1, 0, "Retinal change or optic atrophy", 1, 0);
-            Section("VDI", 2, "Renal", 0, 0, "Proteinuria >= 3.5 g/24 h", 1, 0, "End-stage renal disease", 3, 0);
             var v = Visits("VDI");
             Ui.Run(() =>
             {
                 var vdi = Open<VDIMain>(v, 1, "VDI", "vdiMain1");
-                foreach (var q in new[] { "Cataract", "Retinal change or optic atrophy", "End-stage renal disease" })
+                foreach (var q in new[] { "Cataract", "Retinal change", "End stage renal disease" })
                     Press(Question<VDIQuestion>(vdi, q), "m_yes");
-                Assert.Equal("VDI Score : 5", Label(vdi, "m_currScoreLbl")); // 1 + 1 + 3
+                Assert.Equal("VDI Score : 3", Label(vdi, "m_currScoreLbl"));
             });
-            Assert.Equal(5, Encounter(v[1], "VDI"));
+            Assert.Equal(3, Encounter(v[1], "VDI"));
             Ui.Run(() =>
             {
                 var vdi = Open<VDIMain>(v, 2, "VDI", "vdiMain1");
-                ChartHas(vdi, "scoreChart1", 5);
+                ChartHas(vdi, "scoreChart1", 3);
                 Assert.Equal(1, Question<VDIQuestion>(vdi, "Cataract").PrevScore);
-                Assert.Equal(0, Question<VDIQuestion>(vdi, "Proteinuria >= 3.5 g/24 h").PrevScore);
+                Assert.Equal(0, Question<VDIQuestion>(vdi, "Proteinuria").PrevScore);
             });
         }
 
         [Fact]
         public void HaqAveragesTheWorstAnswerOfEachCategory()
         {
-            Section("HAQ", 1, "Dressing & Grooming", 0, 0, "Dress yourself, including shoelaces and buttons", 0, 0, "Shampoo your hair", 0, 0);
-            Section("HAQ", 2, "Arising", 0, 0, "Stand up from a straight chair", 0, 0);
-            Section("HAQ", 3, "Eating", 0, 0, "Cut your own meat", 0, 0);
             var v = Visits("HAQ");
             Ui.Run(() =>
             {
                 var haq = Open<HAQMain>(v, 1, "HAQ", "haqMain1");
-                Press(Question<HAQQuestion>(haq, "Dress yourself, including shoelaces and buttons"), "m_one");
-                Press(Question<HAQQuestion>(haq, "Shampoo your hair"), "m_two");
-                Press(Question<HAQQuestion>(haq, "Stand up from a straight chair"), "m_three");
+                Press(Question<HAQQuestion>(haq, "Dress yourself"), "m_one");
+                Press(Question<HAQQuestion>(haq, "Shampoo"), "m_two");
+                Press(Question<HAQQuestion>(haq, "Stand up"), "m_three");
                 Press(Question<HAQQuestion>(haq, "Cut your own meat"), "m_zero");
-                Assert.Equal(" Score : 1.667", Label(haq, "m_currScoreLbl")); // (2 + 3 + 0) / 3
+                Assert.Equal(" Score : 0.625", Label(haq, "m_currScoreLbl")); // (2 + 3 + 0) / 8 categories
             });
-            Assert.Equal(1.667, Encounter(v[1], "HAQ"));
-            Ui.Run(() => ChartHas(Open<HAQMain>(v, 2, "HAQ", "haqMain1"), "scoreChart1", 1.667));
+            Assert.Equal(0.625, Encounter(v[1], "HAQ"));
+            Ui.Run(() => ChartHas(Open<HAQMain>(v, 2, "HAQ", "haqMain1"), "scoreChart1", 0.625));
         }
 
         [Fact]
         public void SliccSumsItemPointsCappedPerOrganSystem()
         {
-            Section("SLICC", 1, "Ocular", 2, 0, "Cataract", 1, 0, "Retinal change or optic atrophy", 1, 0);
-            Section("SLICC", 2, "Renal", 3, 0, "Proteinuria >= 3.5 g/24 h", 1, 0, "End-stage renal disease", 3, 0);
-            Section("SLICC", 3, "Musculoskeletal", 7, 0, "Avascular necrosis", 1, 2);
             var v = Visits("SLICC");
             Ui.Run(() =>
             {
                 var slicc = Open<SliccMain>(v, 1, "SLICC", "sliccMain1");
-                PressOption(slicc, "Cataract", "1");
-                PressOption(slicc, "Proteinuria >= 3.5 g/24 h", "1");
+                PressOption(slicc, "Any cataract", "1");
+                PressOption(slicc, "Proteinuria", "1");
                 PressOption(slicc, "End-stage renal disease", "3");
                 PressOption(slicc, "Avascular necrosis", "2");
                 Assert.Equal(" Score : 6", Label(slicc, "m_currScoreLbl")); // 1 + min(1 + 3, 3) + 2
@@ -190,7 +179,6 @@ namespace VellaRio.eMed.Tests
         [Fact]
         public void SkinSclerosisAddsTheGradesOfBothSidesAndRefusesGradesAbove3()
         {
-            Sclerosis("Face", true, false, "Upper arm", true, true, "Anterior chest", true, false);
             var v = Visits("SCLEROSIS");
             long v1 = v[1];
             Ui.Run(() =>
@@ -321,8 +309,7 @@ namespace VellaRio.eMed.Tests
         [Fact]
         public void HealthAssessmentAveragesAnsweredCategoriesInEighthsOnlyFromSixOn()
         {
-            var cats = new[] { "Dressing", "Arising", "Eating", "Walking", "Hygiene", "Reach", "Grip", "Activities" };
-            for (int i = 0; i < cats.Length; i++) Section("HAQ2", i + 1, cats[i], 0, 0, cats[i] + " item", 0, 0);
+            var items = new[] { "Dress yourself", "Stand up", "Cut your own meat", "Walk outdoors", "Wash and dry", "Reach and get down", "Open car doors" };
             var v = Visits("HAQ2");
             var answers = new[] { "one", "two", "two", "one", "three", "two", "zero" };
             Ui.Run(() =>
@@ -330,7 +317,7 @@ namespace VellaRio.eMed.Tests
                 var haq = Open<HAQ2Main>(v, 1, "Health Assessment", "haQ2Main1");
                 for (int i = 0; i < answers.Length; i++)
                 {
-                    Press(Question<HAQ2Question>(haq, cats[i] + " item"), "m_" + answers[i]);
+                    Press(Question<HAQ2Question>(haq, items[i]), "m_" + answers[i]);
                     if (i == 4) Assert.Equal("Score : 0", Label(haq, "m_currScoreLbl")); // five categories are too few
                 }
                 Assert.Equal("Score : 1.5", Label(haq, "m_currScoreLbl")); // 11 / 7 = 1.571, down to 12 eighths
@@ -417,7 +404,7 @@ namespace VellaRio.eMed.Tests
         {
             // 0.12 x pain 5 = 0.6, 0.06 x stiffness 4 = 0.24 -> 0.2, 0.11 x activity 6 = 0.66 -> 0.7, 0.07 x swelling 3 = 0.21 -> 0.2,
             // 0.58 x ln(CRP 10 + 1) = 1.39 -> 1.4
-            var v = AnswerAsdas<ASDASCRPMain, ASDASCRPQuestion>("ASDASCRP", "asdascrpMain1", 24, "10", "asdascrpHeaderWithChart1", "m_asdasCRPScore");
+            var v = AnswerAsdas<ASDASCRPMain, ASDASCRPQuestion>("ASDASCRP", "asdascrpMain1", 24, "10", "asdascrpHeaderWithChart1", "m_asdasCRPScore", "3.1");
             long v1 = v[1];
             using (var c = new eMedDBContext())
             {
@@ -433,11 +420,51 @@ namespace VellaRio.eMed.Tests
         {
             // 0.08 x pain 5 = 0.4, 0.07 x stiffness 4 = 0.28 -> 0.3, 0.11 x activity 6 = 0.66 -> 0.7, 0.09 x swelling 3 = 0.27 -> 0.3,
             // 0.29 x sqrt(ESR 16) = 1.16 -> 1.2
-            var v = AnswerAsdas<ASDASESRMain, ASDASESRQuestion>("ASDASESR", "asdasesrMain1", 23, "16", "asdasesrHeaderWithChart1", "m_asdasESRScore");
+            var v = AnswerAsdas<ASDASESRMain, ASDASESRQuestion>("ASDASESR", "asdasesrMain1", 23, "16", "asdasesrHeaderWithChart1", "m_asdasESRScore", "2.9");
             long v1 = v[1];
             using (var c = new eMedDBContext())
                 Assert.Equal(2.9m, c.DB.ScoreASDASESRs.Single(i => i.VisitId == v1).ESR);
             Ui.Run(() => ChartHas(Ui.Field<ASDASESRHeaderWithChart>(Open<ASDASESRMain>(v, 2, "ASDASESR", "asdasesrMain1"), "asdasesrHeaderWithChart1"), "scoreChart2", 2.9));
+        }
+
+        [Fact]
+        public void AsdasWeighsEsr8And37AndACrpAbove185()
+        {
+            // answers 0.4 + 0.3 + 0.7 + 0.3 with ESR 8 -> 0.8 and ESR 37 -> 1.7 (as 35); 0.6 + 0.2 + 0.7 + 0.2 with CRP 200 -> 3
+            AnswerAsdas<ASDASESRMain, ASDASESRQuestion>("ASDASESR", "asdasesrMain1", 23, "8", "asdasesrHeaderWithChart1", "m_asdasESRScore", "2.5");
+            AnswerAsdas<ASDASESRMain, ASDASESRQuestion>("ASDASESR", "asdasesrMain1", 23, "37", "asdasesrHeaderWithChart1", "m_asdasESRScore", "3.4");
+            AnswerAsdas<ASDASCRPMain, ASDASCRPQuestion>("ASDASCRP", "asdascrpMain1", 24, "200", "asdascrpHeaderWithChart1", "m_asdasCRPScore", "4.7");
+        }
+
+        [Fact]
+        public void TheNextPatientsDapsaAndAcrEularStartFromZero()
+        {
+            var a = Visits("DAPSA", "DAS28");
+            var b = Visits("DAPSA", "DAS28");
+            long b1 = b[1];
+            JointsAndLabs(a, "1.5");
+            Ui.Run(() =>
+            {
+                var cnt = Cnt(a, 1);
+                Select(cnt, "ACR-EULAR");
+                Assert.Equal("SDAI : 15.5", Ui.Field<DAS28>(cnt, "acrEularCtr1").IndexLabel.Text);
+                Select(cnt, "DAPSA");
+                var dapsa = Ui.Field<DAPSAMain>(cnt, "dapsaMain1");
+                var tender = Ui.Field<DAPSATenderJoint>(dapsa, "dapsaTenderJoint1");
+                foreach (var j in new[] { "m_right_knee", "m_left_knee" }) Ui.Call(Ui.Field<HotSpot>(tender, j), "Toggle");
+                var final = Ui.Field<KryptonTextBox>(Ui.Field<DAPSAFinal>(dapsa, "dapsaFinal1"), "m_dapsafinalscore");
+                cnt.PatientMaster = new App.PatientMaster { Id = b[0] + "" };
+                cnt.ConsultFile = new App.ConsultFile { Id = b[1] + "" };
+                cnt.Init();
+                Select(cnt, "ACR-EULAR");
+                Assert.Equal("SDAI : 0 (CRP not found)", Ui.Field<DAS28>(cnt, "acrEularCtr1").IndexLabel.Text);
+                Select(cnt, "DAPSA");
+                Assert.Equal(0m, decimal.Parse(final.Text));
+                Ui.Call(Ui.Field<HotSpot>(tender, "m_left_wrist"), "Toggle");
+                Assert.Equal(1m, decimal.Parse(final.Text));
+            });
+            using (var c = new eMedDBContext())
+                Assert.Equal(1m, c.DB.ScoreDAPSAs.Single(i => i.VisitId == b1).final_dapsa_score);
         }
 
         // ---- shared steps ----
@@ -459,7 +486,7 @@ namespace VellaRio.eMed.Tests
             Ui.Run(() => Assert.Equal(" Previous " + type + " Score : " + expected, Label(Open<T>(v, 2, type, field), "m_prevScore")));
         }
 
-        static long[] AnswerAsdas<TMain, TQuestion>(string type, string field, long labTest, string lab, string header, string label)
+        static long[] AnswerAsdas<TMain, TQuestion>(string type, string field, long labTest, string lab, string header, string label, string expected)
             where TMain : Control where TQuestion : Control
         {
             var v = Visits(type);
@@ -475,7 +502,7 @@ namespace VellaRio.eMed.Tests
                     var text = Ui.Field<KryptonLabel>(q, type == "ASDASCRP" ? "m_asdasCRPQuestion" : "m_asdasESRQuestion").Text.ToLower();
                     Press(q, "m_check" + answers.Single(a => text.Contains(a.Key)).Value);
                 }
-                Assert.Contains(type == "ASDASCRP" ? "3.1" : "2.9", Label(Ui.Field<Control>(main, header), label));
+                Assert.Contains(expected, Label(Ui.Field<Control>(main, header), label));
             });
             return v;
         }
@@ -589,7 +616,7 @@ namespace VellaRio.eMed.Tests
 
         static T Question<T>(Control root, string item) where T : Control
         {
-            return Find<T>(root).Single(q => ((ScoreSectionItem)q.GetType().GetProperty("ScoreSectionItem").GetValue(q)).Name == item);
+            return Find<T>(root).Single(q => ((ScoreSectionItem)q.GetType().GetProperty("ScoreSectionItem").GetValue(q)).Name.StartsWith(item));
         }
 
         /// <summary>A mouse click on a button of a control (check buttons toggle, then raise Click).</summary>
@@ -686,50 +713,6 @@ namespace VellaRio.eMed.Tests
             }
             Labs(v, 23, "20");
             if (crp != null) Labs(v, 24, crp);
-        }
-
-        /// <summary>A section of a section-based score with items (name, score1, score2), unless it exists.</summary>
-        static void Section(string type, int seq, string name, int max1, int max2, params object[] items)
-        {
-            using (var c = new eMedDBContext())
-            {
-                var db = c.DB;
-                if (db.ScoreSections.Any(i => i.ScoreType == type && i.Name == name)) return;
-                var s = new ScoreSection { ScoreType = type, Name = name, MaxScore1 = max1, MaxScore2 = max2, Sequence = seq };
-                db.ScoreSections.Add(s);
-                db.SaveChanges();
-                for (int i = 0; i < items.Length; i += 3)
-                    db.ScoreSectionItems.Add(new ScoreSectionItem { SectionId = s.Id, Name = (string)items[i], Score1 = (int)items[i + 1], Score2 = (int)items[i + 2], Sequence = i / 3 + 1 });
-                c.Commit();
-            }
-        }
-
-        static void Sledai(params object[] items)
-        {
-            using (var c = new eMedDBContext())
-            {
-                for (int i = 0; i < items.Length; i += 2)
-                {
-                    var name = (string)items[i];
-                    if (!c.DB.ScoreSledaiMasters.Any(s => s.Descriptor == name))
-                        c.DB.ScoreSledaiMasters.Add(new ScoreSledaiMaster { ScoreType = "SLEDAI", Descriptor = name, Definition = name, Weightage = (int)items[i + 1], Sequence = i, IsActive = true });
-                }
-                c.Commit();
-            }
-        }
-
-        static void Sclerosis(params object[] sites)
-        {
-            using (var c = new eMedDBContext())
-            {
-                for (int i = 0; i < sites.Length; i += 3)
-                {
-                    var name = (string)sites[i];
-                    if (!c.DB.ScoreSclerosisMasters.Any(s => s.Name == name))
-                        c.DB.ScoreSclerosisMasters.Add(new ScoreSclerosisMaster { Name = name, IsLeft = (bool)sites[i + 1], IsRight = (bool)sites[i + 2], Sequence = i });
-                }
-                c.Commit();
-            }
         }
     }
 }

@@ -135,6 +135,141 @@ INSERT INTO ScoreASDASESRQuestion (Question, DisplayOrder, ScoreType, [Left], [R
     ('3) How active was your spondylitis on average during the last week?', 3, 'ASDASESR', 'NOT ACTIVE', 'VERY ACTIVE'),
     ('4) How would you describe the overall level of swelling in joints other than neck, back or hips?', 4, 'ASDASESR', 'NONE', 'VERY SEVERE');
 
+-- sections and items of the section scores (BVASMain, VDIMain, HAQMain, SliccMain, HAQ2Main read them by ScoreType).
+-- BVAS v3: Score1 = persistent, Score2 = new/worse weight, MaxScore1/2 the section caps (0 = no persistent box).
+-- VDI: 1 per item, no cap. SLICC/ACR damage index: Score1 = points, Score2 = points when repeated, MaxScore1 = organ cap.
+-- HAQ disability index (and HAQ2, the same eight categories): answers 0-3, so items carry no weights.
+SET IDENTITY_INSERT ScoreSection ON;
+INSERT INTO ScoreSection (Id, ScoreType, Sequence, MaxScore1, MaxScore2, Name) VALUES
+    (1, 'BVAS', 1, 2, 3, 'General'), (2, 'BVAS', 2, 3, 6, 'Cutaneous'), (3, 'BVAS', 3, 3, 6, 'Mucous membranes / eyes'),
+    (4, 'BVAS', 4, 3, 6, 'ENT'), (5, 'BVAS', 5, 3, 6, 'Chest'), (6, 'BVAS', 6, 3, 6, 'Cardiovascular'),
+    (7, 'BVAS', 7, 4, 9, 'Abdominal'), (8, 'BVAS', 8, 6, 12, 'Renal'), (9, 'BVAS', 9, 6, 9, 'Nervous system'),
+    (10, 'VDI', 1, 0, 0, 'Musculoskeletal'), (11, 'VDI', 2, 0, 0, 'Skin / mucous membranes'), (12, 'VDI', 3, 0, 0, 'Ocular'),
+    (13, 'VDI', 4, 0, 0, 'ENT'), (14, 'VDI', 5, 0, 0, 'Pulmonary'), (15, 'VDI', 6, 0, 0, 'Cardiovascular'),
+    (16, 'VDI', 7, 0, 0, 'Peripheral vascular disease'), (17, 'VDI', 8, 0, 0, 'Gastrointestinal'), (18, 'VDI', 9, 0, 0, 'Renal'),
+    (19, 'VDI', 10, 0, 0, 'Neuropsychiatric'), (20, 'VDI', 11, 0, 0, 'Other'),
+    (21, 'SLICC', 1, 2, 0, 'Ocular'), (22, 'SLICC', 2, 6, 0, 'Neuropsychiatric'), (23, 'SLICC', 3, 3, 0, 'Renal'),
+    (24, 'SLICC', 4, 5, 0, 'Pulmonary'), (25, 'SLICC', 5, 6, 0, 'Cardiovascular'), (26, 'SLICC', 6, 5, 0, 'Peripheral vascular'),
+    (27, 'SLICC', 7, 6, 0, 'Gastrointestinal'), (28, 'SLICC', 8, 7, 0, 'Musculoskeletal'), (29, 'SLICC', 9, 3, 0, 'Skin'),
+    (30, 'SLICC', 10, 1, 0, 'Premature gonadal failure'), (31, 'SLICC', 11, 1, 0, 'Diabetes'), (32, 'SLICC', 12, 2, 0, 'Malignancy'),
+    (33, 'HAQ', 1, 0, 0, 'Dressing and Grooming'), (34, 'HAQ', 2, 0, 0, 'Arising'), (35, 'HAQ', 3, 0, 0, 'Eating'),
+    (36, 'HAQ', 4, 0, 0, 'Walking'), (37, 'HAQ', 5, 0, 0, 'Hygiene'), (38, 'HAQ', 6, 0, 0, 'Reach'),
+    (39, 'HAQ', 7, 0, 0, 'Grip'), (40, 'HAQ', 8, 0, 0, 'Activities');
+INSERT INTO ScoreSection (Id, ScoreType, Sequence, MaxScore1, MaxScore2, Name)
+    SELECT Id + 8, 'HAQ2', Sequence, 0, 0, Name FROM ScoreSection WHERE ScoreType = 'HAQ';
+SET IDENTITY_INSERT ScoreSection OFF;
+INSERT INTO ScoreSectionItem (SectionId, Sequence, Score1, Score2, Name) VALUES
+    (1, 1, 1, 1, 'Myalgia'), (1, 2, 1, 1, 'Arthralgia or arthritis'), (1, 3, 2, 2, 'Fever >= 38.0 C'), (1, 4, 2, 2, 'Weight loss >= 2 kg'),
+    (2, 1, 1, 2, 'Infarct'), (2, 2, 1, 2, 'Purpura'), (2, 3, 1, 4, 'Ulcer'), (2, 4, 2, 6, 'Gangrene'), (2, 5, 1, 2, 'Other skin vasculitis'),
+    (3, 1, 1, 2, 'Mouth ulcers / granulomata'), (3, 2, 1, 1, 'Genital ulcers'), (3, 3, 2, 4, 'Adnexal inflammation'),
+    (3, 4, 2, 4, 'Significant proptosis'), (3, 5, 1, 2, 'Scleritis / episcleritis'), (3, 6, 1, 1, 'Conjunctivitis / blepharitis / keratitis'),
+    (3, 7, 2, 3, 'Blurred vision'), (3, 8, 0, 6, 'Sudden visual loss'), (3, 9, 2, 6, 'Uveitis'),
+    (3, 10, 2, 6, 'Retinal changes (vasculitis / thrombosis / exudate / haemorrhage)'),
+    (4, 1, 2, 4, 'Bloody nasal discharge / crusts / ulcers and/or granulomata'), (4, 2, 1, 2, 'Paranasal sinus involvement'),
+    (4, 3, 3, 6, 'Subglottic stenosis'), (4, 4, 1, 3, 'Conductive hearing loss'), (4, 5, 2, 6, 'Sensorineural hearing loss'),
+    (5, 1, 1, 2, 'Wheeze'), (5, 2, 2, 3, 'Nodules or cavities'), (5, 3, 2, 4, 'Pleural effusion / pleurisy'), (5, 4, 2, 4, 'Infiltrate'),
+    (5, 5, 2, 4, 'Endobronchial involvement'), (5, 6, 4, 6, 'Massive haemoptysis / alveolar haemorrhage'), (5, 7, 4, 6, 'Respiratory failure'),
+    (6, 1, 1, 4, 'Loss of pulses'), (6, 2, 2, 4, 'Valvular heart disease'), (6, 3, 1, 3, 'Pericarditis'), (6, 4, 2, 4, 'Ischaemic cardiac pain'),
+    (6, 5, 3, 6, 'Cardiomyopathy'), (6, 6, 3, 6, 'Congestive cardiac failure'),
+    (7, 1, 3, 9, 'Peritonitis'), (7, 2, 3, 9, 'Bloody diarrhoea'), (7, 3, 2, 6, 'Ischaemic abdominal pain'),
+    (8, 1, 1, 4, 'Hypertension'), (8, 2, 2, 4, 'Proteinuria > 1+'), (8, 3, 3, 6, 'Haematuria >= 10 RBCs/hpf'),
+    (8, 4, 2, 4, 'Serum creatinine 125-249 umol/L'), (8, 5, 3, 6, 'Serum creatinine 250-499 umol/L'), (8, 6, 4, 8, 'Serum creatinine >= 500 umol/L'),
+    (8, 7, 0, 6, 'Rise in serum creatinine > 30% or fall in creatinine clearance > 25%'),
+    (9, 1, 1, 1, 'Headache'), (9, 2, 1, 3, 'Meningitis'), (9, 3, 1, 3, 'Organic confusion'), (9, 4, 3, 9, 'Seizures (not hypertensive)'),
+    (9, 5, 3, 9, 'Cerebrovascular accident'), (9, 6, 3, 9, 'Spinal cord lesion'), (9, 7, 3, 6, 'Cranial nerve palsy'),
+    (9, 8, 3, 6, 'Sensory peripheral neuropathy'), (9, 9, 3, 9, 'Mononeuritis multiplex'),
+    (10, 1, 1, 0, 'Significant muscle atrophy or weakness'), (10, 2, 1, 0, 'Deforming / erosive arthritis'),
+    (10, 3, 1, 0, 'Osteoporosis / vertebral collapse'), (10, 4, 1, 0, 'Avascular necrosis'), (10, 5, 1, 0, 'Osteomyelitis'),
+    (11, 1, 1, 0, 'Alopecia'), (11, 2, 1, 0, 'Cutaneous ulcers'), (11, 3, 1, 0, 'Mouth ulcers'),
+    (12, 1, 1, 0, 'Cataract'), (12, 2, 1, 0, 'Retinal change'), (12, 3, 1, 0, 'Optic atrophy'), (12, 4, 1, 0, 'Visual impairment / diplopia'),
+    (12, 5, 1, 0, 'Blindness in one eye'), (12, 6, 1, 0, 'Blindness in second eye'), (12, 7, 1, 0, 'Orbital wall destruction'),
+    (13, 1, 1, 0, 'Hearing loss'), (13, 2, 1, 0, 'Nasal blockage / chronic discharge / crusting'),
+    (13, 3, 1, 0, 'Nasal bridge collapse / septal perforation'), (13, 4, 1, 0, 'Chronic sinusitis / radiological damage'),
+    (13, 5, 1, 0, 'Subglottic stenosis (no surgery)'), (13, 6, 1, 0, 'Subglottic stenosis (with surgery)'),
+    (14, 1, 1, 0, 'Pulmonary hypertension'), (14, 2, 1, 0, 'Pulmonary fibrosis'), (14, 3, 1, 0, 'Pulmonary infarction'),
+    (14, 4, 1, 0, 'Pleural fibrosis'), (14, 5, 1, 0, 'Chronic asthma'), (14, 6, 1, 0, 'Chronic breathlessness'), (14, 7, 1, 0, 'Impaired lung function'),
+    (15, 1, 1, 0, 'Angina / angioplasty'), (15, 2, 1, 0, 'Myocardial infarction'), (15, 3, 1, 0, 'Subsequent myocardial infarction'),
+    (15, 4, 1, 0, 'Cardiomyopathy'), (15, 5, 1, 0, 'Valvular disease'), (15, 6, 1, 0, 'Pericarditis >= 3 months or pericardectomy'),
+    (15, 7, 1, 0, 'Diastolic BP >= 95 or requiring antihypertensives'),
+    (16, 1, 1, 0, 'Absent pulses in one limb'), (16, 2, 1, 0, 'Second episode of absent pulses in one limb'),
+    (16, 3, 1, 0, 'Major vessel stenosis'), (16, 4, 1, 0, 'Claudication > 3 months'), (16, 5, 1, 0, 'Minor tissue loss'),
+    (16, 6, 1, 0, 'Major tissue loss'), (16, 7, 1, 0, 'Subsequent major tissue loss'), (16, 8, 1, 0, 'Complicated venous thrombosis'),
+    (17, 1, 1, 0, 'Gut infarction / resection'), (17, 2, 1, 0, 'Mesenteric insufficiency / pancreatitis'),
+    (17, 3, 1, 0, 'Chronic peritonitis'), (17, 4, 1, 0, 'Oesophageal stricture / surgery'),
+    (18, 1, 1, 0, 'Estimated / measured GFR <= 50%'), (18, 2, 1, 0, 'Proteinuria >= 0.5 g/24 h'), (18, 3, 1, 0, 'End stage renal disease'),
+    (19, 1, 1, 0, 'Cognitive impairment'), (19, 2, 1, 0, 'Major psychosis'), (19, 3, 1, 0, 'Seizures'), (19, 4, 1, 0, 'Cerebrovascular accident'),
+    (19, 5, 1, 0, 'Second cerebrovascular accident'), (19, 6, 1, 0, 'Cranial nerve lesion'), (19, 7, 1, 0, 'Peripheral neuropathy'),
+    (19, 8, 1, 0, 'Transverse myelitis'),
+    (20, 1, 1, 0, 'Gonadal failure'), (20, 2, 1, 0, 'Marrow failure'), (20, 3, 1, 0, 'Diabetes'), (20, 4, 1, 0, 'Chemical cystitis'),
+    (20, 5, 1, 0, 'Malignancy'), (20, 6, 1, 0, 'Other'),
+    (21, 1, 1, 0, 'Any cataract ever'), (21, 2, 1, 0, 'Retinal change or optic atrophy'),
+    (22, 1, 1, 0, 'Cognitive impairment or major psychosis'), (22, 2, 1, 0, 'Seizures requiring therapy for 6 months'),
+    (22, 3, 1, 2, 'Cerebrovascular accident ever (2 if more than one)'), (22, 4, 1, 0, 'Cranial or peripheral neuropathy (excluding optic)'),
+    (22, 5, 1, 0, 'Transverse myelitis'),
+    (23, 1, 1, 0, 'Estimated or measured GFR < 50%'), (23, 2, 1, 0, 'Proteinuria >= 3.5 g/24 h'),
+    (23, 3, 3, 0, 'End-stage renal disease (regardless of dialysis or transplantation)'),
+    (24, 1, 1, 0, 'Pulmonary hypertension'), (24, 2, 1, 0, 'Pulmonary fibrosis'), (24, 3, 1, 0, 'Shrinking lung'),
+    (24, 4, 1, 0, 'Pleural fibrosis'), (24, 5, 1, 0, 'Pulmonary infarction'),
+    (25, 1, 1, 0, 'Angina or coronary artery bypass'), (25, 2, 1, 2, 'Myocardial infarction ever (2 if more than one)'),
+    (25, 3, 1, 0, 'Cardiomyopathy'), (25, 4, 1, 0, 'Valvular disease'), (25, 5, 1, 0, 'Pericarditis for 6 months, or pericardiectomy'),
+    (26, 1, 1, 0, 'Claudication for 6 months'), (26, 2, 1, 0, 'Minor tissue loss (pulp space)'),
+    (26, 3, 1, 2, 'Significant tissue loss ever (2 if more than one site)'),
+    (26, 4, 1, 0, 'Venous thrombosis with swelling, ulceration or venous stasis'),
+    (27, 1, 1, 2, 'Infarction or resection of bowel below duodenum, spleen, liver or gall bladder ever (2 if more than one site)'),
+    (27, 2, 1, 0, 'Mesenteric insufficiency'), (27, 3, 1, 0, 'Chronic peritonitis'),
+    (27, 4, 1, 0, 'Stricture or upper gastrointestinal tract surgery ever'),
+    (27, 5, 1, 0, 'Pancreatic insufficiency requiring enzyme replacement or with pseudocyst'),
+    (28, 1, 1, 0, 'Muscle atrophy or weakness'), (28, 2, 1, 0, 'Deforming or erosive arthritis'),
+    (28, 3, 1, 0, 'Osteoporosis with fracture or vertebral collapse'), (28, 4, 1, 2, 'Avascular necrosis (2 if more than one)'),
+    (28, 5, 1, 0, 'Osteomyelitis'), (28, 6, 1, 0, 'Tendon rupture'),
+    (29, 1, 1, 0, 'Scarring chronic alopecia'), (29, 2, 1, 0, 'Extensive scarring or panniculum other than scalp and pulp space'),
+    (29, 3, 1, 0, 'Skin ulceration (excluding thrombosis) for more than 6 months'),
+    (30, 1, 1, 0, 'Premature gonadal failure'), (31, 1, 1, 0, 'Diabetes (regardless of treatment)'),
+    (32, 1, 1, 2, 'Malignancy, excluding dysplasia (2 if more than one site)'),
+    (33, 1, 0, 0, 'Dress yourself, including tying shoelaces and doing buttons'), (33, 2, 0, 0, 'Shampoo your hair'),
+    (34, 1, 0, 0, 'Stand up from a straight chair'), (34, 2, 0, 0, 'Get in and out of bed'),
+    (35, 1, 0, 0, 'Cut your own meat'), (35, 2, 0, 0, 'Lift a full cup or glass to your mouth'), (35, 3, 0, 0, 'Open a new milk carton'),
+    (36, 1, 0, 0, 'Walk outdoors on flat ground'), (36, 2, 0, 0, 'Climb up five steps'),
+    (37, 1, 0, 0, 'Wash and dry your body'), (37, 2, 0, 0, 'Take a tub bath'), (37, 3, 0, 0, 'Get on and off the toilet'),
+    (38, 1, 0, 0, 'Reach and get down a 5-pound object (such as a bag of sugar) from just above your head'),
+    (38, 2, 0, 0, 'Bend down to pick up clothing from the floor'),
+    (39, 1, 0, 0, 'Open car doors'), (39, 2, 0, 0, 'Open jars which have been previously opened'), (39, 3, 0, 0, 'Turn faucets on and off'),
+    (40, 1, 0, 0, 'Run errands and shop'), (40, 2, 0, 0, 'Get in and out of a car'), (40, 3, 0, 0, 'Do chores such as vacuuming or yardwork');
+INSERT INTO ScoreSectionItem (SectionId, Sequence, Score1, Score2, Name)
+    SELECT SectionId + 8, Sequence, 0, 0, Name FROM ScoreSectionItem WHERE SectionId BETWEEN 33 AND 40;
+
+-- SLEDAI-2K descriptors, their definitions and weights (SledaiCtl shows the active ones by Sequence; maximum 105)
+INSERT INTO ScoreSledaiMaster (ScoreType, Sequence, Weightage, IsActive, Descriptor, Definition) VALUES
+    ('SLEDAI', 1, 8, 1, 'Seizure', 'Recent onset, excluding metabolic, infectious or drug causes'),
+    ('SLEDAI', 2, 8, 1, 'Psychosis', 'Altered ability to function in normal activity due to severe disturbance in the perception of reality (hallucinations, incoherence, marked loose associations, impoverished or illogical thinking, bizarre, disorganized or catatonic behaviour); excluding uraemia and drug causes'),
+    ('SLEDAI', 3, 8, 1, 'Organic brain syndrome', 'Altered mental function with impaired orientation, memory or other intellectual function, with rapid onset and fluctuating clinical features; excluding metabolic, infectious or drug causes'),
+    ('SLEDAI', 4, 8, 1, 'Visual disturbance', 'Retinal changes of SLE (cytoid bodies, retinal haemorrhages, serous exudate or haemorrhages in the choroid, or optic neuritis); excluding hypertension, infection or drug causes'),
+    ('SLEDAI', 5, 8, 1, 'Cranial nerve disorder', 'New onset of sensory or motor neuropathy involving cranial nerves'),
+    ('SLEDAI', 6, 8, 1, 'Lupus headache', 'Severe, persistent headache; may be migrainous, but must be nonresponsive to narcotic analgesia'),
+    ('SLEDAI', 7, 8, 1, 'CVA', 'New onset of cerebrovascular accident(s); excluding arteriosclerosis'),
+    ('SLEDAI', 8, 8, 1, 'Vasculitis', 'Ulceration, gangrene, tender finger nodules, periungual infarction, splinter haemorrhages, or biopsy or angiogram proof of vasculitis'),
+    ('SLEDAI', 9, 4, 1, 'Arthritis', 'More than 2 joints with pain and signs of inflammation (tenderness, swelling or effusion)'),
+    ('SLEDAI', 10, 4, 1, 'Myositis', 'Proximal muscle aching or weakness, with elevated CPK or aldolase, electromyogram changes or a biopsy showing myositis'),
+    ('SLEDAI', 11, 4, 1, 'Urinary casts', 'Heme-granular or red blood cell casts'),
+    ('SLEDAI', 12, 4, 1, 'Haematuria', 'More than 5 red blood cells per high power field; excluding stone, infection or other cause'),
+    ('SLEDAI', 13, 4, 1, 'Proteinuria', 'More than 0.5 g/24 hours'),
+    ('SLEDAI', 14, 4, 1, 'Pyuria', 'More than 5 white blood cells per high power field; excluding infection'),
+    ('SLEDAI', 15, 2, 1, 'Rash', 'Inflammatory type rash'),
+    ('SLEDAI', 16, 2, 1, 'Alopecia', 'Abnormal, patchy or diffuse loss of hair'),
+    ('SLEDAI', 17, 2, 1, 'Mucosal ulcers', 'Oral or nasal ulcerations'),
+    ('SLEDAI', 18, 2, 1, 'Pleurisy', 'Pleuritic chest pain with pleural rub or effusion, or pleural thickening'),
+    ('SLEDAI', 19, 2, 1, 'Pericarditis', 'Pericardial pain with at least one of rub, effusion, or electrocardiogram or echocardiogram confirmation'),
+    ('SLEDAI', 20, 2, 1, 'Low complement', 'Decrease in CH50, C3 or C4 below the lower limit of normal for the testing laboratory'),
+    ('SLEDAI', 21, 2, 1, 'Increased DNA binding', 'DNA binding above the normal range for the testing laboratory'),
+    ('SLEDAI', 22, 1, 1, 'Fever', 'More than 38 C; excluding infectious cause'),
+    ('SLEDAI', 23, 1, 1, 'Thrombocytopenia', 'Less than 100 x 10^9 platelets/L; excluding drug causes'),
+    ('SLEDAI', 24, 1, 1, 'Leukopenia', 'Less than 3 x 10^9 white blood cells/L; excluding drug causes');
+
+-- modified Rodnan skin score: 17 areas graded 0-3 (maximum 51); face, chest and abdomen have one grade (the left column)
+INSERT INTO ScoreSclerosisMaster (Sequence, IsLeft, IsRight, Name) VALUES
+    (1, 1, 1, 'Fingers'), (2, 1, 1, 'Dorsum of hand'), (3, 1, 1, 'Forearm'), (4, 1, 1, 'Upper arm'), (5, 1, 0, 'Face'),
+    (6, 1, 0, 'Anterior chest'), (7, 1, 0, 'Abdomen'), (8, 1, 1, 'Thigh'), (9, 1, 1, 'Lower leg'), (10, 1, 1, 'Dorsum of foot');
+
 -- lab tests the scores read: ScoreLabHelper looks up codes 'ESRwes' and 'CRP-N' in lab test group 1 (DAPSA, ASDAS),
 -- DAS28 / ACR-EULAR read results of lab tests 23 (ESR) and 24 (CRP) by id
 SET IDENTITY_INSERT LabTestGroupMaster ON;

@@ -222,6 +222,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
                           
                 // If the CRP test is missing or its text doesn't parse, crp stays 0. The exception
                 // is swallowed on purpose.
+                crp = 0;
                 if (this.patientTests != null && this.patientTests.Count > 0)
                 {
                     try

@@ -135,8 +135,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
             // Lookup of a CRP value to its weighted part, taken in bands. Each test is inclusive
             // at its upper bound, so 2 gives 0.6 and 2.01 gives 0.8. Zero, negative values and
             // anything up to 2 all give 0.6. Up to 20 the bands are one unit wide, above that five
-            // units wide. Any value above 185 falls through to 0, below every in-range result, so
-            // a very high CRP lowers the total instead of raising it.
+            // units wide. Any value above 185 gives the top band's 3.
             if (val <= 2)
                 return 0.6;
             else if (val <= 3)
@@ -243,7 +242,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
                 return 3;
             
             else 
-                return 0;
+                return 3;
         }
 
       

@@ -200,11 +200,12 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
             return 0;
         }
         /// <summary>
-        /// Matches on exact decimal equality, so 12.5 returns 0 rather than the weight of a near
-        /// value.
+        /// Takes the listed value at or below the reading (whole values to 35, then multiples of
+        /// 5 to 135), so 12.5 gives the weight of 12, 37 that of 35 and 150 that of 135.
         /// </summary>
         public static double GetESRMain(decimal val)
         {
+            val = val > 35 ? System.Math.Min(135, System.Math.Floor(val / 5) * 5) : System.Math.Floor(val);
             if (val == 1)
             {
                 return 0.3;
@@ -233,10 +234,9 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
             {
                 return 0.8;
             }
-            // The weight given for 8 breaks the otherwise non-decreasing run of weights.
             if (val == 8)
             {
-                return 0.0;
+                return 0.8;
             }
             if (val == 9)
             {
@@ -346,7 +346,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
             {
                 return 1.7;
             }
-            // Above 35 only multiples of 5 up to 135 are listed; 36 to 39, for example, return 0.
+            // Above 35 only multiples of 5 up to 135 are listed; the line at the top maps 36 to 39 to 35.
             if (val == 40)
             {
                 return 1.8;
@@ -427,7 +427,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
             {
                 return 3.4;
             }
-            // Values above 135, 0 and negatives also return 0.
+            // Values below 1 return 0.
             return 0;
         }
 

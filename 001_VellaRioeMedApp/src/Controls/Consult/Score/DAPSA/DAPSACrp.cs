@@ -36,6 +36,10 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.DAPSA
                 result = cdb.ScoreDAPSAs.Where(i => i.VisitId == EncounterId).FirstOrDefault();
                 var selfAssmt = cdb.SelfAssmts.Where(i => i.ConsultId == EncounterId
                     && i.IsSelf == true).FirstOrDefault();
+                // Missing ratings count as 0 in the fields, but only present ones overwrite the
+                // stored row.
+                globalVal = selfAssmt != null && selfAssmt.Global.HasValue ? selfAssmt.Global.Value : 0;
+                painVal = selfAssmt != null && selfAssmt.Pain.HasValue ? selfAssmt.Pain.Value : 0;
                 if (result != null)
                 {
                     // Compared at two decimals, so CRP changes smaller than 0.01 do not trigger a
@@ -47,10 +51,6 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.DAPSA
                     }
                     if (selfAssmt != null)
                     {
-                        // Missing ratings count as 0 in the fields, but only present ones
-                        // overwrite the stored row.
-                        globalVal = selfAssmt.Global.HasValue ? selfAssmt.Global.Value : 0;
-                        painVal = selfAssmt.Pain.HasValue ? selfAssmt.Pain.Value : 0;
                         if (selfAssmt.Global.HasValue && result.rheumatic_disease_average != selfAssmt.Global.Value)
                         {
                             result.rheumatic_disease_average = selfAssmt.Global.Value;

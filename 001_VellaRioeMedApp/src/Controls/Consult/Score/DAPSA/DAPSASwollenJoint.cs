@@ -43,8 +43,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.DAPSA
         /// Loads the stored joints of the visit and refreshes the display.
         /// </summary>
         public void InitAll() {
-            // If the visit has no stored row yet, this stays null and ShowDAPSA leaves the
-            // hotspots and the count box as they are.
+            // If the visit has no stored row yet, this stays null and ShowDAPSA clears every tick.
             VellaRio.eMedDB.Model.ScoreDAPSASwollenJoint joint = null;
             // The context is disposed as soon as the query is done, so the row is only read for
             // display and is never saved back from here.
@@ -138,7 +137,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.DAPSA
         /// unticked, and GetCount does not count it either.
         /// </summary>
         private void ShowDAPSA(VellaRio.eMedDB.Model.ScoreDAPSASwollenJoint dapsa) {
-            if (dapsa == null) return;
+            if (dapsa == null) dapsa = new VellaRio.eMedDB.Model.ScoreDAPSASwollenJoint();
              m_right_ear.IsChecked = dapsa.right_ear == 1 ? true : false;
              m_left_ear.IsChecked = dapsa.left_ear == 1 ? true : false;
              m_right_shoulder1.IsChecked = dapsa.right_shoulder1 == 1 ? true : false;

@@ -149,10 +149,9 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.DAPSA
         /// </summary>
         private void ShowDAPSA(ScoreDAPSATenderJoint dapsa)
         {
-            // With no row for the visit nothing is reset, so the hotspots and the count box keep
-            // whatever they showed before.
+            // With no row for the visit every tick is cleared.
             if (dapsa == null)
-                return;
+                dapsa = new ScoreDAPSATenderJoint();
 
             m_right_ear.IsChecked = dapsa.right_ear == 1;
             m_left_ear.IsChecked = dapsa.left_ear == 1;

@@ -39,6 +39,8 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.HAQ2
             haQ2Section11.ScoreMain = this;
             haQ2Section11.ScoreType = ScoreType;
             haQ2Section11.InitAll();
+            haQ2Section11.InitScore();
+            m_currScoreLbl.Text = "Score : " + haQ2Section11.Score.ToString();
             ReloadChart();
         }
 

@@ -17,11 +17,6 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.HAQ2
         public IScoreMain ScoreMain {get;set;}
         private List<HAQ2Section> Sections = new List<HAQ2Section>();
         private List<HAQ2ScoreSection> HAQ2ScoreSections = new List<HAQ2ScoreSection>();
-        /// <summary>
-        /// Guards InitAll so the lists load and the sections render once per instance; later calls
-        /// return at once.
-        /// </summary>
-        private bool _doinit = true;
         public HAQ2Section1()
         {
             InitializeComponent();
@@ -33,11 +28,6 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.HAQ2
         /// </summary>
         public void InitAll() 
         {
-            if (!_doinit)
-            {
-                return;
-            }
-            _doinit = false;
             using (eMedDBContext conn = new eMedDBContext())
             {
                 eMedEntities cdb = conn.DB;

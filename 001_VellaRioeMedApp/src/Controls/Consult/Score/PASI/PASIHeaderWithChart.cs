@@ -29,11 +29,12 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.PASI
 
                 //chart components
                 var res = eMedDB.ScorePASIs.FirstOrDefault(i => i.VisitId == this.EncounterId);
-                // With no score row for this visit the label keeps its previous text.
                 if (res != null)
                 {
                     m_pasiScore.Text = "PASI Score = "+res.final_pasi_score;
                 }
+                else
+                    m_pasiScore.Text = "PASI Score = 0";
                 // EncounterId must match a ConsultFiles row, or FirstOrDefault yields null here.
                 long pat = eMedDB.ConsultFiles.Where(i => i.Id == this.EncounterId).FirstOrDefault().P_id;
                 var results = eMedDB.ScorePASIs
