@@ -405,11 +405,14 @@ namespace VellaRio.eMed.Tests
         }
 
         [Fact]
-        public void ConfirmAppointmentSmsSendsThroughTheSmsServerAndRecordsTheConfirmation()
+        public void ConfirmAppointmentSmsSendsThroughTheSeededSmsServerAndRecordsTheConfirmation()
         {
-            var context = Session.Login();
+            Session.Login();
             var p = NewPatient(Session.Unique("Sms"));
             var apt = NewAppointment(p, DateTime.Today.AddDays(1).AddHours(9.5), 1);
+            // The seeded gateway address, on the port of the tests' server stand-in.
+            var url = new UriBuilder(Db(db => db.SyreToConfigurations.Single(c => c.Name == "SMS_SERVER_URL").Value))
+                { Port = new Uri(System.Configuration.ConfigurationManager.AppSettings["server"]).Port };
             WithSettings(() => Ui.Run(() =>
             {
                 var sender = Ui.Show(new SmsSender());
@@ -419,11 +422,11 @@ namespace VellaRio.eMed.Tests
                 Ui.Click(sender, "HandleSendClick");
                 Assert.StartsWith("SMS is not set up", Ui.LastMessage);
 
-                Set("SMS_SERVER_URL", context.RootAddress.TrimEnd('/'));
+                Set("IsMESSAGING_ENABLED", "1");
                 Ui.Click(sender, "HandleSendClick");
                 Assert.Equal("1 SMS sent", Ui.LastMessage);
                 sender.Dispose();
-            }), "IsMESSAGING_ENABLED", "1", "SMS_SERVER_URL", " ", "SMS_USER_NAME", "clinic",
+            }), "IsMESSAGING_ENABLED", "0", "SMS_SERVER_URL", url.Uri.AbsoluteUri.TrimEnd('/'),
                 "SMS_TEMPLATE", "Your appointment with [PhysicianName] at [ClinicName] is on [AppointmentDate].");
             var log = Db(db => db.SMSLogs.Single(s => s.AppointmentId == apt.Id));
             Assert.Matches("^[0-9a-f]{32}$", log.ResponseId);

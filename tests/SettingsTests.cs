@@ -271,7 +271,7 @@ namespace VellaRio.eMed.Tests
         }
 
         [Fact]
-        public void ApplicationThemeSetsTheMainWindowsPaletteAndResetsIt()
+        public void ApplicationThemeSetsTheMainWindowsPaletteAndItsColoursAndResetsThem()
         {
             Ui.Run(() =>
             {
@@ -280,11 +280,15 @@ namespace VellaRio.eMed.Tests
                 var other = start == PaletteModeManager.SparkleBlue ? PaletteModeManager.Office2010Black : PaletteModeManager.SparkleBlue;
                 WithDialog<ApplicationTheme>(() => Ui.Click(_main, "HandleAppThemeClicked"), theme =>
                 {
+                    var panel = Ui.Field<KryptonPanel>(theme, "kryptonPanel1");
+                    var back = panel.BackColor;
                     Ui.Field<ComboBox>(theme, "m_themeCB").SelectedItem = other;
                     Ui.Click(theme, "HandleApplyClick");
                     Assert.Equal(other, _main.KryptonManager().GlobalPaletteMode);
+                    Assert.NotEqual(back, panel.BackColor);
                     Ui.Click(theme, "HandleResetClick");
                     Assert.Equal(start, _main.KryptonManager().GlobalPaletteMode);
+                    Assert.Equal(back, panel.BackColor);
                 });
             });
         }
@@ -425,15 +429,17 @@ namespace VellaRio.eMed.Tests
         }
 
         [Fact]
-        public void LanguagesFormSaysLanguagesAreUnavailableWithoutTheFontFile()
+        public void LanguagesFormListsALanguageAndTheHindiFontIsTheShippedOne()
         {
-            Assert.False(File.Exists("resources/font/MANGAL.TTF"));
             Ui.Run(() =>
             {
                 var form = Ui.Show(new FontFrm());
-                Assert.StartsWith("Languages are not available : ", Ui.Field<KryptonLabel>(form, "m_statusLBL").Values.Text);
-                Assert.False(Ui.Field<Control>(form, "m_applyBT").Enabled);
-                Assert.Equal(0, Ui.Field<ComboBox>(form, "m_languageCB").Items.Count);
+                Assert.NotEmpty(Ui.Field<ComboBox>(form, "m_languageCB").Items);
+                Assert.True(Ui.Field<Control>(form, "m_applyBT").Enabled);
+                Ui.Field<ComboBox>(form, "m_languageCB").SelectedIndex = 0;
+                Ui.Click(form, "HandleApplyClick");
+                Assert.StartsWith("Input language : ", Ui.Field<KryptonLabel>(form, "m_statusLBL").Values.Text);
+                Assert.Equal("Lohit Devanagari", LanguageHelper.GetHindiFont(10f).FontFamily.Name);
                 form.Close();
             });
         }

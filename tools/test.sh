@@ -6,6 +6,8 @@ bash tools/setup.sh || exit 1
 . tools/standins.sh
 RUN=$(mktemp -d) SQL_PORT=14350 SRV_PORT=18095
 export MONO_IOMAP=all XDG_DATA_HOME=$RUN/xdg
+# fontconfig (Mono) finds the shipped Hindi font by name in $XDG_DATA_HOME/fonts.
+mkdir -p "$RUN/xdg/fonts" && cp 001_VellaRioeMedApp/resources/font/MANGAL.TTF "$RUN/xdg/fonts/"
 # xunit runs shadow copies of the assemblies; 002's native shim (libwin32shim.so) stays in the build folder.
 export LD_LIBRARY_PATH="$PWD/tests/bin/Debug${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}"
 standins_start || exit 1

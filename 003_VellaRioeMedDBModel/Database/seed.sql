@@ -19,6 +19,10 @@ VALUES (1, 'Main Clinic', 9, 0, 18, 0, 15, 0, 13, 0, 60, 'h:mm tt', 1, 'Main Cli
 SET IDENTITY_INSERT FacilityMaster OFF;
 INSERT INTO FacilityPhysician (FacilityId, PhysicianUserId) VALUES (1, 1);
 
+-- SyreTo_Configuration rows no screen writes: the SMS gateway of SmsHelper (it posts to SMS_SERVER_URL + '/api/sms/message'),
+-- here the server stand-in as tools/start.sh runs it
+INSERT INTO SyreToConfiguration (Name, Value) VALUES ('SMS_SERVER_URL', 'http://127.0.0.1:18090'), ('SMS_USER_NAME', 'clinic');
+
 -- ConsultMainCtr: "personal" and "hospital" (case-insensitive); any other name is a message visit
 SET IDENTITY_INSERT ConsultTypeMaster ON;
 INSERT INTO ConsultTypeMaster (Id, Name, Sequence) VALUES (1, 'Personal', 1), (2, 'Hospital', 2), (3, 'Message', 3);

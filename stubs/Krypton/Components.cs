@@ -3,7 +3,7 @@ using System.ComponentModel;
 
 namespace ComponentFactory.Krypton.Toolkit
 {
-    /// <summary>Holds the palette chosen for the whole application.</summary>
+    /// <summary>Holds the palette chosen for the whole application; the Krypton controls take its colours.</summary>
     public sealed class KryptonManager : Component
     {
         private static PaletteModeManager _globalPaletteMode = PaletteModeManager.Office2007Blue;
@@ -14,7 +14,7 @@ namespace ComponentFactory.Krypton.Toolkit
         public PaletteModeManager GlobalPaletteMode
         {
             get => _globalPaletteMode;
-            set => _globalPaletteMode = value;
+            set { _globalPaletteMode = value; Theme.Use(value); }
         }
     }
 

@@ -16,6 +16,7 @@ namespace ComponentFactory.Krypton.Toolkit
         {
             StateCommon = new PaletteBack(ApplyBack);
             BackColor = Theme.PanelBack;
+            Theme.Follow(this, ApplyBack);
         }
 
         public PaletteBack StateCommon { get; }
@@ -60,7 +61,11 @@ namespace ComponentFactory.Krypton.Toolkit
     {
         private PaletteBackStyle _groupBackStyle = PaletteBackStyle.FormMain;
 
-        public KryptonForm() { BackColor = Theme.PanelBack; }
+        public KryptonForm()
+        {
+            BackColor = Theme.PanelBack;
+            Theme.Follow(this, () => BackColor = Theme.BackFor(_groupBackStyle));
+        }
 
         public PaletteBackStyle GroupBackStyle
         {
@@ -254,8 +259,14 @@ namespace ComponentFactory.Krypton.Toolkit
     {
         public KryptonDataGridView()
         {
-            BackgroundColor = Theme.PanelBack;
             EnableHeadersVisualStyles = false;
+            ApplyTheme();
+            Theme.Follow(this, ApplyTheme);
+        }
+
+        private void ApplyTheme()
+        {
+            BackgroundColor = Theme.PanelBack;
             ColumnHeadersDefaultCellStyle.BackColor = Theme.PanelAlternate;
             ColumnHeadersDefaultCellStyle.ForeColor = Theme.HeadingText;
             GridColor = Theme.Border;
@@ -366,6 +377,7 @@ namespace ComponentFactory.Krypton.Toolkit
             base.Panel1.Controls.Add(Panel1);
             base.Panel2.Controls.Add(Panel2);
             BackColor = Theme.PanelAlternate;
+            Theme.Follow(this, () => BackColor = Theme.PanelAlternate);
         }
 
         public new KryptonSplitterPanel Panel1 { get; }

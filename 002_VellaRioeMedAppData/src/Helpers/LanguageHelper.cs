@@ -59,8 +59,10 @@ namespace VellaRio.eMedAppData.Helpers
 
         public static Font GetHindiFont(float size = 8.5f)
         {
-            // Families[0] throws when the font file was not loaded.
-            return new Font(_fonts.Families[0], size);
+            // Families[0] throws when the font file was not loaded. The font is made by the family's
+            // name: under Mono a font of a private collection has no metrics (a control refuses it),
+            // and fontconfig finds the same file where the start and test scripts put it.
+            return new Font(_fonts.Families[0].Name, size);
         }
     }
 }
