@@ -237,6 +237,26 @@ namespace VellaRio.eMed.Tests
             });
         }
 
+        [Fact]
+        public void WardsTabStartsOnTheFirstTypesAndASecondWardHasNoPatientNames()
+        {
+            Session.Login();
+            var name = NewHospital();
+            Ui.Run(() =>
+            {
+                var m = Manager();
+                m.EditItem(new HospitalView { Id = long.Parse(Scalar("select Id from Hospital where Name='" + name + "'")) });
+                var w = Tab<HospitalRoomCtr>(Ui.Field<HospitalCtr>(m, "hospitalCtr1"), "m_wardsPage", "hospitalRoomCtr1");
+                Assert.Equal("General", Ui.Field<ComboBox>(w, "m_Ward").Text);
+                Ui.Field<TextBox>(w, "m_name").Text = "W1";
+                Ui.Field<TextBox>(w, "m_PatientNames").Text = "Ravi, Mala";
+                Ui.Click(w, "HandleSaveClick");
+                var row = VellaRio.eMedAppData.DBContext.RunQuery("select WardTypeId, BedSiteTypeId, RoomClassId, PatientNames from HospitalRoom where Name='W1' and HospitalFloorId=" + w.HospitalId).Rows[0];
+                Assert.Equal("0 0 0 Ravi, Mala", string.Join(" ", row.ItemArray));
+                Assert.Equal("", Ui.Field<TextBox>(w, "m_PatientNames").Text);
+            });
+        }
+
         static string[] Column(string sql) =>
             VellaRio.eMedAppData.DBContext.RunQuery(sql).Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()).ToArray();
     }

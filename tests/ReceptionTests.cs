@@ -9,6 +9,7 @@ using VellaRio.eMedApp;
 using VellaRio.eMedApp.Controls.Common;
 using VellaRio.eMedApp.Controls.Consult;
 using VellaRio.eMedApp.Controls.Consult.Queries;
+using VellaRio.eMedApp.Controls.Invoice;
 using VellaRio.eMedApp.Controls.Reception;
 using VellaRio.eMedApp.Controls.Report;
 using VellaRio.eMedApp.Controls.VisitQ;
@@ -471,6 +472,42 @@ namespace VellaRio.eMed.Tests
                 });
                 Assert.Contains(p.p_firstName + "  Test", header);
                 main.Dispose();
+            });
+        }
+
+        [Fact]
+        public void ChargeAfterAPartPaymentKeepsWhatWasPaidBankListShowsNamesAndCashAfterChequeHoldsNoCheque()
+        {
+            Session.Login();
+            var a = NewAppointment(NewPatient(Session.Unique("Pay")), DateTime.Today.AddHours(7), 1);
+            Ui.Run(() =>
+            {
+                var s = Ui.Show(new SuggestPaymentCtrl { AppointmentId = a.Id.ToString() });
+                ModalWindow.Answer<ChargeDetailFrm>(() => Ui.Click(s, "HandleOnChargeClick"), f =>
+                {
+                    var pay = Ui.Field<PaymentReceiveCnt>(f, "paymentReceiveCnt1");
+                    var charge = Ui.Field<AddChargeCnt>(f, "addChargeCnt1");
+                    var banks = Ui.Field<ComboBox>(pay, "m_bankDD");
+                    var names = banks.Items.Cast<object>().Select(banks.GetItemText).ToList();
+                    Assert.Equal("--select bank--", names[0]);
+                    Assert.Contains("State Bank of India", names);
+                    Ui.Field<ComboBox>(pay, "m_paymentmodeDD").SelectedIndex = 1;
+                    banks.SelectedIndex = 1;
+                    foreach (var (box, text) in new[] { ("m_chequeNoTB", "CH-771"), ("m_branchNameTB", "Fort"), ("m_amountTB", "300") }) Ui.Field<Control>(pay, box).Text = text;
+                    Ui.Click(pay, "HandleReceiveClick");
+                    Ui.Field<Control>(pay, "m_amountTB").Text = "100";
+                    Ui.Click(pay, "HandleReceiveClick");
+                    Ui.Field<Control>(charge, "m_descriptionTB").Text = "Dressing";
+                    Ui.Field<Control>(charge, "m_unitPriceTB").Text = "1000";
+                    Ui.Click(charge, "HandleAddCharge");
+                    Assert.Equal("", Ui.LastMessage);
+                    var inv = Db(db => db.Invoices.Single(i => i.AppointmentId == a.Id));
+                    Assert.Equal(inv.TotalAmount - 400, inv.NetAmount);
+                    Assert.Equal(inv.NetAmount, decimal.Parse(Ui.Field<Control>(pay, "m_amountTB").Text));
+                    var receipts = Db(db => db.PaymentReceipts.Where(r => r.InvoiceId == inv.Id).OrderBy(r => r.Id).ToList());
+                    Assert.Equal("CH-771", receipts[0].ChequeNo);
+                    Assert.Equal("", receipts[1].ChequeNo + receipts[1].BranchName);
+                });
             });
         }
     }

@@ -11,6 +11,7 @@ using VellaRio.eMedApp.Controls.Common;
 using VellaRio.eMedApp.Controls.Report;
 using VellaRio.eMedApp.Controls.Report.lab;
 using VellaRio.eMedAppData;
+using VellaRio.eMedAppData.Helpers;
 using VellaRio.eMedDB;
 using VellaRio.eMedDB.Model;
 using Xunit;
@@ -283,6 +284,28 @@ namespace VellaRio.eMed.Tests
                     Assert.Equal(0, inv.AmountReceived);
                     Assert.Equal(0, inv.NetAmount);
                 }
+            });
+        }
+
+        [Fact]
+        public void PrintReceiptShowsTheReceiptWithItsAmountAndPatient()
+        {
+            Ui.Run(() =>
+            {
+                long pid;
+                using (var db = new eMedDBContext()) { pid = Add(db, new PatientMaster { p_Code = Session.Unique("R"), p_firstName = "Rcpt", p_lastname = "Shah", CreatedOn = DateTime.Now }).Id; db.Commit(); }
+                var receipt = NewReceipt(pid, 320);
+                var screen = Open("HandleOnReceiptClicck");
+                Ui.Field<Control>(screen, "m_receiptNo").Text = receipt.ReceiptNo.ToString();
+                Ui.Click(screen, "HandleReceiptNoSearch");
+                Ui.Field<eMedGrid>(screen, "eMedGrid1").DataGridView.Rows[0].Selected = true;
+                ModalWindow.Answer<PdfViewerFrm>(() => Ui.Click(screen, "HandlePrintReceipt"), f =>
+                    Assert.True(All(f).OfType<PictureBox>().Any(), string.Join(" ", All(f).OfType<Label>().Select(l => l.Text))));
+                var ctx = eMedContext.GetContext();
+                var info = ServiceHelper.GetClient().GetReport(ctx.SyreToUser.Username, ctx.SyreToUser.Password, VellaRio.eMedDB.Enums.ReportType.RECEIPT_REPORT, receipt.Id, false);
+                var pdf = Encoding.ASCII.GetString(ServiceHelper.GetClient().GetDocumentById(ctx.SyreToUser.Username, ctx.SyreToUser.Password, ctx.Facility.Id, info.MediaIdk__BackingField));
+                Assert.Contains("Patient: Rcpt Shah", pdf);
+                Assert.Contains("Amount received: 320.00", pdf);
             });
         }
 

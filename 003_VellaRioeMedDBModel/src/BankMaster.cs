@@ -12,5 +12,6 @@ namespace VellaRio.eMedDB.Model
         public string PinCode { get; set; }
         public string Tel1 { get; set; }
         public string Tel2 { get; set; }
+        public override string ToString() { return Name; }
     }
 }

@@ -22,5 +22,6 @@ namespace VellaRio.eMedDB.Model
         public string DocStoragePath { get; set; }
         public Nullable<bool> Active { get; set; }
         public string ReceiptAddress { get; set; }
+        public override string ToString() { return Name; }
     }
 }

@@ -9,5 +9,6 @@ namespace VellaRio.eMedDB.Model
         public string Name { get; set; }
         public Nullable<long> AddressId { get; set; }
         public Nullable<long> ContactId { get; set; }
+        public override string ToString() { return Name; }
     }
 }

@@ -9,5 +9,6 @@ namespace VellaRio.eMedDB.Model
         public string NAME { get; set; }
         public Nullable<long> AddressId { get; set; }
         public Nullable<long> PersonContactId { get; set; }
+        public override string ToString() { return NAME; }
     }
 }

@@ -59,6 +59,7 @@ namespace SyreToServerStub
         {
             try
             {
+                if (string.Equals(reportName, "RECEIPT_REPORT", StringComparison.OrdinalIgnoreCase)) return Receipt(username, encounterId, refresh);
                 int reportId = ReportId(reportName);
                 var existing = store.Query("select Id, PatientMediaId from PatientReport where VisitId = @p0 and ReportId = @p1", encounterId, reportId);
                 long mediaId = existing.Rows.Count > 0 && existing.Rows[0]["PatientMediaId"] != DBNull.Value ? Convert.ToInt64(existing.Rows[0]["PatientMediaId"]) : 0;
@@ -93,9 +94,55 @@ namespace SyreToServerStub
             }
         }
 
+        /// <summary>
+        /// Returns the stored receipt, or (when refresh is set or none is stored) renders a PDF of the PaymentReceipt row with its
+        /// Invoice and PatientMaster rows and stores it as the patient's PatientMedia document RECEIPT_REPORT_{receipt id}.pdf.
+        /// A receipt has no visit, so no PatientReport row is kept.
+        /// </summary>
+        PatientMediaInfo Receipt(string username, long receiptId, bool refresh)
+        {
+            string docName = "RECEIPT_REPORT_" + receiptId + ".pdf";
+            var found = store.Scalar("select Id from PatientMedia where Name = @p0", docName);
+            long mediaId = found == null || found == DBNull.Value ? 0 : Convert.ToInt64(found);
+            DateTime now = DateTime.Now;
+            if (mediaId > 0 && !refresh && store.DocumentPath(mediaId) != null)
+                return new PatientMediaInfo { MediaIdk__BackingField = mediaId, UpdateDatek__BackingField = File.GetLastWriteTime(store.DocumentPath(mediaId)) };
+
+            var receipt = store.Query(@"select r.ReceiptNo, r.CreateDate, r.Amount, r.PaymentMode, r.ChequeNo, r.ChequeDate, r.BranchName, r.Remarks, b.Name as Bank,
+                i.Id as InvoiceId, i.PatientId, i.TotalAmount, i.Tax, i.Discount, i.AmountReceived, i.NetAmount, p.p_Code, p.p_firstName, p.p_middlename, p.p_lastname
+                from PaymentReceipt r inner join Invoice i on i.Id = r.InvoiceId inner join PatientMaster p on p.Id = i.PatientId
+                left join BankMaster b on b.Id = r.BankMasterId where r.Id = @p0", receiptId);
+            if (receipt.Rows.Count == 0) throw new Exception("Receipt " + receiptId + " not found");
+            DataRow v = receipt.Rows[0];
+            var lines = new List<string>
+            {
+                "RECEIPT",
+                "",
+                "Receipt no: " + Text(v["ReceiptNo"]) + "   Date: " + Text(v["CreateDate"]),
+                "Patient: " + PatientName(v) + "   Code: " + Text(v["p_Code"]),
+                "",
+                "Amount received: " + Text(v["Amount"]) + "   Payment mode: " + Text(v["PaymentMode"]),
+            };
+            if (Text(v["ChequeNo"]).Length > 0)
+                lines.Add("Cheque no: " + Text(v["ChequeNo"]) + "   Date: " + Text(v["ChequeDate"]) + "   Bank: " + Text(v["Bank"]) + "   Branch: " + Text(v["BranchName"]));
+            lines.Add("Remarks: " + Text(v["Remarks"]));
+            lines.Add("");
+            lines.Add("Invoice no: " + Text(v["InvoiceId"]) + "   Total: " + Text(v["TotalAmount"]) + "   Tax: " + Text(v["Tax"]) + "   Discount: " + Text(v["Discount"]));
+            lines.Add("Received in all: " + Text(v["AmountReceived"]) + "   Balance: " + Text(v["NetAmount"]));
+            lines.Add("");
+            lines.Add("Generated " + now.ToString("dd MMM yyyy HH:mm"));
+
+            if (mediaId > 0) store.Execute("update PatientMedia set UpdateDate = @p0, UpdatedBy = @p1 where Id = @p2", now, UserId(username), mediaId);
+            else mediaId = NewMedia(username, Convert.ToInt64(v["PatientId"]), docName, 1, null);
+            WriteDocument(mediaId, ".pdf", Pdf.Page(lines));
+            return new PatientMediaInfo { MediaIdk__BackingField = mediaId, UpdateDatek__BackingField = now };
+        }
+
+        static string PatientName(DataRow v) => string.Join(" ", new[] { "p_firstName", "p_middlename", "p_lastname" }.Select(c => Text(v[c])).Where(x => x.Length > 0));
+
         static List<string> ReportLines(string reportName, long encounterId, DataRow v, DateTime now)
         {
-            string name = string.Join(" ", new[] { "p_firstName", "p_middlename", "p_lastname" }.Select(c => Text(v[c])).Where(x => x.Length > 0));
+            string name = PatientName(v);
             var lines = new List<string>
             {
                 (reportName ?? "REPORT").Replace('_', ' '),

@@ -67,7 +67,7 @@ namespace VellaRio.eMedApp.Controls.Hospital
         public long HospitalId
         {
             get { return _hospitalFloorId; }
-            set { if (_hospitalFloorId != value) { _hospitalFloorId = value; hospitalListCtr1.ReloadList(); AddItem(); LoadLists(); } }
+            set { if (_hospitalFloorId != value) { _hospitalFloorId = value; hospitalListCtr1.ReloadList(); LoadLists(); AddItem(); } }
         }
 
         public void AddItem()
@@ -84,6 +84,7 @@ namespace VellaRio.eMedApp.Controls.Hospital
             m_CriticalCare.Checked = false;
             m_IsolationRoom.Checked = false;
             m_WardCode.Text = ""; ;
+            m_PatientNames.Text = "";
         }
 
         public void EditItem(HospitalView view)

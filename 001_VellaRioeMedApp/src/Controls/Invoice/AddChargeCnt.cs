@@ -176,7 +176,7 @@ namespace VellaRio.eMedApp.Controls.Invoice
         {
             inv.TotalAmount = inv.InvoiceItems.Sum(i => (i.UnitPrice * i.Quantity));
             inv.Tax = inv.TotalAmount * inv.TaxPerc / 100;
-            inv.NetAmount = inv.TotalAmount + inv.Tax - inv.Discount;
+            inv.NetAmount = inv.TotalAmount + inv.Tax - inv.Discount - inv.AmountReceived;
         }
 
         public static void HandleAppointment(string appointmentId)

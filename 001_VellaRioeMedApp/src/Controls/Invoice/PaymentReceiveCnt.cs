@@ -194,6 +194,8 @@ namespace VellaRio.eMedApp.Controls.Invoice {
             // Index 0 is Cash, and this also fires HandlePaymentModeChanged.
             this.m_paymentmodeDD.SelectedIndex = 0;
             this.m_remarksTB.Text = "";
+            this.m_chequeNoTB.Text = "";
+            this.m_branchNameTB.Text = "";
             this.m_chequeGB.Visible = false;
             FillBank(emed);
         }
