@@ -55,10 +55,10 @@ namespace VellaRio.eMed.Tests
         internal static void Pick(ComboBox dd, string name) =>
             dd.SelectedItem = dd.Items.Cast<object>().First(i => i.ToString() == name);
 
-        /// <summary>Previous Visits: visit type and primary physician chosen, NEW clicked.</summary>
-        internal static ConsultMainCtr NewVisit(long patientId, string type, out long visitId)
+        /// <summary>Previous Visits (of a new consultation, or of c): visit type and primary physician chosen, NEW clicked.</summary>
+        internal static ConsultMainCtr NewVisit(long patientId, string type, out long visitId, ConsultMainCtr c = null)
         {
-            var c = Consult(patientId);
+            if (c == null) c = Consult(patientId); else Ui.Click(c, "HandlePreviousVisitsClick");
             var v = Visits(c);
             Pick(Ui.Field<ComboBox>(v, "m_consultTypeMaster"), type);
             Pick(Ui.Field<ComboBox>(v, "m_physDD"), "Administrator");
@@ -559,6 +559,14 @@ namespace VellaRio.eMed.Tests
                     Assert.True(q.IsAnswered);
                     Assert.NotNull(q.AnswerDate);
                 }
+                // The next message visit starts with nothing ticked and is saved pending.
+                NewVisit(pid, "Message", out long next, c);
+                m = Ui.Field<ConsultMessagesCnt>(Section<MessagingCnt>(c, "HandleMessageCLick", "_msgControl"), "consultMessagesCnt1");
+                Assert.False(Ui.Field<CheckBox>(m, "m_queryAnsweredCB").Checked);
+                Assert.Equal("", Ui.Field<TextBox>(m, "m_answer1").Text + Ui.Field<TextBox>(m, "m_notesTB").Text);
+                Ui.Field<TextBox>(m, "m_question1").Text = "And the evening dose?";
+                Ui.Click(m, "HandleSaveClick");
+                Assert.Equal("False", Scalar("select IsAnswered from PendingQuery where VisitId=" + next));
 
                 c = Reopen(pid, id);
                 c.SetTab(VisitTabs.Message);
@@ -566,6 +574,23 @@ namespace VellaRio.eMed.Tests
                 Assert.Equal("Yes, after breakfast", Ui.Field<TextBox>(m, "m_answer1").Text);
                 Assert.True(Ui.Field<CheckBox>(m, "m_queryAnsweredCB").Checked);
                 Assert.StartsWith("Answered On :", Ui.Field<Control>(m, "m_answeredOnLB").Text);
+            });
+        }
+
+        [Fact]
+        public void HeaderShowsTheCurrentVisitAndNoneAfterAnotherPatientsSearch()
+        {
+            Session.Login();
+            var pid = NewPatient();
+            var other = NewPatient();
+            Ui.Run(() =>
+            {
+                var c = NewVisit(pid, "Personal", out long id);
+                var header = Ui.Field<Control>(c, "m_currPatientHeader");
+                Assert.EndsWith("Consult No. " + c.ConsultFile.Consult_No + " (" + DateTime.Today.ToString("dd/MM/yyyy") + ")", header.Text);
+                c.PatientMaster = new PatientSearchHelper().GetPatientMaster(other.ToString());
+                Assert.DoesNotContain("Consult No.", header.Text);
+                Assert.Null(c.ConsultFile);
             });
         }
 

@@ -237,6 +237,30 @@ namespace VellaRio.eMed.Tests
             });
         }
 
+        [Fact]
+        public void PhysiciansTabListsTheHospitalsPhysiciansAfterOneIsMapped()
+        {
+            Session.Login();
+            var name = Session.Unique("Dr Menon");
+            var person = Insert("insert into Person (DisplayName, FirstName, LastName) values ('" + name + "', 'Ravi', 'Menon')");
+            var phy = Insert("insert into Physician (Degree, Speciality, PersonId) values ('MD', 'Medicine', " + person + ")");
+            var hid = long.Parse(Scalar("select Id from Hospital where Name='" + NewHospital() + "'"));
+            Ui.Run(() =>
+            {
+                var h = Ui.Field<HospitalCtr>(Manager(), "hospitalCtr1");
+                h.HospitalId = hid;
+                var map = Tab<HospPhyMap>(h, "m_physiciansPage", "hospPhyMap1");
+                var dd = Ui.Field<DevExpress.XtraEditors.SearchLookUpEdit>(map, "m_phyDD");
+                Assert.Contains(((System.Collections.IEnumerable)dd.Properties.DataSource).Cast<object>(), x => x.ToString().Contains(name));
+                dd.EditValue = long.Parse(phy);
+                Ui.Click(map, "HandleAddPhysicianClick");
+                Assert.Equal("", Ui.LastMessage);
+                var row = Assert.Single(Ui.Field<eMedGrid>(map, "eMedGrid1").DataGridView.Rows.Cast<DataGridViewRow>());
+                Assert.Equal(name, row.Cells["Name"].Value);
+                Assert.Equal("Consultant", row.Cells["Type"].Value);
+            });
+        }
+
         static string[] Column(string sql) =>
             VellaRio.eMedAppData.DBContext.RunQuery(sql).Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()).ToArray();
     }

@@ -319,6 +319,46 @@ namespace VellaRio.eMed.Tests
             }));
         }
 
+        [Fact]
+        public void LabResultEntrySavesImagingResultsOfTwoTestVisitsInARow()
+        {
+            Session.Login();
+            var p = NewPatient(Session.Unique("Img"));
+            string centre = Session.Unique("Scan Centre"), group = Session.Unique("X-Ray");
+            ConsultTests.Insert("insert into MedicalPractioner (FirstName, Middlename, Lastname, ESTABLISHMENT) values ('Scan', '', 'Doctor', '" + centre + "')");
+            var gid = ConsultTests.Insert("insert into ImagingGroup (Name, DisplayOrder, I_O) values ('" + group + "', -1000, 'I')");
+            var tid = ConsultTests.Insert("insert into Imaging (Name, ImagingGroupId, I_O) values ('Chest PA', " + gid + ", 'I')");
+            // The imaging lists are read once per program start; this start reads them afresh.
+            foreach (var f in new[] { "_imgGroupData", "_imagingData" }.Select(n => typeof(InvImagingGroupCnr).GetField(n, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)))
+                f.SetValue(null, Activator.CreateInstance(f.FieldType));
+            Ui.Run(() => InReception(menu =>
+            {
+                Ui.Click(menu, "HandleLabResultClick");
+                var lab = Right<ResultEntryCtr>();
+                Search(Ui.Field<SearchHeaderCnt>(lab, "searchHeaderCnt1"), p.p_firstName);
+                Ui.Field<TabControl>(lab, "tabControl1").SelectedIndex = 1;
+                var img = Ui.Field<InvImagingGroupCnr>(lab, "invImagingGroupCnr1");
+                foreach (var result in new[] { "Normal", "Consolidation" })
+                {
+                    ConsultTests.OnDialog<VellaRio.eMedApp.Forms.Consult.AddPatientClinicTest>(f =>
+                    {
+                        ConsultTests.Pick(Ui.Field<ComboBox>(f, "m_clinicDD"), centre + " (Scan Doctor)");
+                        Ui.Call(f, "HandleSaveClick", null, E);
+                    });
+                    Ui.Click(img, "HandleAddClick");
+                    var visits = img.PatientClinicGrid.DataGridView;
+                    visits.ClearSelection();
+                    visits.Rows.Cast<DataGridViewRow>().OrderBy(r => Convert.ToInt64(r.Cells["Id"].Value)).Last().Selected = true;
+                    var grid = img.PatientTestEntryGrid.DataGridView;
+                    var row = Row(grid, "Id", tid);
+                    row.Cells["Result"].Value = result;
+                    Ui.Call(img, "HandleAfterCellEditing", grid, new DataGridViewCellEventArgs(grid.Columns["Result"].Index, row.Index));
+                }
+            }));
+            var testId = long.Parse(tid);
+            Assert.Equal("Normal,Consolidation", string.Join(",", Db(db => db.PatientTests.Where(t => t.TestMasterId == testId).OrderBy(t => t.PatientTestClinicId).Select(t => t.ResultText).ToList())));
+        }
+
         static ConsultFile NewVisit(PatientMaster p, int type)
         {
             var v = new ConsultFile { P_id = p.Id, Consult_No = 1, Consult_Date = DateTime.Now, ConsultTypeMasterId = type };
@@ -369,6 +409,31 @@ namespace VellaRio.eMed.Tests
                 Assert.StartsWith("Clinic Report", Ui.Field<PDFViewer>(visits, "pdfViewer1").HeaderText);
             }));
             Assert.Equal(1, Db(db => db.PatientReports.Count(r => r.VisitId == visit.Id && r.PatientMediaId > 0)));
+        }
+
+        [Fact]
+        public void CompletedListTotalsTheAmountsOfThePickedDate()
+        {
+            Session.Login();
+            var p = NewPatient(Session.Unique("Paid"));
+            var day = DateTime.Today.AddDays(-40);
+            var apt = NewAppointment(p, day.AddHours(10), 5);
+            using (var db = new eMedDBContext())
+            {
+                db.DB.Invoices.Add(new Invoice { PatientId = p.Id, AppointmentId = apt.Id, TotalAmount = 750, AmountReceived = 750, CreateDate = day, UpdateDate = day });
+                db.Commit();
+            }
+            Ui.Run(() => InReception(menu =>
+            {
+                Ui.Click(menu, "HandleAppointmentClick");
+                var queue = Right<VisitQueueCnt>();
+                Ui.Call(queue, "HandleTabClick", Ui.Field<Control>(queue, "m_completedBT"), E);
+                var done = Ui.Field<Control>(queue, "m_bodyPanel").Controls.OfType<PatientQCnt>().Single();
+                Ui.Field<DateTimePicker>(done, "kryptonDateTimePicker1").Value = day;
+                var grid = Ui.Field<eMedGrid>(done, "eMedGrid1");
+                Assert.NotNull(Row(grid.DataGridView, "Name", p.p_firstName));
+                Assert.Matches(@"^Total Amount Collected : 750(\.0+)?$", grid.Header.Values.Description);
+            }));
         }
 
         /// <summary>Sets configuration values for the body and puts the previous ones back after it.</summary>

@@ -358,6 +358,17 @@ namespace VellaRio.eMed.Tests
                 Assert.Contains("Diagnosis=" + D.Diagnosis, note);
                 Assert.Contains("12 Hill Road\r\n\r\nMumbai, 400050, Maharashtra\r\n\r\nTelephone: 022 26400000", note.Replace("\r", "").Replace("\n", "\r\n"));
                 Assert.Contains("Class=" + D.BedClass, Shown(screen, "BedClassDS"));
+
+                // A hospital saved without an address, as the Hospital manager allows.
+                long bare;
+                using (var db = new eMedDBContext())
+                {
+                    bare = Add(db, new Hospital { Name = "Bare" + D.Code, AddressId = Add(db, new Address()).Id, ContactId = Add(db, new PersonContact()).Id }).Id;
+                    db.Commit();
+                }
+                note = Shown(Letter("HandleHospitalAdmissionNote", bare), "HospAdmissionDS");
+                Assert.Contains("HospitalAddress=Medical Officer on Duty", note);
+                Assert.Contains("PatientName=Mr. " + D.First + "  Kumar", note);
             });
         }
 

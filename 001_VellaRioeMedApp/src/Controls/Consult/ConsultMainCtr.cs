@@ -192,6 +192,8 @@ namespace VellaRio.eMedApp.Controls.Consult
             {
                 if (!ReferenceEquals(_currPatient,value))
                 {
+                    // The current visit is dropped first, so the header is built without it.
+                    this._currConsultFile = null;
                     WriteHeader(value);
                     // Id must be numeric when it is not blank, because long.Parse throws
                     // otherwise. Only positive ids are passed to the search header.
@@ -201,9 +203,6 @@ namespace VellaRio.eMedApp.Controls.Consult
                         if (val > 0)//set the header paramenter for search header
                             SearchControlHeaderDisplay.PatientId = val;
                     }
-                    // This runs after WriteHeader, so the header is built while the previous visit
-                    // is still current.
-                    this._currConsultFile = null;
                 }
             }
         }
@@ -408,14 +407,15 @@ namespace VellaRio.eMedApp.Controls.Consult
             {
                
                        // Setting PatientMaster clears _currConsultFile, so the visit is assigned
-                       // only after the patient is set. Reversing these two lines would leave no
-                       // current visit.
+                       // only after the patient is set, and the header is written again to show it.
+                       // Reversing these two lines would leave no current visit.
                        PatientSearchHelper helper = new PatientSearchHelper();
                        PatientMaster = helper.GetPatientMaster(cf.P_id);
 
                       // Every menu-driven section reads this field, and ChangeControl refuses to
                       // show any section except previous visits while it is null.
                       _currConsultFile = cf;
+                      WriteHeader(_currPatient);
                      this.IsPersonalEncounter = false;
                      this.IsHospitalEncounter = false;
                      this.IsMessageEncounter = false;

@@ -49,6 +49,11 @@ namespace VellaRio.eMedApp.Controls.Consult
             // Cleared first so that a visit with no saved query shows empty fields.
             m_question1.Text = string.Empty;
             m_answer1.Text = string.Empty;
+            m_queryAnsweredCB.Checked = false;
+            m_clsoedCB.Checked = false;
+            m_notesTB.Text = string.Empty;
+            m_answeredOnLB.Text = "Answered On : ";
+            m_closedOn.Text = "Closed On :";
             using (eMedDBContext db = new eMedDBContext())
             {
                 _query = db.DB.PendingQueries.Where(i => i.VisitId == this.VisitId).FirstOrDefault();

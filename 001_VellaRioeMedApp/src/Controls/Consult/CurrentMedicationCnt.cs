@@ -353,7 +353,7 @@ namespace VellaRio.eMedApp.Controls.Consult
             {
               this.eMedGrid.DataGridView.Columns["Frequency"].Width = 70;
               this.eMedGrid.DataGridView.Columns["Formulation"].Width = 50;
-              this.eMedGrid.DataGridView.Columns["ROUTE"].Width = 40;
+              this.eMedGrid.DataGridView.Columns["Route"].Width = 40;
               this.eMedGrid.DataGridView.Columns["Generic Name"].Width = 150;
               this.eMedGrid.DataGridView.Columns["Drug"].Width = 100;
               this.eMedGrid.DataGridView.Columns["From Date"].Width = 70;

@@ -236,6 +236,10 @@ namespace VellaRio.eMedApp.Controls.Consult
             PatientTestEntryGrid.Visible = true;
             PatientTestEntryGrid.AddCount = false;
             this.PatientTestEntryGrid.HeaderText = "Tests in [" + this.ClinicDate + " " + ClinicName + " --- " + grpMaster.Name.Trim() + "]";
+            // The combo column of the last binding is removed first, so the new binding generates
+            // the ResultColName column again (under Mono a column bound to a field stops it).
+            foreach (DataGridViewColumn column in PatientTestEntryGrid.DataGridView.Columns.Cast<DataGridViewColumn>().ToList())
+                if (column.HeaderText == ResultColName + " ") PatientTestEntryGrid.DataGridView.Columns.Remove(column);
             this.PatientTestEntryGrid.DataGridView.DataSource = dt1;
             KryptonDataGridViewComboBoxColumn col1 = CreateDropDownColumn(ResultColName + " ", ResultColName);
             bool isNew = true;

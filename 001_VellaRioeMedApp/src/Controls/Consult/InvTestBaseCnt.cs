@@ -194,7 +194,7 @@ namespace VellaRio.eMedApp.Controls.Consult
                 m_labtestGrid.DataGridView.Columns["Doctor"].Width = 300;
 
 
-                m_labtestGrid.DataGridView.Columns["remarks"].ReadOnly = false;
+                m_labtestGrid.DataGridView.Columns["Remarks"].ReadOnly = false;
                 m_labtestGrid.DataGridView.Columns["TestDate"].ReadOnly = true;
                 m_labtestGrid.DataGridView.Columns["Clinic"].ReadOnly = true;
                 m_labtestGrid.DataGridView.Columns["Doctor"].ReadOnly = true;

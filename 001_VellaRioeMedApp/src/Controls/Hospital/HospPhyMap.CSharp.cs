@@ -62,9 +62,9 @@ namespace VellaRio.eMedApp.Controls.Hospital
 
 
                 eMedGrid1.DataGridView.DataSource = items;
-                // Column lookup by name is case-insensitive, so "id" finds the Id column of the
-                // anonymous rows; it stays hidden but the delete handler reads it.
-                eMedGrid1.DataGridView.Columns["id"].Visible = false;
+                // Column lookup by name is case-sensitive under Mono, so the Id column of the
+                // anonymous rows is named as it is; it stays hidden but the delete handler reads it.
+                eMedGrid1.DataGridView.Columns["Id"].Visible = false;
                 LoadPhy(emed);
             }
         }

@@ -327,13 +327,13 @@ namespace VellaRio.eMedApp.Controls.VisitQ
                 using (eMedDBContext ctx = new eMedDBContext())
                 {
                     eMedEntities entities = ctx.DB;
-                    DateTime nextDay = DateTime.Today.AddDays(1);
+                    DateTime day = kryptonDateTimePicker1.Value.Date, nextDay = day.AddDays(1);
                     // The total covers invoices with a zero net amount on appointments dated
-                    // today, whatever date is picked. Sum skips null AmountReceived values and
+                    // the picked day, as the rows are. Sum skips null AmountReceived values and
                     // returns 0 when there are no rows, so amt always has a value.
                     Decimal? amt = (from inv in entities.Invoices 
                                     join apt in entities.AppointmentEntries on inv.AppointmentId.Value equals apt.Id
-                                    where apt.APPOINT_DATE >= DateTime.Today &&  apt.APPOINT_DATE < nextDay && inv.NetAmount == 0
+                                    where apt.APPOINT_DATE >= day &&  apt.APPOINT_DATE < nextDay && inv.NetAmount == 0
                                    select inv).ToList().Sum(a=> a.AmountReceived);
                     this.eMedGrid1.Header.Values.Description = "Total Amount Collected : " + amt.Value.ToString();
                 }

@@ -366,7 +366,7 @@ namespace VellaRio.eMedApp.Forms.Others
             // notifications of its own.
             this.eMedGrid1.DataGridView.DataSource = null;
             this.eMedGrid1.DataGridView.DataSource = this._diseaseView;
-            this.eMedGrid1.DataGridView.Columns["id"].Visible = false;
+            this.eMedGrid1.DataGridView.Columns["Id"].Visible = false;
         }
 
         private void HandleRemoveClick(object sender, EventArgs e)

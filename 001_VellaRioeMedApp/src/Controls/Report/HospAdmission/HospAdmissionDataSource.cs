@@ -44,12 +44,12 @@ namespace VellaRio.eMedApp.Controls.Report.HospAdmission
                 string dsp = "Medical Officer on Duty" + Environment.NewLine + "Inpatient Admissions Office" + Environment.NewLine;
                 dsp = dsp + _clinicAddress.Address1;
                 dsp = dsp + Environment.NewLine + _clinicAddress.Address2;
-                dsp = dsp + Environment.NewLine + _clinicCity.Name + ", " + _clinicAddress.ZIP + ", " + _clinicState.Name.Trim();
+                dsp = dsp + Environment.NewLine + _clinicCity.Name + ", " + _clinicAddress.ZIP + ", " + (_clinicState.Name ?? "").Trim();
                 // The country line is printed only for countries other than India, compared
                 // case-insensitively after trimming.
-                if (_clinicCountry.Name.Trim().ToLower() != "india")
+                if ((_clinicCountry.Name ?? "").Trim().ToLower() != "india")
                 {
-                    dsp = dsp + Environment.NewLine + _clinicCountry.Name.Trim();
+                    dsp = dsp + Environment.NewLine + (_clinicCountry.Name ?? "").Trim();
                 }
                 if (_contact != null)
                 {
