@@ -101,7 +101,7 @@ namespace VellaRio.eMed.Tests
         {
             foreach (var (type, fields) in new[] {
                 (typeof(PresentSymptomCnt), new[] { "_symptoms", "_symtomGroup" }), (typeof(AilmentCnt), new[] { "_diseaseType", "_disease" }),
-                (typeof(DiagnosisCnt), new[] { "_diagnosis" }), (typeof(RequisitionCntbase), new[] { "_labGroup" }) })
+                (typeof(DiagnosisCnt), new[] { "_diagnosis" }), (typeof(RequisitionCntbase), new[] { "_labGroup", "_imgGroup" }) })
                 foreach (var f in fields)
                     type.GetField(f, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
         }
@@ -248,6 +248,27 @@ namespace VellaRio.eMed.Tests
                 c = Reopen(pid, id);
                 p = Section<PatMasterControl>(c, "HandlePatientInfoClick", "_patMasterControl");
                 Assert.Equal("Middle", Ui.Field<TextBox>(p, "m_middleNameTB").Text);
+            });
+        }
+
+        [Fact]
+        public void HabitsAndBlockSavesAfterACommentsSaveKeepTheComments()
+        {
+            Session.Login();
+            var pid = NewPatient();
+            Ui.Run(() =>
+            {
+                var p = Section<PatMasterControl>(NewVisit(pid, "Personal", out long id), "HandlePatientInfoClick", "_patMasterControl");
+                var tabs = Ui.Field<TabControl>(p, "m_mainTabControl");
+                foreach (var i in new[] { 4, 5, 3 }) tabs.SelectedIndex = i;
+                Ui.Field<TextBox>(Ui.Field<PatientCommentsAndOthersCnt>(p, "patientCommentsAndOthersCnt1"), "m_insuPNoTB").Text = "POL-77";
+                Ui.Click(p, "HandleSaveCommentsClick");
+                foreach (var (i, save) in new[] { (4, "HandleSaveVitalInfo"), (5, "HandleSaveBlockAppointmentlInfo") })
+                {
+                    tabs.SelectedIndex = i;
+                    Ui.Click(p, save);
+                    Assert.Equal("POL-77", Scalar("select P_INSURPOLICYNO from PatientMaster where Id=" + pid));
+                }
             });
         }
 
@@ -471,6 +492,47 @@ namespace VellaRio.eMed.Tests
         }
 
         [Fact]
+        public void TreatmentKeepsTwoEntriesWhenTheGroupIsClickedAgainAndTheVisitEdited()
+        {
+            Session.Login();
+            var pid = NewPatient();
+            string group = Session.Unique("Physiotherapy");
+            var gid = Insert("insert into TreatmentGroup (Name, DisplayOrder) values ('" + group + "', -1000)");
+            var ids = new[] { "Ultrasound", "Traction" }.Select((n, i) => Insert("insert into Treatment (Name, TreatmentGroupId, DisplayOrder) values ('" + n + "', " + gid + ", " + i + ")")).ToList();
+            Func<ConsultMainCtr, TreatmentCnt> open = c =>
+            {
+                var con = Section<ConclusionCtr>(c, "HandleConslusionClick", "_conclusion");
+                Ui.Field<TabControl>(con, "tabControl1").SelectedTab = Ui.Field<TabPage>(con, "m_treatmentPage");
+                var t = Ui.Field<TreatmentCnt>(con, "treatmentCnt1");
+                var node = t.TreeView.Nodes.Cast<TreeNode>().Single(n => n.Text == group);
+                Ui.Call(t, "HandleOnTreeNodeClick", t.TreeView, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0));
+                return t;
+            };
+            Action<TreatmentCnt> both = t => Assert.Equal(ids.Select(i => "Result " + i),
+                t.eMedGrid.DataGridView.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Left Result"].Value.ToString()));
+            Ui.Run(() =>
+            {
+                var c = NewVisit(pid, "Personal", out long id);
+                for (int pass = 0; pass < 2; pass++)
+                {
+                    var t = open(c);
+                    var grid = t.eMedGrid.DataGridView;
+                    foreach (DataGridViewRow r in grid.Rows)
+                        foreach (var v in new[] { "", "Result " + r.Cells["Id"].Value }) // cleared (a saved one is deleted), then entered
+                        {
+                            r.Cells["Left Result"].Value = v;
+                            Ui.Call(t, "HandleAfteredit", grid, new DataGridViewCellEventArgs(grid.Columns["Left Result"].Index, r.Index));
+                        }
+                    both(open(c));
+                }
+                Assert.Equal("2", Scalar("select count(*) from VisitConcepts where Other_type='Treatment' and Consult_id=" + id));
+                Select(c, id);
+                Ui.Click(Visits(c), "HandleEditClick");
+                both(open(c));
+            });
+        }
+
+        [Fact]
         public void ExaminationSavesGeneralVitalsAndTheNextVisitStartsFromThem()
         {
             Session.Login();
@@ -532,6 +594,34 @@ namespace VellaRio.eMed.Tests
                 row = r.EmedGrid1.DataGridView.Rows.Cast<DataGridViewRow>().Single(x => x.Cells["Id"].Value.ToString() == cid);
                 Assert.Equal(true, row.Cells[2].Value);
                 Assert.Equal(Color.Green, r.TreeView.SelectedNode.ForeColor);
+            });
+        }
+
+        [Fact]
+        public void RequisitionImagingStoresTheRemarkOfATickedTest()
+        {
+            Session.Login();
+            var pid = NewPatient();
+            string group = Session.Unique("X-Ray");
+            var gid = Insert("insert into ImagingGroup (Name, DisplayOrder, I_O) values ('" + group + "', -1000, 'I')");
+            var tid = Insert("insert into Imaging (Name, ImagingGroupId) values ('Knee AP', " + gid + ")");
+            FreshMasterLists();
+            Ui.Run(() =>
+            {
+                var f = Section<RequisitionFormCtr>(NewVisit(pid, "Personal", out long id), "HandleRequisitionClick", "_requisiton");
+                Ui.Field<TabControl>(f, "tabControl1").SelectedIndex = 1;
+                var r = Ui.Field<RequisitionImageTestCtr>(f, "requisitionImageTestCtr1");
+                r.TreeView.SelectedNode = r.TreeView.Nodes.Cast<TreeNode>().Single(n => n.Text == group);
+                r.LoadTest(r.TreeView.SelectedNode);
+                var grid = r.EmedGrid1.DataGridView;
+                var row = grid.Rows.Cast<DataGridViewRow>().Single(x => x.Cells["Id"].Value.ToString() == tid);
+                row.Cells[2].Value = true;
+                foreach (var remark in new[] { "Left", "Left knee" })
+                {
+                    row.Cells["Remarks"].Value = remark;
+                    Ui.Call(r, "HandleAfterCellEdit", grid, new DataGridViewCellEventArgs(grid.Columns["Remarks"].Index, row.Index));
+                    Assert.Equal(remark, Scalar("select Other_remark from VisitConcepts where Other_type='Requisition_ImageTest' and Consult_id=" + id + " and Other_id=" + tid));
+                }
             });
         }
 

@@ -587,6 +587,10 @@ namespace VellaRio.eMedApp.Controls.Consult
             {
                 patientCommentsAndOthersCnt1.PatientId = long.Parse(m_patientMaster.Id);
                 patientCommentsAndOthersCnt1.Save();
+                // The other tabs save m_patientMaster whole, so it takes the saved comments in.
+                m_patientMaster = new PatientSearchHelper().GetPatientMaster(m_patientMaster.Id);
+                _InitializedIndex.Remove(4);
+                _InitializedIndex.Remove(5);
                 ShowMessage("Comments saved");
             }
             catch(Exception ex)

@@ -102,9 +102,9 @@ namespace VellaRio.eMedApp.Controls.Consult
                         visitconcept =
                             apibase.GetBySql(new VisitConcepts(), sqlCondtion) as VisitConcepts;
 
-                        if (this.eMedGrid1.DataGridView.Columns.Contains("remarks") && dataGridViewRow.Cells["remarks"] != null)
+                        if (this.eMedGrid1.DataGridView.Columns.Contains("Remarks") && dataGridViewRow.Cells["Remarks"] != null)
                         {
-                            visitconcept.Other_remark = dataGridViewRow.Cells["remarks"].Value.ToString();
+                            visitconcept.Other_remark = dataGridViewRow.Cells["Remarks"].Value.ToString();
                             DBContext.RunQuery(visitconcept.GetUpdateString());
                         }
                     }
@@ -116,9 +116,9 @@ namespace VellaRio.eMedApp.Controls.Consult
                 visitconcept.Other_id = id;
                 visitconcept.Other_type = this.ConceptType.ToString();
 
-                if (this.eMedGrid1.DataGridView.Columns.Contains("remarks") && dataGridViewRow.Cells["remarks"]!=null)
+                if (this.eMedGrid1.DataGridView.Columns.Contains("Remarks") && dataGridViewRow.Cells["Remarks"]!=null)
                 {
-                    visitconcept.Other_remark = dataGridViewRow.Cells["remarks"].Value.ToString();
+                    visitconcept.Other_remark = dataGridViewRow.Cells["Remarks"].Value.ToString();
                 }
 
                 visitconcept.Id = DBContext.RunInsert(visitconcept.GetInsertString());
@@ -159,9 +159,9 @@ namespace VellaRio.eMedApp.Controls.Consult
 
             m_summaryGrid.SetInvisibleCols(invisibleList);
             this.m_summaryGrid.DataGridView.Columns["Group"].Width = 200;
-            if (this.m_summaryGrid.DataGridView.Columns["remarks"] != null)
+            if (this.m_summaryGrid.DataGridView.Columns["Remarks"] != null)
             {
-                this.m_summaryGrid.DataGridView.Columns["remarks"].Width = 400;
+                this.m_summaryGrid.DataGridView.Columns["Remarks"].Width = 400;
                 
             }
             m_deleteBT.Enabled = this.m_summaryGrid.DataGridView.Rows.Count > 0;

@@ -82,6 +82,7 @@ namespace VellaRio.eMedApp.Controls.Consult
                 if (IsBlank(vc))
                 {
                     DBContext.RunQuery("delete from Visitconcepts where Id=" + conceptid);
+                    dr.Cells["ConceptId"].Value = DBNull.Value;
                 }
                 else
                 {
@@ -128,6 +129,7 @@ namespace VellaRio.eMedApp.Controls.Consult
         private void ShowTreatment(TreatmentGroup tg)
         {
             if (tg == null) return;
+            LoadConcepts();
             List<Treatment> treatments = _treatment.Where(x => x.TreatmentGroupId == tg.Id).
                                                     OrderBy(x => x.DisplayOrder).ToList();
             // The grid is rebuilt from scratch for each group picked.
@@ -201,6 +203,7 @@ namespace VellaRio.eMedApp.Controls.Consult
 
                 }
             }
+            this.TreeView.Nodes.Clear();
             foreach (TreatmentGroup item in _trGrp)
             {
                 TreeNode node = new TreeNode();
