@@ -68,7 +68,7 @@ namespace VellaRio.eMed.Tests
         }
 
         [Fact]
-        public void BackupIsMadeOnTheServerAndRestoredWithTheDatabaseStillAnswering()
+        public void RestoringABackupBringsBackTheBackedUpRows()
         {
             Session.Login();
             string name = Session.Unique("BeforeBackup");
@@ -81,6 +81,7 @@ namespace VellaRio.eMed.Tests
                 Assert.True(status.IsSuccess, status.Message);
                 string made = Path.GetFileName(status.FileName);
                 backup.Dispose();
+                AppDB.RunInsert("insert into Country (Name) values ('" + name + "after')");
 
                 var restore = Ui.Show(new BackupFrm(false));
                 var list = Ui.Field<ComboBox>(restore, "m_backuplist");
@@ -92,7 +93,7 @@ namespace VellaRio.eMed.Tests
                 Assert.Contains("Restore finished: " + made, Ui.Field<TextBox>(restore, "kryptonTextBox1").Text);
                 restore.Dispose();
             });
-            Assert.Equal(1, AppDB.RunQuery("select Id from Country where Name = '" + name + "'").Rows.Count);
+            Assert.Equal(new object[] { name }, AppDB.RunQuery("select Name from Country where Name like '" + name + "%'").Rows.Cast<System.Data.DataRow>().Select(r => r["Name"]));
             AppDB.RunQuery("delete from Country where Name = '" + name + "'");
         }
 

@@ -14,7 +14,7 @@ standins_start() {
     sleep 0.2
   done
   mono stubs/Server/bin/Debug/SyreToServerStub.exe --port "$SRV_PORT" --host 127.0.0.1 --data "$RUN/server" \
-    --dbfile "$RUN/emed.sqlite" --sql "Data Source=127.0.0.1,$SQL_PORT;Initial Catalog=eMed;User ID=sa;Password=stand-in" \
+    --sql "Data Source=127.0.0.1,$SQL_PORT;Initial Catalog=eMed;User ID=sa;Password=stand-in" \
     > "$RUN/server.log" 2>&1 &
   SRV_PID=$!
   for i in $(seq 1 150); do

@@ -60,7 +60,7 @@ namespace SyreToServerStub
 
         public string Echo(string input) => input;
 
-        /// <summary>Copies the database file to backups/syreto_&lt;time&gt;.bak and zips the documents to doc_syreto_&lt;time&gt;.zip.</summary>
+        /// <summary>Has the database server back the database up to backups/syreto_&lt;time&gt;.bak and zips the documents to doc_syreto_&lt;time&gt;.zip.</summary>
         public void CreateBackup(UserModel user, string identifier)
         {
             if (string.IsNullOrEmpty(identifier)) throw new FaultException("no backup identifier");
@@ -69,10 +69,9 @@ namespace SyreToServerStub
             {
                 try
                 {
-                    if (string.IsNullOrEmpty(store.DbFile) || !File.Exists(store.DbFile)) throw new FileNotFoundException("database file not found: " + store.DbFile);
                     string name = "syreto_" + DateTime.Now.ToString("yyyyMMdd_HHmmss");
                     string target = store.BackupPath(name + ".bak");
-                    Copy(store.DbFile, target);
+                    store.Execute("BACKUP DATABASE eMed TO DISK = @p0", target);
                     string docs = store.BackupPath("doc_" + name + ".zip");
                     if (File.Exists(docs)) File.Delete(docs);
                     ZipFile.CreateFromDirectory(store.DocDir, docs);
@@ -91,7 +90,7 @@ namespace SyreToServerStub
         public string[] GetRestoreFiles(UserModel user)
             => Directory.GetFiles(store.BackupDir, "*.bak").OrderByDescending(f => f, StringComparer.Ordinal).ToArray();
 
-        /// <summary>Puts a backup file from the backup folder back over the database file.</summary>
+        /// <summary>Has the database server restore the database from a backup file of the backup folder.</summary>
         public void DoRestore(UserModel user, string filename)
         {
             string source = store.BackupPath(filename);
@@ -101,8 +100,7 @@ namespace SyreToServerStub
                 try
                 {
                     if (!File.Exists(source)) throw new FileNotFoundException("backup not found: " + Path.GetFileName(source));
-                    if (string.IsNullOrEmpty(store.DbFile)) throw new InvalidOperationException("the server stand-in was started without --dbfile");
-                    Copy(source, store.DbFile);
+                    store.Execute("RESTORE DATABASE eMed FROM DISK = @p0", source);
                     restores[source] = new BackupStatus { Message = "Restore finished: " + Path.GetFileName(source), IsPermanent = true, IsSuccess = true, FileName = source };
                 }
                 catch (Exception ex)
@@ -114,13 +112,5 @@ namespace SyreToServerStub
 
         public BackupStatus GetRestoreStatus(UserModel user, string filename)
             => restores.TryGetValue(store.BackupPath(filename), out var s) ? s : new BackupStatus { Message = "No restore requested for this file", IsPermanent = true };
-
-        /// <summary>Copies while the database stand-in may hold the file open.</summary>
-        static void Copy(string from, string to)
-        {
-            using (var src = new FileStream(from, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-            using (var dst = new FileStream(to, FileMode.Create, FileAccess.Write, FileShare.ReadWrite))
-                src.CopyTo(dst);
-        }
     }
 }

@@ -2,6 +2,9 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
 using System.Threading;
 using System.Xml;
 using VellaRio.syreToServiceBroker.AuthenticationSvc;
@@ -11,7 +14,7 @@ namespace SyreToServerStub
 {
     static class Program
     {
-        const string Usage = "usage: mono SyreToServerStub.exe --port N [--host NAME] --data DIR [--dbfile SQLITE_FILE] [--sql CONNECTION_STRING]";
+        const string Usage = "usage: mono SyreToServerStub.exe --port N [--host NAME] --data DIR [--sql CONNECTION_STRING]";
 
         static int Main(string[] args)
         {
@@ -24,7 +27,7 @@ namespace SyreToServerStub
             }
             string host = opt.TryGetValue("host", out var h) ? h : "localhost";
             string root = "http://" + host + ":" + port + "/";
-            var store = new Store(opt["data"], opt.TryGetValue("dbfile", out var f) ? f : null, opt.TryGetValue("sql", out var s) ? s : null);
+            var store = new Store(opt["data"], opt.TryGetValue("sql", out var s) ? s : null);
 
             var auth = Open(new AuthenticationService(store), typeof(IAuthentication), root + "Authentication.svc");
             var docs = Open(new DocumentService(store), typeof(IDocumentService), root + "DocumentService.svc");
@@ -45,9 +48,26 @@ namespace SyreToServerStub
                 ReaderQuotas = new XmlDictionaryReaderQuotas { MaxArrayLength = int.MaxValue, MaxStringContentLength = int.MaxValue, MaxBytesPerRead = int.MaxValue, MaxDepth = 64, MaxNameTableCharCount = int.MaxValue }
             };
             var host = new ServiceHost(service, new Uri(address));
-            host.AddServiceEndpoint(contract, binding, "");
+            host.AddServiceEndpoint(contract, binding, "").Behaviors.Add(new CloseConnection());
             host.Open();
             return host;
+        }
+    }
+
+    /// <summary>Answers with "Connection: close", so the listener closes the connection and no client reuses one it has since dropped.</summary>
+    class CloseConnection : IEndpointBehavior, IDispatchMessageInspector
+    {
+        public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher dispatcher) => dispatcher.DispatchRuntime.MessageInspectors.Add(this);
+        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection parameters) { }
+        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime client) { }
+        public void Validate(ServiceEndpoint endpoint) { }
+        public object AfterReceiveRequest(ref Message request, IClientChannel channel, InstanceContext context) => null;
+
+        public void BeforeSendReply(ref Message reply, object state)
+        {
+            if (!reply.Properties.TryGetValue(HttpResponseMessageProperty.Name, out var http))
+                reply.Properties[HttpResponseMessageProperty.Name] = http = new HttpResponseMessageProperty { StatusDescription = "OK" };
+            ((HttpResponseMessageProperty)http).Headers["Connection"] = "close";
         }
     }
 }

@@ -8,16 +8,15 @@ namespace SyreToServerStub
 {
     class Store
     {
-        public readonly string DocDir, BackupDir, DownloadDir, LogFile, DbFile;
+        public readonly string DocDir, BackupDir, DownloadDir, LogFile;
         readonly string connection;
 
-        public Store(string dataDir, string dbFile, string connection)
+        public Store(string dataDir, string connection)
         {
             DocDir = Directory.CreateDirectory(Path.Combine(dataDir, "documents")).FullName;
             BackupDir = Directory.CreateDirectory(Path.Combine(dataDir, "backups")).FullName;
             DownloadDir = Directory.CreateDirectory(Path.Combine(dataDir, "downloads")).FullName;
             LogFile = Path.Combine(Path.GetFullPath(dataDir), "logs.xml");
-            DbFile = dbFile;
             this.connection = connection;
         }
 

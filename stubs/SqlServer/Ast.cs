@@ -62,3 +62,4 @@ sealed class IfStmt : Stmt { public Expr Cond; public Stmt Then, Else; }
 sealed class BlockStmt : Stmt { public List<Stmt> Body = new(); }
 sealed class NoCountStmt : Stmt { public bool On; }
 sealed class NoOpStmt : Stmt { }
+sealed class BackupStmt : Stmt { public bool Restore; public Expr Disk; }

@@ -113,6 +113,12 @@ sealed class Parser
             SkipToStatementEnd(); return new NoOpStmt();
         }
         if (c.Is("USE") || c.Is("PRINT") || c.Is("GO")) { p++; SkipToStatementEnd(); return new NoOpStmt(); }
+        if (c.Is("BACKUP") || c.Is("RESTORE"))
+        {
+            p++; ExpectKw("DATABASE"); Name(); ExpectKw(c.Is("BACKUP") ? "TO" : "FROM"); ExpectKw("DISK"); ExpectOp("=");
+            var b = new BackupStmt { Restore = c.Is("RESTORE"), Disk = Primary() };
+            SkipToStatementEnd(); return b;
+        }
         if (c.Is("DECLARE") || c.Is("EXEC") || c.Is("EXECUTE") || c.Is("WHILE") || c.Is("RETURN"))
             throw new SqlError(40000, $"The statement '{c.Text.ToUpperInvariant()}' is not supported by this server.");
         throw Syntax();

@@ -202,6 +202,17 @@ sealed class Session : ICatalog, IDisposable
                     var next = yes ? i.Then : i.Else;
                     return next == null || Run(next, prms, o);
                 }
+                case BackupStmt b:
+                {
+                    // SQLite's online backup: the file gets what the live database holds now; a restore puts it back for every connection.
+                    string disk = b.Disk is ParamRef pr ? prms?.GetValueOrDefault(pr.Name)?.Value as string : (b.Disk as Lit)?.Text;
+                    if (string.IsNullOrEmpty(disk)) throw new SqlError(3201, "Cannot open backup device ''.");
+                    using var file = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = disk, Pooling = false, Mode = b.Restore ? SqliteOpenMode.ReadWrite : SqliteOpenMode.ReadWriteCreate }.ToString());
+                    file.Open();
+                    if (b.Restore) { file.BackupDatabase(db); shared.Invalidate(); } else db.BackupDatabase(file);
+                    o.Done(0, 0, false);
+                    return true;
+                }
             }
             var x = Tr(prms).Translate(st);
             if (Trace) Console.Error.WriteLine($"[spid {Spid}] >> {x.Sql ?? string.Join("; ", x.Ddl.Select(d => d.Sql))}");
