@@ -327,7 +327,7 @@ namespace VellaRio.eMed.Tests
             var p = NewPatient(Session.Unique("Img"));
             string centre = Session.Unique("Scan Centre"), group = Session.Unique("X-Ray");
             ConsultTests.Insert("insert into MedicalPractioner (FirstName, Middlename, Lastname, ESTABLISHMENT) values ('Scan', '', 'Doctor', '" + centre + "')");
-            var gid = ConsultTests.Insert("insert into ImagingGroup (Name, DisplayOrder, I_O) values ('" + group + "', -1000, 'I')");
+            var gid = ConsultTests.Insert("insert into ImagingGroup (Name, DisplayOrder, I_O) values ('" + group + "', 0, 'I')");
             var tid = ConsultTests.Insert("insert into Imaging (Name, ImagingGroupId, I_O) values ('Chest PA', " + gid + ", 'I')");
             // The imaging lists are read once per program start; this start reads them afresh.
             foreach (var f in new[] { "_imgGroupData", "_imagingData" }.Select(n => typeof(InvImagingGroupCnr).GetField(n, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)))
@@ -350,6 +350,7 @@ namespace VellaRio.eMed.Tests
                     var visits = img.PatientClinicGrid.DataGridView;
                     visits.ClearSelection();
                     visits.Rows.Cast<DataGridViewRow>().OrderBy(r => Convert.ToInt64(r.Cells["Id"].Value)).Last().Selected = true;
+                    Ui.Call(img, "HandleOnImagingGroupClick", img.TreeView, new TreeNodeMouseClickEventArgs(img.TreeView.Nodes.Cast<TreeNode>().Single(n => n.Text == group), MouseButtons.Left, 1, 0, 0));
                     var grid = img.PatientTestEntryGrid.DataGridView;
                     var row = Row(grid, "Id", tid);
                     row.Cells["Result"].Value = result;
