@@ -405,12 +405,21 @@ namespace VellaRio.eMed.Tests
                 var visits = Ui.Field<PatientVisitsCtr>(consult, "_prevVisit");
                 var grid = Ui.Field<eMedGrid>(visits, "eMedGrid1").DataGridView;
                 Assert.Equal("Personal", Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["Consultation"].Value);
-                // The selected visit's report comes from the server in the background.
-                for (var until = DateTime.Now.AddSeconds(30); Ui.Field<bool>(visits, "_reportInProgress") && DateTime.Now < until; System.Threading.Thread.Sleep(50))
-                    Application.DoEvents();
+                // The selected visit's report comes from the server in the background; PRESCRIPTION right
+                // after it loads too, both well inside the service calls' 60-second timeout.
+                var clock = System.Diagnostics.Stopwatch.StartNew();
+                Action wait = () => { for (var until = DateTime.Now.AddSeconds(30); Ui.Field<bool>(visits, "_reportInProgress") && DateTime.Now < until; System.Threading.Thread.Sleep(50)) Application.DoEvents(); };
+                wait();
                 Assert.StartsWith("Clinic Report", Ui.Field<PDFViewer>(visits, "pdfViewer1").HeaderText);
+                Ui.Click(visits, "HandlePrescriptionClick");
+                wait();
+                var pdf = Ui.Field<PDFViewer>(visits, "pdfViewer1");
+                Assert.StartsWith("Drug Prescription Report", pdf.HeaderText);
+                // The reply is handled on the window's thread: the pages shown belong to it.
+                Assert.DoesNotContain(ReportTests.All(pdf), c => c.InvokeRequired);
+                Assert.InRange(clock.Elapsed.TotalSeconds, 0, 20);
             }));
-            Assert.Equal(1, Db(db => db.PatientReports.Count(r => r.VisitId == visit.Id && r.PatientMediaId > 0)));
+            Assert.Equal(2, Db(db => db.PatientReports.Count(r => r.VisitId == visit.Id && r.PatientMediaId > 0))); // the clinic report and the prescription
         }
 
         [Fact]

@@ -149,7 +149,7 @@ namespace VellaRio.eMed.Tests
             return sb.ToString();
         }
 
-        static IEnumerable<Control> All(Control c)
+        internal static IEnumerable<Control> All(Control c)
         {
             return new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(All));
         }

@@ -11,22 +11,8 @@ mkdir -p "$RUN/xdg/fonts" && cp 001_VellaRioeMedApp/resources/font/MANGAL.TTF "$
 # xunit runs shadow copies of the assemblies; 002's native shim (libwin32shim.so) stays in the build folder.
 export LD_LIBRARY_PATH="$PWD/tests/bin/Debug${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}"
 standins_start || exit 1
-run_tests() {
-  xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests/VellaRio.eMed.Tests.csproj --no-build -nologo \
-    --blame-hang-timeout 5m --logger "trx;LogFileName=$1.trx" --results-directory "$RUN/trx" "${@:2}"
-}
-run_tests all
+xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests/VellaRio.eMed.Tests.csproj --no-build -nologo --blame-hang-timeout 5m
 rc=$?
-# Under Mono a blocking call from the UI thread now and then waits out its timeout: the tests
-# that failed run once more, on the same stand-ins.
-if [ $rc -ne 0 ] && [ -f "$RUN/trx/all.trx" ]; then
-  filter=$(python3 -c 'import re,sys; t=open(sys.argv[1]).read(); print("|".join("FullyQualifiedName="+n for n in sorted(set(re.findall(r"<UnitTestResult[^>]*testName=\"([^\"(]+)[^>]*outcome=\"Failed\"", t)))))' "$RUN/trx/all.trx")
-  if [ -n "$filter" ]; then
-    echo "Running the failed tests again: $filter"
-    run_tests again --filter "$filter"
-    rc=$?
-  fi
-fi
 standins_stop
 rm -rf "$RUN"
 exit $rc

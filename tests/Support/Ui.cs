@@ -41,7 +41,9 @@ namespace VellaRio.eMed.Tests
                 var timer = new System.Windows.Forms.Timer { Interval = 100 };
                 timer.Tick += (s, e) => CloseMessageBoxes();
                 timer.Start();
-                host.Load += (s, e) => ready.Set();
+                // Not at Load: under Mono the window is not yet tied to this thread there, and an Invoke made
+                // right after it would run the action on the caller.
+                host.Shown += (s, e) => ready.Set();
                 Application.Run(host);
             });
             t.IsBackground = true;

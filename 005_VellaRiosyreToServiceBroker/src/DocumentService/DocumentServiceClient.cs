@@ -87,8 +87,11 @@ namespace VellaRio.syreToServiceBroker.DocumentService
             if (onBeginGetReportDelegate == null) onBeginGetReportDelegate = OnBeginGetReport;
             if (onEndGetReportDelegate == null) onEndGetReportDelegate = OnEndGetReport;
             if (onGetReportCompletedDelegate == null) onGetReportCompletedDelegate = OnGetReportCompleted;
-            InvokeAsync(onBeginGetReportDelegate, new object[] { username, password, reportName, encounterId, refresh },
-                onEndGetReportDelegate, onGetReportCompletedDelegate, userState);
+            // Mono's ClientBase raises the completion on the thread that read the reply, before the reply is
+            // closed: it is posted to the caller's context instead, as the generated proxy does under .NET.
+            var operation = AsyncOperationManager.CreateOperation(userState);
+            NoContextCall.Run(() => InvokeAsync(onBeginGetReportDelegate, new object[] { username, password, reportName, encounterId, refresh },
+                onEndGetReportDelegate, state => operation.PostOperationCompleted(onGetReportCompletedDelegate, state), userState));
         }
     }
 }
