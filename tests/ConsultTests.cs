@@ -101,7 +101,8 @@ namespace VellaRio.eMed.Tests
         {
             foreach (var (type, fields) in new[] {
                 (typeof(PresentSymptomCnt), new[] { "_symptoms", "_symtomGroup" }), (typeof(AilmentCnt), new[] { "_diseaseType", "_disease" }),
-                (typeof(DiagnosisCnt), new[] { "_diagnosis" }), (typeof(RequisitionCntbase), new[] { "_labGroup", "_imgGroup" }) })
+                (typeof(DiagnosisCnt), new[] { "_diagnosis" }), (typeof(RequisitionCntbase), new[] { "_labGroup", "_imgGroup" }), (typeof(SystemicCnt), new[] { "_mainGrp" }),
+                (typeof(Examination_Examination), new[] { "_examList" }) })
                 foreach (var f in fields)
                     type.GetField(f, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
         }
@@ -125,6 +126,19 @@ namespace VellaRio.eMed.Tests
             };
             timer.Start();
         }
+
+        /// <summary>Edits a grid cell as a user does: enters it, types or picks the value in its editor and leaves it.</summary>
+        internal static void Enter(DataGridView grid, DataGridViewCell cell, string value)
+        {
+            grid.CurrentCell = cell;
+            grid.BeginEdit(false);
+            if (grid.EditingControl is ComboBox box) box.SelectedItem = value; else grid.EditingControl.Text = value;
+            grid.EndEdit();
+            Ui.Pump();
+        }
+
+        static DataGridViewCell Cell(DataGridView grid, string id, string header) =>
+            grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Id"].Value.ToString() == id).Cells[grid.Columns.Cast<DataGridViewColumn>().Single(x => x.HeaderText == header).Index];
 
         // ---------- jobs
 
@@ -300,6 +314,54 @@ namespace VellaRio.eMed.Tests
                 var row = p.ConceptTable.Rows.Cast<DataRow>().Single(r => r["Id"].ToString() == sid);
                 Assert.Equal("3 days", row["Period"]);
                 Assert.Equal("Severe", row["Remarks"]);
+            });
+        }
+
+        [Fact]
+        public void PresentationSystemicAndSkeletalEditsAreStoredAfterTheVisitIsOpenedWithEdit()
+        {
+            Session.Login();
+            var pid = NewPatient();
+            string group = Session.Unique("Pain group"), sign = Session.Unique("CVS");
+            var sid = Insert("insert into Symptom (Name, symptgr_ID, DisplayOrder, PROBABLE_RESULTS) values ('" + Session.Unique("Joint pain") + "', "
+                + Insert("insert into SymptomGroup (Name, DisplayOrder) values ('" + group + "', 0)") + ", 1, 'Mild*Severe')");
+            var main = Insert("insert into ClinicalSignMainGr (Name) values ('" + Session.Unique("Systems") + "')");
+            var gid = Insert("insert into ClinicalSignGr (Name, CliniSignMainGrId, DisplayOrder) values ('" + sign + "', " + main + ", 0)");
+            var cid = Insert("insert into Clinicalsign (Name, ClinicalSignGroupId, Displayorder, IsInpair, Standardvalue) values ('S1 S2', " + gid + ", 1, 0, 'Heard*Muffled')");
+            var et = Insert("insert into ExamType (Name, IsPair, IsRestrict, IsDeformity, CapRestrict, Capdeformity) values ('" + Session.Unique("Joints") + "', 1, 1, 1, 'Restrict', 'Deformity')");
+            var joint = Insert("insert into ExamList (ExamTypeId, Exam_Desc, Inpair, Exam_Result) values (" + et + ", 'Knee', 1, 'Valgus*Varus')");
+            FreshMasterLists();
+            Ui.Run(() =>
+            {
+                var c = NewVisit(pid, "Personal", out long id);
+                for (int open = 0; open < 2; open++)
+                {
+                    var p = Ui.Field<PresentSymptomCnt>(Section<PresentationCtr>(c, "HandlePresentationClick", "_presentation"), "presentSymptomCnt1");
+                    var node = p.TreeView.Nodes.Cast<TreeNode>().Single(n => n.Text == group);
+                    Ui.Call(p, "ShowSymptoms", node.Tag, node);
+                    Enter(p.eMedGrid.DataGridView, Cell(p.eMedGrid.DataGridView, sid, "Remarks "), "Severe");
+                    Enter(p.eMedGrid.DataGridView, Cell(p.eMedGrid.DataGridView, sid, "Period"), open + 2 + " days");
+                    Assert.Equal(open + 2 + " days", Scalar("select Other_Period from VisitConcepts where Other_type='Symptom' and Consult_id=" + id + " and Other_id=" + sid));
+
+                    var exam = Section<ExaminationCtr>(c, "HandleExaminationClick", "_exam");
+                    Ui.Field<TabControl>(exam, "tabControl1").SelectedIndex = 2;
+                    var s = Ui.Field<SystemicCnt>(exam, "systemicCnt1");
+                    node = s.TreeView.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).Single(n => n.Text == sign);
+                    Ui.Call(s, "LoadClinicalSignGroup", node.Tag, node);
+                    Enter(s.eMedGrid.DataGridView, Cell(s.eMedGrid.DataGridView, cid, "Clinical Remark "), open == 0 ? "Heard" : "Muffled");
+                    Assert.Equal(open == 0 ? "Heard" : "Muffled", Scalar("select Other_remark from VisitConcepts where Other_type='Systemic' and Consult_id=" + id + " and Other_id=" + cid));
+
+                    Ui.Field<TabControl>(exam, "tabControl1").SelectedIndex = 1;
+                    var k = Ui.Field<Examination_Examination>(exam, "examination_Examination1");
+                    node = k.TreeView.Nodes.Cast<TreeNode>().Single(n => ((VellaRio.eMedAppData.Classes.ExamType)n.Tag).Id == et);
+                    Ui.Call(k, "HandleTreeNodeClick", k.TreeView, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0));
+                    Enter(k.eMedGrid.DataGridView, Cell(k.eMedGrid.DataGridView, joint, "R-Deformity "), open == 0 ? "Valgus" : "Varus");
+                    Assert.Equal(open == 0 ? "Valgus" : "Varus", Scalar("select Rdeformity from SkeletalMain where ConsultId=" + id + " and JointId=" + joint));
+
+                    Ui.Click(c, "HandlePreviousVisitsClick");
+                    Select(c, id);
+                    Ui.Click(Visits(c), "HandleEditClick");
+                }
             });
         }
 

@@ -517,6 +517,28 @@ namespace VellaRio.eMed.Tests
         }
 
         [Fact]
+        public void ClinicalSignListsAGroupAddedInClinicalSignGroupAfterItWasOpened()
+        {
+            var main = Session.Unique("CSM");
+            long id = Add("ClinicalSignMainGr", "Name", main);
+            Add("ClinicalSignGr", "Name,CliniSignMainGrId,DisplayOrder", Session.Unique("CSG"), id, 0);
+            Ui.Run(() =>
+            {
+                // Its group list is read and kept (an empty list is read again).
+                using (Ui.Show(new ClinicalSignMasterForm())) { }
+                var group = Session.Unique("CSG");
+                using (var f = Ui.Show(new ClinicalSignGroupMasterForm()))
+                {
+                    Pick(f, "m_mainGroupCB", main);
+                    Set(f, "m_nameTB", group);
+                    Ui.Click(f, "HandleSaveClick");
+                }
+                using (var f = Ui.Show(new ClinicalSignMasterForm()))
+                    Pick(f, "m_groupNameCB", group);
+            });
+        }
+
+        [Fact]
         public void ClinicalSignMainGroupMasterSavesEditsAndDeletesAGroup()
         {
             Ui.Run(() => { using (var f = Ui.Show(new ClinicalSignMainGroupMasterForm())) GridCrud(f, "ClinicalSignMainGr", refuse: "main group"); });

@@ -328,7 +328,7 @@ namespace VellaRio.eMed.Tests
             string centre = Session.Unique("Scan Centre"), group = Session.Unique("X-Ray");
             ConsultTests.Insert("insert into MedicalPractioner (FirstName, Middlename, Lastname, ESTABLISHMENT) values ('Scan', '', 'Doctor', '" + centre + "')");
             var gid = ConsultTests.Insert("insert into ImagingGroup (Name, DisplayOrder, I_O) values ('" + group + "', 0, 'I')");
-            var tid = ConsultTests.Insert("insert into Imaging (Name, ImagingGroupId, I_O) values ('Chest PA', " + gid + ", 'I')");
+            var tid = ConsultTests.Insert("insert into Imaging (Name, ImagingGroupId, I_O, Img_Results) values ('Chest PA', " + gid + ", 'I', 'Normal*Consolidation')");
             // The imaging lists are read once per program start; this start reads them afresh.
             foreach (var f in new[] { "_imgGroupData", "_imagingData" }.Select(n => typeof(InvImagingGroupCnr).GetField(n, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)))
                 f.SetValue(null, Activator.CreateInstance(f.FieldType));
@@ -352,9 +352,8 @@ namespace VellaRio.eMed.Tests
                     visits.Rows.Cast<DataGridViewRow>().OrderBy(r => Convert.ToInt64(r.Cells["Id"].Value)).Last().Selected = true;
                     Ui.Call(img, "HandleOnImagingGroupClick", img.TreeView, new TreeNodeMouseClickEventArgs(img.TreeView.Nodes.Cast<TreeNode>().Single(n => n.Text == group), MouseButtons.Left, 1, 0, 0));
                     var grid = img.PatientTestEntryGrid.DataGridView;
-                    var row = Row(grid, "Id", tid);
-                    row.Cells["Result"].Value = result;
-                    Ui.Call(img, "HandleAfterCellEditing", grid, new DataGridViewCellEventArgs(grid.Columns["Result"].Index, row.Index));
+                    // Picked in the drop-down, whose cell stays the grid's current cell.
+                    ConsultTests.Enter(grid, Row(grid, "Id", tid).Cells[grid.Columns.Cast<DataGridViewColumn>().Single(x => x.HeaderText == "Result ").Index], result);
                 }
             }));
             var testId = long.Parse(tid);

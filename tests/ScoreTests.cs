@@ -437,11 +437,14 @@ namespace VellaRio.eMed.Tests
         }
 
         [Fact]
-        public void TheNextPatientsDapsaAndAcrEularStartFromZero()
+        public void TheNextPatientsDapsaAcrEularPasiAndMyositisStartFromZero()
         {
-            var a = Visits("DAPSA", "DAS28");
-            var b = Visits("DAPSA", "DAS28");
+            var a = Visits("DAPSA", "DAS28", "PASI", "MYOSITIS");
+            var b = Visits("DAPSA", "DAS28", "PASI", "MYOSITIS");
             long b1 = b[1];
+            var plaque = new[] { "m_erythemaHead", "m_erythemaLowerLimbs", "m_erythemaTrunk", "m_erythemaUpperLimbs", "m_indurationHead", "m_indurationLowerLimbs",
+                "m_indurationTrunk", "m_indurationUpperLimbs", "m_scalingHead", "m_scalingLowerLimbs", "m_scalingTrunk", "m_scalingUpperLimbs" };
+            var header = new[] { "m_imacsNumberTB", "m_assessorTB", "m_assessNoTB" };
             JointsAndLabs(a, "1.5");
             Ui.Run(() =>
             {
@@ -453,6 +456,14 @@ namespace VellaRio.eMed.Tests
                 var tender = Ui.Field<DAPSATenderJoint>(dapsa, "dapsaTenderJoint1");
                 foreach (var j in new[] { "m_right_knee", "m_left_knee" }) Ui.Call(Ui.Field<HotSpot>(tender, j), "Toggle");
                 var final = Ui.Field<KryptonTextBox>(Ui.Field<DAPSAFinal>(dapsa, "dapsaFinal1"), "m_dapsafinalscore");
+                Select(cnt, "PASI");
+                var pasi = Ui.Field<PlaqueCharacteristics>(Ui.Field<PASIMain>(cnt, "pasiMain1"), "plaqueCharacteristics1");
+                foreach (var box in plaque) Ui.Field<KryptonTextBox>(pasi, box).Text = "2";
+                Select(cnt, "MYOSITIS");
+                var m = Ui.Field<MyositisCnt>(cnt, "myositisCnt1");
+                foreach (var box in header) Ui.Field<KryptonTextBox>(m, box).Text = "IM-7";
+                Ui.Click(m, "HandleSaveClick");
+                Assert.Empty(Ui.Messages);
                 cnt.PatientMaster = new App.PatientMaster { Id = b[0] + "" };
                 cnt.ConsultFile = new App.ConsultFile { Id = b[1] + "" };
                 cnt.Init();
@@ -462,9 +473,23 @@ namespace VellaRio.eMed.Tests
                 Assert.Equal(0m, decimal.Parse(final.Text));
                 Ui.Call(Ui.Field<HotSpot>(tender, "m_left_wrist"), "Toggle");
                 Assert.Equal(1m, decimal.Parse(final.Text));
+                Select(cnt, "PASI");
+                Assert.All(plaque, box => Assert.Equal("0", Ui.Field<KryptonTextBox>(pasi, box).Text));
+                Assert.False(Saved<ScorePASI>(b1));
+                Ui.Field<KryptonTextBox>(pasi, "m_indurationTrunk").Text = "3";
+                Select(cnt, "MYOSITIS");
+                Assert.All(header, box => Assert.Equal("", Ui.Field<KryptonTextBox>(m, box).Text));
+                Ui.Click(m, "HandleSaveClick");
+                Assert.Equal("Please enter imacs number", Ui.LastMessage);
             });
             using (var c = new eMedDBContext())
+            {
                 Assert.Equal(1m, c.DB.ScoreDAPSAs.Single(i => i.VisitId == b1).final_dapsa_score);
+                var p = c.DB.ScorePASIs.Single(i => i.VisitId == b1);
+                Assert.Equal(new[] { 0, 3, 0 }, new[] { p.erythema_trunk, p.induration_trunk, p.scaling_head });
+                Assert.Equal(3, p.lesion_sum_score_head + p.lesion_sum_score_trunk + p.lesion_sum_score_lower_limb + p.lesion_sum_score_upper_limb);
+                Assert.False(Saved<ScoreMyositis>(b1));
+            }
         }
 
         // ---- shared steps ----

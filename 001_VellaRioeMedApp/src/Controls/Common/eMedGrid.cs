@@ -148,8 +148,8 @@ namespace VellaRio.eMedApp.Controls.Common
         private static bool Contains(List<string> cols, DataGridViewColumn col)
         {
             if (cols == null) return false;
-            return cols.Any(c => string.Equals(c, col.Name, StringComparison.OrdinalIgnoreCase)
-                || string.Equals(c, col.DataPropertyName, StringComparison.OrdinalIgnoreCase));
+            // By name only: a drop-down column bound to the same field stays shown in its place.
+            return cols.Any(c => string.Equals(c, col.Name, StringComparison.OrdinalIgnoreCase));
         }
 
         private IList BoundList()

@@ -237,7 +237,9 @@ namespace VellaRio.eMedApp.Controls.Consult
             PatientTestEntryGrid.AddCount = false;
             this.PatientTestEntryGrid.HeaderText = "Tests in [" + this.ClinicDate + " " + ClinicName + " --- " + grpMaster.Name.Trim() + "]";
             // The combo column of the last binding is removed first, so the new binding generates
-            // the ResultColName column again (under Mono a column bound to a field stops it).
+            // the ResultColName column again (under Mono a column bound to a field stops it). The
+            // current cell is cleared first, since removing the column that holds it throws.
+            PatientTestEntryGrid.DataGridView.CurrentCell = null;
             foreach (DataGridViewColumn column in PatientTestEntryGrid.DataGridView.Columns.Cast<DataGridViewColumn>().ToList())
                 if (column.HeaderText == ResultColName + " ") PatientTestEntryGrid.DataGridView.Columns.Remove(column);
             this.PatientTestEntryGrid.DataGridView.DataSource = dt1;

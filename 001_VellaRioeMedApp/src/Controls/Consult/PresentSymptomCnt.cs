@@ -158,6 +158,12 @@ public class PresentSymptomCnt : GroupCntBase, IeMedControl
         GroupHeader = "Symptom Group";
         RecordHeader = "Symptom Information";
 
+        // The drop-down column goes before base.Init binds a new ConceptTable, so that binding
+        // generates the hidden "remarks" column again (under Mono a column bound to a field stops
+        // it); ShowSymptoms adds the drop-down again.
+        eMedGrid.DataGridView.CurrentCell = null;
+        foreach (DataGridViewColumn c in eMedGrid.DataGridView.Columns.Cast<DataGridViewColumn>().ToList())
+            if (c.HeaderText == "Remarks ") eMedGrid.DataGridView.Columns.Remove(c);
         // LoadSymptoms must run before LoadSymptomGroup. LoadSymptomGroup shows the first group,
         // which needs the ConceptTable columns and the symptom list.
         base.Init();

@@ -183,6 +183,11 @@ namespace VellaRio.eMedApp.Controls.Consult
             GroupHeader = "System";
             RecordHeader = "Systemic Examination";
             OtherType = VisitConceptType.Systemic.ToString();
+            // As in PresentSymptomCnt, the drop-down column goes before the new ConceptTable is
+            // bound, so that binding generates the hidden "Clinical Remarks" column again.
+            eMedGrid.DataGridView.CurrentCell = null;
+            foreach (DataGridViewColumn col in eMedGrid.DataGridView.Columns.Cast<DataGridViewColumn>().ToList())
+                if (col.HeaderText == "Clinical Remark ") eMedGrid.DataGridView.Columns.Remove(col);
             base.Init();
             ConceptTable.Columns.Add("Id");
             ConceptTable.Columns.Add("ConceptId");

@@ -33,6 +33,7 @@ namespace VellaRio.eMedApp.Forms.Master
 
         private void LoadGroups()
         {
+            CacheHelper.clinicalSignGr = null;
             string sql = "select g.Id, g.Code, g.Name, g.CliniSignMainGrId, m.Name as MainGroup, g.DisplayOrder from ClinicalSignGr as g";
             sql += " left join ClinicalSignMainGr as m on m.Id = g.CliniSignMainGrId order by m.Name, g.DisplayOrder";
             eMedGrid1.HeaderText = "No of clinical sign groups : ";

@@ -193,6 +193,7 @@ namespace VellaRio.eMedApp.Forms.Master
         /// </summary>
         private void PostSave()
         {
+            VellaRio.eMedAppData.Helpers.CacheHelper.imagingGroup = null;
             this.m_imagingGroupNameTB.Text = "";
             this.m_displayOrderTB.Text = "";
             this.m_ImagingCB.Checked = true;

@@ -160,6 +160,7 @@ namespace VellaRio.eMedApp.Forms.Master
 
         private void PostSave()
         {
+            CacheHelper.labTestGroupMaster = null;
             LoadDiagnosisMaster();
 
             // currentId is not reset here, so it keeps the last double-clicked Id until another

@@ -26,6 +26,7 @@ namespace VellaRio.eMedApp.Forms.Master
 
         private void LoadGroups()
         {
+            VellaRio.eMedAppData.Helpers.CacheHelper.recommendGrp = null;
             eMedGrid1.HeaderText = "No of recommendation groups : ";
             eMedGrid1.DataGridView.DataSource = DBContext.RunQuery("select Id, Description from RecommendGrp order by Description");
             eMedGrid1.SetInvisibleCols(new List<string> { "Id" });

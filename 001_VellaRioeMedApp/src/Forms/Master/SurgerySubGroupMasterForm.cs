@@ -140,6 +140,7 @@ namespace VellaRio.eMedApp.Forms.Master
 
         void PostSave()
         {
+            VellaRio.eMedAppData.Helpers.CacheHelper.surgerySubGroup = null;
             m_surgerySGTB.Text = "";
             m_codeTB.Text = "";
 

@@ -138,7 +138,8 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
 
         /// <summary>
         /// Builds one tree node per muscle group. An existing record for this patient and visit
-        /// fills the header fields, and its details are split by group.
+        /// fills the header fields, and its details are split by group; without one the fields are
+        /// empty and the date is today.
         /// </summary>
         void LoadGroup()
         {
@@ -158,6 +159,13 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
                     this.m_assessorTB.Text = _scoreMyositis.Assessor;
                     this.m_assessNoTB.Text = _scoreMyositis.AssessmentNumber;
                    
+                }
+                else
+                {
+                    this.m_dateofAssessment.Value = DateTime.Today;
+                    this.m_imacsNumberTB.Text = "";
+                    this.m_assessorTB.Text = "";
+                    this.m_assessNoTB.Text = "";
                 }
                
                 foreach (var mg in groups)

@@ -8,6 +8,8 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.PASI
 {
     public partial class PlaqueCharacteristics : UserControl
     {
+        private bool _loading;
+
         public PlaqueCharacteristics()
         {
             InitializeComponent();
@@ -44,9 +46,11 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.PASI
 
         private void ShowPASI(ScorePASI pasi)
         {
-            // With no saved row for this visit, the boxes keep whatever they already show.
+            // With no saved row for this visit, the boxes show a new row's zeros. Nothing is saved
+            // while they are filled.
             if (pasi == null)
-                return;
+                pasi = new ScorePASI();
+            _loading = true;
             m_erythemaHead.Text = pasi.erythema_head.ToString();
             m_erythemaLowerLimbs.Text = pasi.erythema_lower_limb.ToString();
             m_erythemaTrunk.Text = pasi.erythema_trunk.ToString();
@@ -65,6 +69,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.PASI
             m_lesionScoreSumLowerLimbs.Text = (pasi.erythema_lower_limb + pasi.induration_lower_limb + pasi.scaling_lower_limb).ToString();
             m_lesionScoreSumTrunk.Text = (pasi.erythema_trunk + pasi.induration_trunk + pasi.scaling_trunk).ToString();
             m_lesionSumScoreUpperLimbs.Text = (pasi.erythema_upper_limb + pasi.induration_upper_limb + pasi.scaling_upper_limb).ToString();
+            _loading = false;
 
 
         }
@@ -160,6 +165,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.PASI
         /// </summary>
         private void OnScoreTextChanged(object sender, EventArgs e)
         {
+            if (_loading) return;
             var textBox = (ComponentFactory.Krypton.Toolkit.KryptonTextBox)sender;
             string strvalue = textBox.Text;
             int intVal = 0;
