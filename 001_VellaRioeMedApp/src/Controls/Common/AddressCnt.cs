@@ -71,8 +71,8 @@ namespace VellaRio.eMedApp.Controls.Common
         }
         public Address Save(eMedDBContext db)
         {
-            // A null or "0" id means a new record.
-            if (_address == null || _addressId == null || _addressId == "0")
+            // A null, blank or "0" id means a new record.
+            if (_address == null || string.IsNullOrWhiteSpace(_addressId) || _addressId == "0")
             {
                 _address = new Address();
             }
