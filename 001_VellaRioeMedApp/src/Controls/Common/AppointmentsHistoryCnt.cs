@@ -41,10 +41,10 @@ namespace VellaRio.eMedApp.Controls.Common
                 }
                 // EscapeSql doubles any single quote in PatId so it stays inside the quoted
                 // literal.
-                var query = "delete from AppointmentEntry where APPOINT_DATE= '" + appointDate.ToString() + "' and PatientId='" + EscapeSql(PatId) + "'";
+                var appointmentId = gv.Rows[e.RowIndex].Cells["Id"].Value.ToString();
+                var query = "delete from AppointmentEntry where Id= '" + EscapeSql(appointmentId) + "' and PatientId='" + EscapeSql(PatId) + "'";
                 DBContext.RunQuery(query);
                 
-                var appointmentId = gv.Rows[e.RowIndex].Cells["Id"].Value.ToString();
                 AddChargeCnt.HandleAppointment(appointmentId);
                // Reloading rebuilds the table, which drops the deleted row and recomputes the
                // DELETE labels.
