@@ -220,10 +220,11 @@ namespace VellaRio.eMedApp.Controls.Common
             string id = null;
             // A new practitioner is inserted first to get an id. Its address and contact records
             // are then created, and the row is updated with their ids.
-            if (string.IsNullOrEmpty(_practicenerId))
+            if (string.IsNullOrEmpty(_practicenerId) || _practicenerId == "0")
             {
                 id = DBContext.RunInsert(_prac.GetInsertString());
                 _prac.Id = id;
+                _practicenerId = id;
                 // Setting "0" and 0 makes the child controls create new records instead of
                 // updating earlier ones.
                 m_clinicAddressCtr.AddressID = "0";
