@@ -206,7 +206,7 @@ namespace VellaRio.eMedApp.Controls.Common
 
         void SetCheckList(CheckedListBox cmb, string key)
         {
-            if (key == null) return;
+            if (key == null) key = "";
             // The key is a comma-separated list of ids. For example, "3,17" ticks the items with
             // Id 3 and 17. Matching is exact string equality, so " 17" would not match.
             var selected = key.Split(',');
@@ -226,11 +226,12 @@ namespace VellaRio.eMedApp.Controls.Common
 
         void SetDrugCheckList(string key)
         {
-            if (key == null) return;
+            if (key == null) key = "";
             var selected = key.Split(',');
             for (int r = 0; r < m_drugCB.Items.Count; r++)
             {
                 var c = m_drugCB.Items[r] as GenericMaster;
+                m_drugCB.SetItemChecked(r, false);
                 var cid = c.Id.ToString();
                 if (selected.Contains(cid))
                 {
