@@ -537,6 +537,7 @@ namespace VellaRio.eMedApp.Controls.Common
         /// </summary>
         void LoadAppointment()
         {
+            m_facilityMaster = m_locDD.SelectedItem as FacilityMaster;
             LoadAppointment(m_facilityMaster);
         }
 
