@@ -4,5 +4,17 @@ namespace WMPLib
     public class WindowsMediaPlayer
     {
         public string URL { get; set; }
+        public IWMPControls controls { get; } = new Controls();
+
+        // Nothing plays, so there is nothing to stop.
+        class Controls : IWMPControls
+        {
+            public void stop() { }
+        }
+    }
+
+    public interface IWMPControls
+    {
+        void stop();
     }
 }

@@ -62,13 +62,19 @@ namespace VellaRio.eMedApp.Controls.Common.Player
 
         private void HandlePlayClick(object sender, EventArgs e)
         {
+            if (_soundPlayer == null)
+                _soundPlayer = new WindowsMediaPlayer();
+
             if (!_isPlaying)
             {
                 _soundPlayer.URL = FileName;
+                _isPlaying = true;
                 m_playBT.Text = "STOP";
             }
             else
             {
+                _soundPlayer.controls.stop();
+                _isPlaying = false;
                 m_playBT.Text = "PLAY";
             }
         }
