@@ -180,7 +180,7 @@ namespace VellaRio.eMedApp.Controls.Consult
             string period = eMedGrid.DataGridView.Rows[e.RowIndex].Cells["Period"].Value.ToString();
             string remark = eMedGrid.DataGridView.Rows[e.RowIndex].Cells["remarks"].Value.ToString();
             bool isRemark = cell.OwningColumn.Name.ToLower() == "remarks";
-            VisitConcepts concept = Concepts.Where(i => i.Other_id == id).FirstOrDefault();
+            VisitConcepts concept = Concepts.Where(i => i.Other_id == id && i.Other_type == OtherType).FirstOrDefault();
             if (string.IsNullOrWhiteSpace(period) && string.IsNullOrWhiteSpace(remark))
             {
                 if (concept == null) return;
