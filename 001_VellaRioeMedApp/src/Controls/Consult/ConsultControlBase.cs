@@ -71,9 +71,9 @@ namespace VellaRio.eMedApp.Controls.Consult
             {
                 if(_prevCF == null)
                 {
-                    // Never returns null; an empty record is created and cached, which
-                    // HasPreviousEncounter then treats as present.
-                    _prevCF = new VellaRio.eMedDB.Model.ConsultFile();
+                    // Never returns null; an empty record is returned but not cached, so
+                    // HasPreviousEncounter still treats it as absent.
+                    return new VellaRio.eMedDB.Model.ConsultFile();
                 }
                 return _prevCF;
             }
