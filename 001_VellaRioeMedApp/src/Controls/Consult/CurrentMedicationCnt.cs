@@ -78,6 +78,7 @@ namespace VellaRio.eMedApp.Controls.Consult
                     var Db = ctx.DB;
 
                     var child_drugs = (from i in Db.Drugperfomasubs where i.Drugperfoma_id == id orderby i.Other_no select i).ToList();
+                    int drugno = (from n in Db.VisitConcepts where n.Consult_id == consultId && n.Other_type == OtherType select n).Count();
 
                     foreach (Drugperfomasub drug in child_drugs)
                     {
@@ -117,7 +118,7 @@ namespace VellaRio.eMedApp.Controls.Consult
                             drugvc.Other_remark = drug.remark + " " + drug.drug_remark;
                             if (drugvc.Other_remark == null) { drugvc.Other_remark = ""; }
                             // Add sequence number
-                            drugvc.Other_no = (from n in Db.VisitConcepts where n.Consult_id == consultId && n.Other_type == OtherType select n).Count();
+                            drugvc.Other_no = drugno++;
                             Db.VisitConcepts.Add(drugvc);
                         }
 
