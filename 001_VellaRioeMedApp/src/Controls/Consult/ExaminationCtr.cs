@@ -57,6 +57,7 @@ namespace VellaRio.eMedApp.Controls.Consult
                 // Set before the switch to tab 0, so that forced change does not save General.
                 _previousTabIndex = -1;
                 tabControl1.SelectedIndex = 0;              
+                _previousTabIndex = 0;
             }
 
             examinationGeneralCnt1.ConsultFile = ConsultFile;
