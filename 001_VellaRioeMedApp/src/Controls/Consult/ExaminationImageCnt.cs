@@ -68,6 +68,7 @@ namespace VellaRio.eMedApp.Controls.Consult
                 _currentMedia = helper.GetBySql(new PatientMedia(), sql) as PatientMedia;
             }
             m_saveBT.Text = "Update";
+            m_fileNameTB.Text = "";
             // Browse is disabled while editing, so an update normally carries no new file and
             // skips the upload.
             m_browseBT.Enabled = false;
