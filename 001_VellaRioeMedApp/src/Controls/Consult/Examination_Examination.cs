@@ -265,11 +265,11 @@ namespace VellaRio.eMedApp.Controls.Consult
                         }
                         if (et.IsSwell)
                         {
-                            main.Rswell = bool.Parse(row.Cells[et.CapSwell].Value.ToString());
+                            main.Rswell = row.Cells[et.CapSwell].Value is bool && (bool)row.Cells[et.CapSwell].Value;
                         }
                         if (et.IsPain)
                         {
-                            main.Rpain = bool.Parse(row.Cells[et.CapPain].Value.ToString());
+                            main.Rpain = row.Cells[et.CapPain].Value is bool && (bool)row.Cells[et.CapPain].Value;
                         }
                         if (et.IsTender)
                         {
@@ -666,11 +666,11 @@ namespace VellaRio.eMedApp.Controls.Consult
                             }
                             if (et.IsSwell)
                             {
-                                main.Rswell = bool.Parse(row.Cells[et.CapSwell].Value.ToString());
+                                main.Rswell = row.Cells[et.CapSwell].Value is bool && (bool)row.Cells[et.CapSwell].Value;
                             }
                             if (et.IsPain)
                             {
-                                main.Rpain = bool.Parse(row.Cells[et.CapPain].Value.ToString());
+                                main.Rpain = row.Cells[et.CapPain].Value is bool && (bool)row.Cells[et.CapPain].Value;
                             }
                             if (et.IsTender)
                             {
