@@ -142,6 +142,7 @@ namespace VellaRio.eMedApp.Controls.Consult
         }
         private void HandleSaveClick(object sender, EventArgs e)
         {
+            if (_remarks == null) return;
             _remarks.Remark = m_addendumTB.Text;
             if (string.IsNullOrEmpty(_remarks.Id))
             {
