@@ -209,6 +209,10 @@ namespace VellaRio.eMedApp.Controls.Consult
                 m_labtestEntryGrid.Visible = false;
                 m_rightGrid.Visible = false;
             }
+            else
+            {
+                m_labtestEntryGrid.Visible = true;
+            }
 
             
 
