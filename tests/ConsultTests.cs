@@ -390,9 +390,20 @@ namespace VellaRio.eMed.Tests
                 Ui.Call(a, "HandleonCellTextChanged", grid, new DataGridViewCellEventArgs(grid.Columns["Period"].Index, row.Index));
                 Assert.Equal("5 years", Scalar("select Other_Period from VisitConcepts where Other_type='Ailment' and Consult_id=" + id + " and Other_id=" + did));
 
-                a = open(Reopen(pid, id));
+                var reopened = Reopen(pid, id);
+                a = open(reopened);
                 row = a.eMedGrid.DataGridView.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Id"].Value.ToString() == did);
                 Assert.Equal("5 years", row.Cells["Period"].Value);
+
+                // Obstetric history: a last period of today is saved.
+                var history = Ui.Field<HistoryCtr>(reopened, "_history");
+                Ui.Field<TabControl>(history, "tabControl1").SelectedTab = Ui.Field<TabPage>(history, "m_obsPage");
+                var obs = Ui.Field<ObsCnt>(history, "obsCnt1");
+                Ui.Field<CheckBox>(obs, "m_menstKnownCB").Checked = false;
+                Ui.Field<DateTimePicker>(obs, "m_menstDate").Value = DateTime.Now;
+                Ui.Click(obs, "HandleSaveClick");
+                Assert.DoesNotContain("future", Ui.LastMessage);
+                Assert.Equal(DateTime.Today, Convert.ToDateTime(Scalar("select LastMensturalPeriod from Gynec where ConsultId=" + id)));
             });
         }
 

@@ -48,6 +48,8 @@ namespace VellaRio.eMedApp.Controls.Consult
             {
                 // NumericUpDown throws if Value is set below its Minimum (0 by default), so
                 // negative stored counts are raised to 0 before being shown.
+                if (_gync.gravida < 0) _gync.gravida = 0;
+                if (_gync.parity < 0) _gync.parity = 0;
                 if (_gync.abortionspontenous < 0) _gync.abortionspontenous = 0;
                 if (_gync.abortionmtp < 0) _gync.abortionmtp = 0;
                 if (_gync.stillbirth < 0) _gync.stillbirth = 0;
@@ -190,7 +192,7 @@ namespace VellaRio.eMedApp.Controls.Consult
                 {
                     // The throw comes before LastMensturalPeriod is assigned, so the record keeps
                     // its old date. The catch shows this message instead of saving.
-                    if (m_menstDate.Value > DateTime.Today) throw new Exception("Last Menstural Period can't be in future");
+                    if (m_menstDate.Value.Date > DateTime.Today) throw new Exception("Last Menstural Period can't be in future");
                     // Only the date part is stored. For example, 10:30 on the 5th is saved as
                     // midnight on the 5th.
                     _gync.LastMensturalPeriod = m_menstDate.Value.Date;
