@@ -688,7 +688,7 @@ namespace VellaRio.eMedApp.Controls.Consult
                 if (!_InitializedIndex.Contains(m_mainTabControl.SelectedIndex))
                 {
                     personContactCnt1.Init();
-                    personContactCnt1.PersonContactId = int.Parse(m_patientMaster.PersonContactId);
+                    personContactCnt1.PersonContactId = string.IsNullOrWhiteSpace(m_patientMaster.PersonContactId) ? 0 : int.Parse(m_patientMaster.PersonContactId);
                 }
             }
             if (m_mainTabControl.SelectedIndex == 3)
