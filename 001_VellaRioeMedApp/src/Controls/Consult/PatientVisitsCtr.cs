@@ -406,7 +406,8 @@ namespace VellaRio.eMedApp.Controls.Consult
                 MessageBox.Show("No visits found/selected");
                 return;
             }
-            // A request made while one is outstanding is dropped, not queued.
+            // A request made while one is outstanding is dropped, not queued;
+            // HandleOnGetReportCompleted then loads the row selected meanwhile.
             if (_reportInProgress) return;
 
             // The flag is cleared in HandleOnGetReportCompleted, or in the catch below if the
@@ -466,6 +467,11 @@ namespace VellaRio.eMedApp.Controls.Consult
             }
             WaitSplashScreen.CloseScreen();
             _reportInProgress = false;
+            // A selection made while this request was outstanding was dropped, so load it now.
+            if (this.eMedGrid1.DataGridView.SelectedRows.Count == 1 && !Object.ReferenceEquals(this.eMedGrid1.DataGridView.SelectedRows[0], e.UserState))
+            {
+                LoadReport(false);
+            }
 
         }
         private List<VellaRio.eMedDB.Model.FacilityDefaultPhysician> facilityDefaultPhysicians = null;
