@@ -77,6 +77,7 @@ namespace VellaRio.eMedApp.Controls.Consult
                 {
                     db.Rollback();
                 }
+                MessageBox.Show(exc.Message);
             }
         }
 
@@ -147,6 +148,7 @@ namespace VellaRio.eMedApp.Controls.Consult
                         {
                             db.Rollback();
                         }
+                        MessageBox.Show(exc.Message);
                     }
                 }
                 Init();
@@ -345,6 +347,7 @@ namespace VellaRio.eMedApp.Controls.Consult
                 {
                     db.Rollback();
                 }
+                MessageBox.Show(exc.Message);
             }
 
             this.Init();
