@@ -23,10 +23,14 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.ASDASCRP
                 var model = dbContext.DB;
 
                 var fasdascrpQues = model.ScoreASDASCRPs.Where(i => i.VisitId == EncounterId).FirstOrDefault();
-                // Without a saved row for this visit the label keeps its earlier text.
+                // Without a saved row for this visit the label shows "Score = 0.00".
                 if (fasdascrpQues != null)
                 {
                     m_asdasCRPScore.Text = "ASDAS CRP Score = " + (fasdascrpQues.CRP).ToString();
+                }
+                else
+                {
+                    m_asdasCRPScore.Text = "Score = 0.00";
                 }
 
                 // EncounterId must match a ConsultFiles row; with none, FirstOrDefault returns
