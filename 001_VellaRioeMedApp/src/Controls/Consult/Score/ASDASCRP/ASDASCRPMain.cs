@@ -61,12 +61,18 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.ASDASCRP
             ScoreASDASCRP vls = null;
             using (var dbContext = new eMedDBContext())
             {
-                _questions = dbContext.DB.ScoreASDASCRPQuestions.OrderBy(i => i.DisplayOrder).ToList();
+                var scoreType = ScoreType;
+                _questions = dbContext.DB.ScoreASDASCRPQuestions.Where(i => i.ScoreType == scoreType).OrderBy(i => i.DisplayOrder).ToList();
                 vls = dbContext.DB.ScoreASDASCRPs.Where(i => i.VisitId == EncounterId).FirstOrDefault();
             }
 
             _questionCtl = new List<ASDASCRPQuestion>();
+            List<Control> oldControls = m_question_panel.Controls.Cast<Control>().ToList();
             m_question_panel.Controls.Clear();
+            foreach (Control oldCtl in oldControls)
+            {
+                oldCtl.Dispose();
+            }
             // Iterated backwards because each control docks Top: the last one added ends up
             // highest, so the first question by DisplayOrder shows at the top.
             for (int i = _questions.Count - 1; i >= 0; i--)
