@@ -41,11 +41,14 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.ASDASESR
 
                 var item = Model.ScoreASDASESRs.Where(i => i.VisitId == EncounterId).FirstOrDefault();
 
-                // With no saved score for this visit, the label keeps its previous text, which is
-                // "Score = 0.00" on first load.
+                // With no saved score for this visit, the label shows "Score = 0.00".
                 if (item != null)
                 {                                 
                     m_asdasESRScore.Text = "ASDAS ESR Score = " + item.ESR.ToString();                   
+                }
+                else
+                {
+                    m_asdasESRScore.Text = "Score = 0.00";
                 }
 
                 long pat = Model.ConsultFiles.Where(i => i.Id == EncounterId).FirstOrDefault().P_id;
