@@ -80,14 +80,20 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.ASDASESR
             ScoreASDASESR score = null;
             using (var ctx = new eMedDBContext())
             {
-                _questions = ctx.DB.ScoreASDASESRQuestions.OrderBy(i => i.DisplayOrder).ToList();
+                var scoreType = ScoreType;
+                _questions = ctx.DB.ScoreASDASESRQuestions.Where(i => i.ScoreType == scoreType).OrderBy(i => i.DisplayOrder).ToList();
                 score = ctx.DB.ScoreASDASESRs.Where(i => i.VisitId == EncounterId).FirstOrDefault();
             }
 
             _questionCtl = new List<ASDASESRQuestion>();
             // Init rebuilds every question control from the database, discarding the previous
             // ones.
+            List<Control> oldControls = m_question_panel.Controls.Cast<Control>().ToList();
             m_question_panel.Controls.Clear();
+            foreach (Control oldCtl in oldControls)
+            {
+                oldCtl.Dispose();
+            }
 
             // Runs backwards because the last control added with DockStyle.Top sits highest, so
             // questions end up in DisplayOrder.
