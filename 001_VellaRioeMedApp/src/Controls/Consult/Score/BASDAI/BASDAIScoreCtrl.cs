@@ -150,6 +150,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.BASDAI
             double score = 0;
             foreach (var q in _questionCtl)
             {
+                if (q.ScoreQuestion == null) continue;
                 wtg += q.ScoreQuestion.WTG;
                 score += q.ScoreQuestion.WTG * q.Score;
             }
@@ -165,6 +166,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.BASDAI
             double score = 0;
             foreach (var q in _questionCtl)
             {
+                if (q.ScoreQuestion == null) continue;
                 wtg += q.ScoreQuestion.WTG;
                 score += q.ScoreQuestion.WTG * q.PrevScore;
             }
