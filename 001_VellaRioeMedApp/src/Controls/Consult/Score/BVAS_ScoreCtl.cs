@@ -71,6 +71,10 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
             if(_scoreBVA!=null)
             {
                 physAss.Assessment = _scoreBVA.PGA;
+                if (_scoreBVA.DateCompleted.HasValue)
+                {
+                    m_dateCompleted.Value = _scoreBVA.DateCompleted.Value;
+                }
             }
 
             currentDisease = new CurrentDiseaseStatusCtrl();
