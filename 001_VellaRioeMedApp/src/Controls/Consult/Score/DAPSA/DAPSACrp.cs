@@ -110,9 +110,17 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.DAPSA
                     dapsa.PatientId = pid;
                     cdb.ScoreDAPSAs.Add(dapsa);
                 }
-                dapsa.crp_value = (decimal)crpTest;
-                dapsa.rheumatic_disease_average = globalVal;
-                dapsa.joint_pain = painVal;
+                dapsa.crp_value = (decimal)Math.Round(crpTest, 2);
+                var selfAssmt = cdb.SelfAssmts.Where(i => i.ConsultId == EncounterId
+                    && i.IsSelf == true).FirstOrDefault();
+                if (selfAssmt != null && selfAssmt.Global.HasValue)
+                {
+                    dapsa.rheumatic_disease_average = selfAssmt.Global.Value;
+                }
+                if (selfAssmt != null && selfAssmt.Pain.HasValue)
+                {
+                    dapsa.joint_pain = selfAssmt.Pain.Value;
+                }
                 conn.Commit();
             }
             // Runs InitAll again so the labels and DAPSAFinal show the committed row.
