@@ -712,7 +712,8 @@ namespace VellaRio.eMed.Tests
         {
             using (var c = new eMedDBContext())
             {
-                var t = new PatientTestClinic { PatientId = v[0], TestType = 0, TestDate = First.AddHours(11), ConsultId = v[1], CreateDate = DateTime.Now };
+                // Dated at midnight, as the lab entry screen dates a test.
+                var t = new PatientTestClinic { PatientId = v[0], TestType = 0, TestDate = First, ConsultId = v[1], CreateDate = DateTime.Now };
                 c.DB.PatientTestClinics.Add(t);
                 c.DB.SaveChanges();
                 c.DB.PatientTests.Add(new PatientTest { PatientTestClinicId = t.Id, TestMasterId = test, ResultText = result });

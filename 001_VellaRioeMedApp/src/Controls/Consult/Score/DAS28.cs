@@ -198,7 +198,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
                 // The enum's integer value, which is what the TestType column is compared against.
                 int testType = VellaRio.eMedDB.Enums.PatientTestType.Clinic.GetHashCode();
                 // Newest first, so dates[0] is the latest clinic test day inside the window.
-                List<DateTime> dates = ce_do.DB.PatientTestClinics.Where(x => x.TestType == testType && x.PatientId == visitInfo.P_id && x.TestDate > prevVisitDate && x.TestDate < nextVisitDate && !x.IsDeleted).OrderByDescending(x => x.TestDate).Select(x => x.TestDate).ToList();
+                List<DateTime> dates = ce_do.DB.PatientTestClinics.Where(x => x.TestType == testType && x.PatientId == visitInfo.P_id && x.TestDate >= prevVisitDate && x.TestDate < nextVisitDate && !x.IsDeleted).OrderByDescending(x => x.TestDate).Select(x => x.TestDate).ToList();
 
                 var fromCompareDate = visitInfo.Consult_Date.Date;
                 if (dates != null && dates.Count > 0)
@@ -211,7 +211,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
 
                 // Newest created first, so FirstOrDefault on a test id picks the latest entry for
                 // that day.
-                this.patientTests = ce_do.DB.PatientTests.Join(ce_do.DB.PatientTestClinics, x => x.PatientTestClinicId, y => y.Id, (x, y) => new { x = x, y = y }).Where(h => h.y.TestType == testType && h.y.PatientId == visitInfo.P_id && h.y.TestDate > fromCompareDate && h.y.TestDate < toCompareDate).OrderByDescending(h => h.y.CreateDate).Select(h => h.x).ToList();
+                this.patientTests = ce_do.DB.PatientTests.Join(ce_do.DB.PatientTestClinics, x => x.PatientTestClinicId, y => y.Id, (x, y) => new { x = x, y = y }).Where(h => h.y.TestType == testType && h.y.PatientId == visitInfo.P_id && h.y.TestDate >= fromCompareDate && h.y.TestDate < toCompareDate && !h.y.IsDeleted).OrderByDescending(h => h.y.CreateDate).Select(h => h.x).ToList();
 
                 _assessment = ce_do.DB.SelfAssmts.Where(i => i.IsSelf == true && i.ConsultId == VisitId).FirstOrDefault();
                 if (_assessment == null)
