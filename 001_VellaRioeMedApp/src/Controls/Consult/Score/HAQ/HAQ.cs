@@ -84,9 +84,9 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.HAQ
                 {
                     m_two.Checked = true;
                 }
-                else if (ScoreEncounterDetail.Score1 == 3 && ScoreSectionItem.Score2 > 0)
+                else if (ScoreEncounterDetail.Score1 == 3 && ScoreSectionItem.Score1 == 3)
                 {
-                    // With a stored 3 and a positive item Score2, the second button is checked
+                    // With a stored 3 and an item Score1 of 3, the second button is checked
                     // instead of the fourth, and the third is hidden.
                     m_one.Checked = true;
                     m_two.Visible = false;
