@@ -346,7 +346,15 @@ namespace VellaRio.eMed.Tests
             });
             using (var c = new eMedDBContext())
                 Assert.Equal(52, c.DB.ScoreMMTs.Single(i => i.VisitId == v1).score_mmt8);
-            Ui.Run(() => ChartHas(Ui.Field<MMTHeaderWithChart>(Open<MMTMain>(v, 2, "MMT", "mmtMain1"), "mmtHeaderWithChart1"), "scoreChart1", 52));
+            Ui.Run(() =>
+            {
+                var header = Ui.Field<MMTHeaderWithChart>(Open<MMTMain>(v, 2, "MMT", "mmtMain1"), "mmtHeaderWithChart1");
+                ChartHas(header, "scoreChart1", 52);
+                Assert.Equal("MMT8 = 0.00", Label(header, "m_mmt8Score"));
+            });
+            long v2 = v[2];
+            using (var c = new eMedDBContext())
+                Assert.False(c.DB.ScoreMMTs.Any(i => i.VisitId == v2));
         }
 
         [Fact]

@@ -31,14 +31,22 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.MMT
                 var scr2 = cdb.ScoreMMTs.Where(i => i.VisitId == EncounterId
                     && i.score_mmt24 == 0)
                     .FirstOrDefault();
-                // With no matching row the label keeps its previous text.
+                // With no matching row the label shows its designer text.
                 if (scr2 != null)
                 {
                     m_mmt8Score.Text = "MMT8 = " + scr2.score_mmt8.ToString();
                 }
+                else
+                {
+                    m_mmt8Score.Text = "MMT8 = 0.00";
+                }
                 if (scr1 != null)
                 {
                     m_mmt24Score.Text = "MMT24 = " + scr1.score_mmt24.ToString();
+                }
+                else
+                {
+                    m_mmt24Score.Text = "MMT24 = 0.00";
                 }
                 // Requires a ConsultFiles row whose Id equals EncounterId.
                 var pat = cdb.ConsultFiles.Where(i => i.Id == EncounterId).FirstOrDefault().P_id;

@@ -13,6 +13,8 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.MMT
             InitializeComponent();
         }
 
+        private bool m_suppressSave;
+
         /// <summary>
         /// Used both as ScoreMMT.VisitId and as the ConsultFiles Id.
         /// </summary>
@@ -63,11 +65,12 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.MMT
             if (mmt == null)
             {
                 mmt = new ScoreMMT();
+                m_suppressSave = true;
             } 
 
             // Each Text assignment below raises TextChanged, so OnScoreTextChanged runs per box
-            // and, for any value 0-10, calls SaveScore. Showing a row therefore writes it back
-            // under the current mode.
+            // and, for any value 0-10, calls SaveScore unless no row was stored. Showing a stored
+            // row therefore writes it back under the current mode.
             m_neckFlexorsAxial.Text = mmt.ax_neck_flx.ToString();
             m_neckExtensorsAxial.Text = mmt.ax_neck_ext.ToString();
 
@@ -107,6 +110,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.MMT
             m_anklePlantersFlexorsLeft.Text = mmt.dist_ankle_plantar_flx_left.ToString();
             m_anklePlantersFlexorsRight.Text = mmt.dist_ankle_plantar_flx_right.ToString();
 
+            m_suppressSave = false;
         }
 
         /// <summary>
@@ -259,7 +263,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.MMT
                 edit.Text = "";
                 edit.Focus();
             }
-            else
+            else if (!m_suppressSave)
             SaveScore();
         }
 
