@@ -50,6 +50,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
                 cell = ctrl.Rows[e.RowIndex].Cells[e.ColumnIndex];
                 val = cell.Value.ToString();
                 if (string.IsNullOrEmpty(val)){
+                    CalculateScore();
                     return;
                 }
              
