@@ -170,12 +170,17 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
             {
                 DataGridView dataGridView1 = sender as DataGridView;
                 cell = dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex];
-                if (cell.Value == null)
-                    return;
-                text = cell.Value.ToString();
-                // A blank cell returns here, before the total is recalculated.
+                if (cell.Value != null)
+                    text = cell.Value.ToString();
+                // A blank cell clears its grade in the bound item and the total is recalculated.
                 if (string.IsNullOrWhiteSpace(text))
                 {
+                    var blankItem = cell.OwningRow.DataBoundItem as SclerosisView;
+                    if (cell.OwningColumn.Name.ToLower() == "left")
+                        blankItem.Left = "";
+                    else if (cell.OwningColumn.Name.ToLower() == "right")
+                        blankItem.Right = "";
+                    CalculateScore();
                     return;
                 }
                 int val = int.Parse(text);
