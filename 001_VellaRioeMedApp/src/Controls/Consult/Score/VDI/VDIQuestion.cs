@@ -12,6 +12,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.VDI
     public partial class VDIQuestion : UserControl
     {
         int _prevScore = 0;
+        KryptonCheckButton _prevScoreBar;
         public VDIQuestion()
         {
             InitializeComponent();
@@ -53,7 +54,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.VDI
             }
         }
         /// <summary>
-        /// Adds a disabled red bar 5 pixels high under the button matching PrevScore, which is NO
+        /// Replaces the disabled red bar 5 pixels high under the button matching PrevScore, which is NO
         /// when it is zero. With a button at Top 5 and Height 28, the bar starts at 38.
         /// </summary>
         void RenderPrevScore()
@@ -61,7 +62,10 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.VDI
             KryptonCheckButton button = m_no;
             if (_prevScore > 0)
                 button = m_yes;
+            if (_prevScoreBar != null)
+                _prevScoreBar.Dispose();
             KryptonCheckButton fakeButton = new KryptonCheckButton();
+            _prevScoreBar = fakeButton;
 
             fakeButton.Width = button.Width;
             fakeButton.Text = button.Text;
