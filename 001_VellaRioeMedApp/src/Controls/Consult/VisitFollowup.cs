@@ -203,7 +203,7 @@ namespace VellaRio.eMedApp.Controls.Consult
 
             // A slot counts as taken only when a break start or an existing appointment matches
             // its start time exactly. With a 9:00 start and 15-minute slots, 9:00, 9:15 and so on
-            // are checked. If none is free, APPOINT_DATE stays at the midnight of dt.
+            // are checked. If none is free, no appointment is created.
             while(aptStartTime < aptEndTime)
             {
                 if(!breaks.Contains(aptStartTime))
@@ -213,6 +213,8 @@ namespace VellaRio.eMedApp.Controls.Consult
                 }
                 aptStartTime = aptStartTime.AddMinutes(slotSize);
             }
+            if (aptStartTime >= aptEndTime)
+                throw new Exception("No free appointment slot is available on the selected day");
             newAptEntry.AptStatusMasterId = 1;
 
             if (string.IsNullOrEmpty(newAptEntry.Id))
