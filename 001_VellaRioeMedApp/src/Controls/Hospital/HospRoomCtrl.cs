@@ -195,9 +195,9 @@ namespace VellaRio.eMedApp.Controls.Hospital
 
             AddMode();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-            
+                MessageBox.Show(ex.Message);
             }
         }
 
