@@ -321,6 +321,8 @@ namespace VellaRio.eMedApp.Controls.Invoice
 
                     model.InvoiceItems.Remove(invoiceItem);
 
+                    model.SaveChanges();
+
                     this.RefreshInvoice(inv);
 
                     model.SaveChanges();
