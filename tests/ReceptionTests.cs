@@ -584,6 +584,7 @@ namespace VellaRio.eMed.Tests
                     var receipts = Db(db => db.PaymentReceipts.Where(r => r.InvoiceId == inv.Id).OrderBy(r => r.Id).ToList());
                     Assert.Equal("CH-771", receipts[0].ChequeNo);
                     Assert.Equal("", receipts[1].ChequeNo + receipts[1].BranchName);
+                    Assert.Null(receipts[1].ChequeDate);
                 });
             });
         }

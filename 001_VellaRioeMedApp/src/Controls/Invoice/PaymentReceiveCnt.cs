@@ -279,12 +279,12 @@ namespace VellaRio.eMedApp.Controls.Invoice {
                         // int.Parse throws if the user Id is outside the int range.
                         pi.CreatedBy = int.Parse(eMedContext.GetContext().SyreToUser.Id.ToString());
                     }
-                    pi.UpdateDate = pi.CreateDate;
-                    pi.UpdatedBy = pi.CreatedBy;
+                    pi.UpdateDate = DateTime.Now;
+                    pi.UpdatedBy = int.Parse(eMedContext.GetContext().SyreToUser.Id.ToString());
 
                     BankMaster bank = this.m_bankDD.SelectedItem as BankMaster;
                     
-                    if(bank != null)
+                    if(bank != null && pi.PaymentMode == Enums.PaymentMode.CHEQUE.ToString())
                     {
                         // The placeholder entry is also a BankMaster, so this branch still runs
                         // when it is selected. Its Id of -1 keeps the stored bank.
@@ -293,6 +293,13 @@ namespace VellaRio.eMedApp.Controls.Invoice {
                         pi.ChequeDate = this.m_cheqDate.Value;
                         pi.BranchName = m_branchNameTB.Text.Trim();
                         pi.ChequeStatus = this.m_checkStatusDD.SelectedItem.ToString();
+                    }
+                    else
+                    {
+                        pi.ChequeNo = null;
+                        pi.ChequeDate = null;
+                        pi.BranchName = null;
+                        pi.ChequeStatus = null;
                     }
 
                     if(pi.Id <= 0)
