@@ -35,7 +35,9 @@ namespace VellaRio.eMedApp.Controls.Reception
             patMasterControl1.MakeBrowseVisible(true);
             // Clearing first leaves the panel holding only the new editor. Suspend and Resume keep
             // the swap to one layout pass.
-            m_patmasterPanel.SuspendLayout(); m_patmasterPanel.Controls.Clear();
+            m_patmasterPanel.SuspendLayout();
+            while (m_patmasterPanel.Controls.Count > 0) m_patmasterPanel.Controls[0].Dispose();
+            m_patmasterPanel.Controls.Clear();
             m_patmasterPanel.Controls.Add(patMasterControl1);
             m_patmasterPanel.ResumeLayout();
             patMasterControl1.Init();
