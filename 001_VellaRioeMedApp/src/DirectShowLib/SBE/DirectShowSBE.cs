@@ -101,6 +101,7 @@ namespace DirectShowLib.SBE
 		[return: MarshalAs(UnmanagedType.I4)]
 		int GetAttributeByIndex([In] short wIndex, [In] int pulReserved, [Out][MarshalAs(UnmanagedType.LPWStr)] System.Text.StringBuilder pszAttributeName, [In, Out] ref short pcchNameLength, out StreamBufferAttrDataType pStreamBufferAttributeType, IntPtr pbAttribute, [In, Out] ref short pcbLength);
 
+		[MethodImpl(MethodImplOptions.PreserveSig)]
 		[return: MarshalAs(UnmanagedType.I4)]
 		int EnumAttributes(out IEnumStreamBufferRecordingAttrib ppIEnumStreamBufferAttrib);
 	}
