@@ -158,6 +158,9 @@ namespace VellaRio.eMed.Tests
                     Saved(1, "BankMaster", "Name=@p0 and Code='BC1' and CityId=2", name);
                     Set(f, "m_bankNameTB", name + "2");
                     Ui.Click(f, "HandleSaveClick");
+                    Assert.Contains("select city", Ui.LastMessage);
+                    Pick(f, "m_cityCB", "Pune");
+                    Ui.Click(f, "HandleSaveClick");
                     Pick(f, "m_bankSearchCB", name);
                     Assert.Equal("BC1", Get(f, "m_bankCodeTB"));
                     Assert.Equal("Pune", Combo(f, "m_cityCB").Text);

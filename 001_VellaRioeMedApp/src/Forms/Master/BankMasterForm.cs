@@ -48,9 +48,10 @@ namespace VellaRio.eMedApp.Forms.Master
                 bank.Tel1 = m_tele1TB.Text.Trim();
                 bank.Tel2 = m_telephone2TB.Text.Trim();
                 CityMaster city1 = m_cityCB.SelectedItem as CityMaster;
-                bank.CityId = city1.Id;
 
                 if (string.IsNullOrEmpty(bank.Name)) throw new Exception("Please enter bank name!!!");
+                if (city1 == null || city1.Id <= 0) throw new Exception("Please select city!!!");
+                bank.CityId = city1.Id;
 
                 
 
