@@ -357,7 +357,10 @@ namespace VellaRio.eMed.Tests
             {
                 using (var f = Ui.Show(new CityMasterForm()))
                 {
+                    Set(f, "m_cityTB", "Mysuru");
                     Pick(f, "m_stateCB", "Karnataka");
+                    Assert.Equal("Mysuru", Get(f, "m_cityTB"));
+                    Set(f, "m_cityTB", "");
                     GridCrud(f, "CityMaster", " and StateId=2", box: "m_cityTB", gridCol: "City", refuse: "City name");
                 }
             });

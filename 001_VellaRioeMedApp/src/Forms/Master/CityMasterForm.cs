@@ -13,6 +13,7 @@ namespace VellaRio.eMedApp.Forms.Master
     {
         bool m_isUpdateMode = false;
         string m_isUpdateCity = "";
+        int m_isUpdateId = 0;
         public CityMasterForm()
         {
             InitializeComponent();
@@ -29,6 +30,7 @@ namespace VellaRio.eMedApp.Forms.Master
             // StateId is a hidden grid column and still holds a value; it is matched by Id because
             // the combo items are State objects.
             var iState = int.Parse(eMedGrid1.DataGridView.Rows[e.RowIndex].Cells["StateId"].Value.ToString());
+            m_isUpdateId = int.Parse(eMedGrid1.DataGridView.Rows[e.RowIndex].Cells["Id"].Value.ToString());
             foreach (State s in m_stateCB.Items)
             {
                 if(s.Id== iState)
@@ -104,9 +106,9 @@ namespace VellaRio.eMedApp.Forms.Master
                     // and stays inside the quoted literal; Id is an int, so it is written as a
                     // number.
                     string updateSql = "UPDATE CityMaster SET Name = '" + EscapeSql(cityMaster.Name) + "', StateId='" + cityMaster.Id.ToString() + "', Pincode='" + EscapeSql(cityMaster.Pincode) + "', STDCode='" + EscapeSql(cityMaster.STDCode) + "' ";
-                    // The WHERE id comes from the grid's first selected row, not from the row that
-                    // was double-clicked, so it depends on that row still being selected.
-                    updateSql += " WHERE id=" + int.Parse(eMedGrid1.DataGridView.SelectedRows[0].Cells["Id"].Value.ToString());
+                    // The WHERE id comes from the row that was double-clicked, kept when it was
+                    // loaded into the form.
+                    updateSql += " WHERE id=" + m_isUpdateId;
                     DBContext.RunQuery(updateSql);
                 }
                 else
@@ -150,7 +152,7 @@ namespace VellaRio.eMedApp.Forms.Master
                 // city's.
                 if (DialogResult.Yes != MessageBox.Show("Are you sure to delete " + cityMaster.Name + " ?", 
                     "confirm delete", MessageBoxButtons.YesNo)) { return; }
-                cityMaster.Id = int.Parse(eMedGrid1.DataGridView.SelectedRows[0].Cells["Id"].Value.ToString());
+                cityMaster.Id = m_isUpdateMode ? m_isUpdateId : int.Parse(eMedGrid1.DataGridView.SelectedRows[0].Cells["Id"].Value.ToString());
                 string deleteSql = "delete from CityMaster where Id =" + cityMaster.Id;
                 DBContext.RunQuery(deleteSql);
                 PostSave();
@@ -166,7 +168,10 @@ namespace VellaRio.eMedApp.Forms.Master
         {
             // Changing state leaves update mode and reloads the grid filtered by the new state; on
             // load, FillDD can fire this before LoadCity runs.
-            PostSave();
+            LoadCity();
+            m_isUpdateMode = false;
+            m_saveBT.Text = "Save";
+            m_deleteBT.Visible = false;
         }
     }
 }
