@@ -43,8 +43,8 @@ namespace VellaRio.eMedApp.Forms.Master
             eMedGrid1.DataGridView.DataSource = lst;
             List<string> columnNames = new List<string>();
             columnNames.Add("Id");
-            // Id stays in the grid's data although hidden, because delete and manage read it from
-            // the cells.
+            // Id stays in the grid's data although hidden, because manage reads it from the
+            // cells.
             eMedGrid1.SetInvisibleCols(columnNames);
         }
 
@@ -104,9 +104,9 @@ namespace VellaRio.eMedApp.Forms.Master
         {
             try
             {
-                // Only the first selected row is deleted; with no selection nothing happens.
-                if (eMedGrid1.DataGridView.SelectedRows == null || eMedGrid1.DataGridView.SelectedRows.Count == 0) return;
-                string deleteQuery = "delete from Diseasetype where Id=" + eMedGrid1.DataGridView.SelectedRows[0].Cells["Id"].Value.ToString();
+                // The record shown for editing is deleted; with none shown nothing happens.
+                if (m_updateDiseaseType == null) return;
+                string deleteQuery = "delete from Diseasetype where Id=" + m_updateDiseaseType.Id.ToString();
                 DBContext.RunQuery(deleteQuery);
                 PostSave();
             }
