@@ -308,8 +308,9 @@ namespace VellaRio.eMed.Tests
                     Saved(0, "Drug", "drug_brandname=@p0", brand);
                     Pick(f, "m_genericNameCB", generic); Pick(f, "m_formulationCB", "Syrup");
                     Ui.Field<CheckedListBox>(f, "m_routesCL").SetItemChecked(0, true);
+                    Check(f, "m_requireCK");
                     Ui.Click(f, "HandleSaveClick");
-                    Saved(1, "Drug", "drug_brandname=@p0 and Drug_Name=@p1 and DrugGr_ID=@p2 and drug_row=1", brand, generic, group);
+                    Saved(1, "Drug", "drug_brandname=@p0 and Drug_Name=@p1 and DrugGr_ID=@p2 and drug_row=1 and requiredate=1", brand, generic, group);
                     long id = Id("Drug", "drug_brandname=@p0", brand);
                     var lookup = Ui.Field<SearchLookUpEdit>(f, "m_drugDD");
                     lookup.EditValue = id;

@@ -93,6 +93,7 @@ namespace VellaRio.eMedApp.Forms.Master
                     ret.REMARK = m_remarksTB.Text.Trim();
                     ret.drug_unit = m_unitTB.Text.Trim();
                     ret.drug_frequency = m_frequencyCB.Text.Trim();
+                    ret.requiredate = (short)(m_requireCK.Checked ? 1 : 0);
                     if (m_genericNameCB.SelectedIndex > 0)
                     {
                         ret.Drug_Name = gm.Name;
