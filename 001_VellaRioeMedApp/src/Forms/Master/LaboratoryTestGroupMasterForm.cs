@@ -37,8 +37,8 @@ namespace VellaRio.eMedApp.Forms.Master
 
             FillDD(row.Cells["MedicalPractitionerId"].Value.ToString());
 
-            // Keep the loaded name separately; the update statement's where clause depends on it,
-            // not on the edited text box.
+            // Keep the loaded name separately from the edited text box; the update statement's
+            // where clause uses the row's Id.
             m_isUpdateLaboratoryTest = m_labTestGNameTB.Text;
             m_isUpdateMode = true;
             m_saveBT.Text = "Update";
@@ -117,10 +117,10 @@ namespace VellaRio.eMedApp.Forms.Master
                         string query = "update LabTestGroupMaster set Name='" + EscapeSql(labTestGroupMaster.Name) + "', Code='" + EscapeSql(labTestGroupMaster.Code) +
                         "', DisplayOrder='" + labTestGroupMaster.DisplayOrder.ToString() +
                         "', MedicalPractitionerId=" + labTestGroupMaster.MedicalPractitionerId.ToString();
-                        // The update matches rows by the name captured when the row was
-                        // double-clicked, not by Id, so renaming in the box still finds the
-                        // original row; every row sharing that old name is updated.
-                        query += " where Name='" + EscapeSql(m_isUpdateLaboratoryTest) + "' ";
+                        // The update matches the row by the Id captured when the row was
+                        // double-clicked, so renaming in the box still finds the
+                        // original row and no other row is touched.
+                        query += " where Id=" + Convert.ToInt32(labTestGroupMaster.Id).ToString() + " ";
                         DBContext.RunQuery(query);
                     }
                 }
