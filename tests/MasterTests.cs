@@ -595,11 +595,12 @@ namespace VellaRio.eMed.Tests
                     Ui.Click(f, "HandleSaveClick");
                     Assert.Contains("lab profile", Ui.LastMessage);
                     Saved(0, "LabTestMaster", "Name=@p0", name);
-                    Pick(f, "m_labProfile", profile);
+                    Pick(f, "m_labProfile", profile); Pick(f, "m_testTypeCB", "Numeric");
                     Ui.Click(f, "HandleSaveClick");
-                    Saved(1, "LabTestMaster", "Name=@p0 and LabtestGroupId=@p1 and CommonId=@p2 and Unit='mg/dl'", name, gid, pid);
+                    Saved(1, "LabTestMaster", "Name=@p0 and LabtestGroupId=@p1 and CommonId=@p2 and Unit='mg/dl' and Charnum='Numeric'", name, gid, pid);
                     Pick(f, "m_searchCB", name);
                     Assert.Equal(profile, Combo(f, "m_labProfile").Text);
+                    Assert.Equal("Numeric", Combo(f, "m_testTypeCB").Text);
                     Set(f, "m_nameTB", name + "b");
                     Ui.Click(f, "HandleSaveClick");
                     Saved(0, "LabTestMaster", "Name=@p0", name);

@@ -51,7 +51,7 @@ namespace VellaRio.eMedApp.Forms.Master
                 labTestMaster.DisplayOrder = Convert.ToInt32(m_displayOrderTB.Text.Trim());
                 labTestMaster.Method = m_methodTB.Text.Trim();
                 labTestMaster.Result = m_probableResultTB.Text.Trim();
-                labTestMaster.Charnum = m_testTypeCB.SelectedText;
+                labTestMaster.Charnum = m_testTypeCB.Text;
 
                 LabTestGroupMaster selectedLabTestGroup = m_groupCB.SelectedItem as LabTestGroupMaster;
                 if (selectedLabTestGroup == null || string.IsNullOrEmpty(selectedLabTestGroup.Id) || selectedLabTestGroup.Id=="-1")
@@ -168,7 +168,7 @@ namespace VellaRio.eMedApp.Forms.Master
                     m_displayOrderTB.Text = Convert.ToString(labTestMaster.DisplayOrder);
                     m_methodTB.Text = labTestMaster.Method;
                     m_probableResultTB.Text = labTestMaster.Result;
-                    m_testTypeCB.SelectedText = labTestMaster.Charnum;
+                    m_testTypeCB.Text = labTestMaster.Charnum;
 
                     FillDDLabTestGroup(labTestMaster.LabtestGroupId);
                     FillLabProfileDD(labTestMaster.CommonId.ToString());
