@@ -32,20 +32,23 @@ namespace VellaRio.eMedApp.Forms.Master.Prescription
                 try
                 {
                     long id = (long)eMedGrid1.DataGridView.SelectedRows[0].Cells["Id"].Value;
+                    long prId = this.PrescriptionReco;
+                    Model.DrugPerfomaRecommend r = null;
 
-                    if (id != this.PrescriptionReco)
+                    //get the full data from the database
+                    if (prId > 0)
+                    {
+                        using (eMedDBContext db = new eMedDBContext())
+                        {
+                            r = db.DB.DrugPerfomaRecommends.Where(i => i.ID == prId).FirstOrDefault();
+                        }
+                    }
+
+                    if (r == null || id != r.drugrecommend_id)
                         m_recoText.Text = eMedGrid1.DataGridView.SelectedRows[0].Cells["Recommendation"].Value.ToString();
                     else
                     {
-                        //get the full data from the database
-                        if (id > 0)
-                        {
-                            using (eMedDBContext db = new eMedDBContext())
-                            {
-                                Model.DrugPerfomaRecommend r = db.DB.DrugPerfomaRecommends.Where(i => i.ID == id).FirstOrDefault();
-                                m_recoText.Text = r.drugRecommend_remark;
-                            }
-                        }
+                        m_recoText.Text = r.drugRecommend_remark;
                     }
                 }
                 catch
