@@ -68,6 +68,8 @@ namespace VellaRio.eMedApp.Forms.Master
                     imaging.IsPair = false;
                 }
                 ImagingGroup imgGroup = m_imgGroupDesCB.SelectedItem as ImagingGroup;
+                if (imgGroup == null || imgGroup.Id == "-1")
+                    throw new Exception("Please select Imaging group!!!");
                 imaging.ImagingGroupId = imgGroup.Id;
                 if (String.IsNullOrEmpty(imaging.Name))
                     throw new Exception("Please enter Imaging name!!!");
