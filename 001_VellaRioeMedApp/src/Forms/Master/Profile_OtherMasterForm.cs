@@ -49,6 +49,8 @@ namespace VellaRio.eMedApp.Forms.Master
 
 
                 ImagingGroup m_ImagingGroup = this.m_imgGroupDesCB.SelectedItem as ImagingGroup;
+                if (m_ImagingGroup == null || Convert.ToInt32(m_ImagingGroup.Id) <= 0)
+                    throw new Exception("Please select Imaging group!!!");
                 m_Imaging.ImagingGroupId = m_ImagingGroup.Id;
 
                 if (string.IsNullOrEmpty(m_Imaging.Name))
