@@ -140,10 +140,10 @@ namespace VellaRio.eMedApp.Forms.Master
         {
             try
             {
-                if (eMedGrid1.DataGridView.SelectedRows == null || eMedGrid1.DataGridView.SelectedRows.Count == 0) return;
+                if (!m_isUpdateMode && (eMedGrid1.DataGridView.SelectedRows == null || eMedGrid1.DataGridView.SelectedRows.Count == 0)) return;
 
                 DiagnosissubGr diagSubGrPO = new DiagnosissubGr();
-                diagSubGrPO.Id = eMedGrid1.DataGridView.SelectedRows[0].Cells["Id"].Value.ToString();
+                diagSubGrPO.Id = m_isUpdateMode ? m_diagSubGrpId : eMedGrid1.DataGridView.SelectedRows[0].Cells["Id"].Value.ToString();
 
                 string sql = "delete from DiagnosisSubGr where Id =" + diagSubGrPO.Id;
                 DBContext.RunQuery(sql);
