@@ -139,10 +139,10 @@ namespace VellaRio.eMedApp.Forms.Master
         {
             try
             {
-                if (eMedGrid1.DataGridView.SelectedRows == null) return;
+                if (_diaSubSubGrpId == null && (eMedGrid1.DataGridView.SelectedRows == null || eMedGrid1.DataGridView.SelectedRows.Count == 0)) return;
 
                 DiagnosisSubsubGr obj = new DiagnosisSubsubGr();
-                obj.Id = eMedGrid1.DataGridView.SelectedRows[0].Cells["Id"].Value.ToString();
+                obj.Id = _diaSubSubGrpId ?? eMedGrid1.DataGridView.SelectedRows[0].Cells["Id"].Value.ToString();
                 string sqlstr = "delete from DiagnosisSubsubGr where Id =" + obj.Id;
                 DBContext.RunQuery(sqlstr);
 
