@@ -69,6 +69,10 @@ namespace VellaRio.eMedApp.Forms.Master
             }
             else
             {
+                using (var ctx = new VellaRio.eMedDB.eMedDBContext())
+                {
+                    if (ctx.DB.Suffixes.Any(i => i.Name == suffix.Name)) throw new Exception ("This suffix already exists");
+                }
                 query = suffix.GetInsertString(IdColumnName);
             }
             return query;
