@@ -152,6 +152,7 @@ namespace VellaRio.eMedApp.Forms.Master
             // The list is cleared and refilled on every group change and save, so this handler can
             // run while nothing is selected.
             Option op = (Option)m_searchCB.SelectedItem;
+            if (op == null) return;
             if (op.Id != "0")
             {
                 using (eMedDBContext ctx = new eMedDBContext())
