@@ -59,6 +59,8 @@ namespace VellaRio.eMedApp.Forms.Master
                 symptomInfo.DisplayOrder = Convert.ToInt32(m_displayOrderTB.Text.Trim());
                 symptomInfo.PROBABLE_RESULTS = m_probableResultTB.Text.Trim();
                 SymptomGroup symptomGroup = m_groupNameCB.SelectedItem as SymptomGroup;
+                if (symptomGroup == null || Convert.ToInt32(symptomGroup.Id) <= 0)
+                    throw new Exception("Please select symptom group!!!");
                 symptomInfo.symptgr_ID = Convert.ToInt32(symptomGroup.Id);
                //Validation
                 if (string.IsNullOrEmpty(symptomInfo.Name))
