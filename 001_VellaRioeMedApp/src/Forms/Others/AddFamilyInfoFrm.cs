@@ -21,6 +21,7 @@ namespace VellaRio.eMedApp.Forms.Others
         private string _visitId;
         private string _conceptId;
         private VisitConcepts _concept;
+        private string _loadedRelativeName;
         private DataTable _diseaseTable = new DataTable();
 
         /// <summary>
@@ -141,6 +142,7 @@ namespace VellaRio.eMedApp.Forms.Others
                 // Consult_id must be a numeric string; a FormatException reaches the caller's
                 // catch and is shown as a message.
                 long vid = long.Parse(concept.Consult_id);
+                string keyName = string.IsNullOrEmpty(this._conceptId) ? concept.Other_Field3 : this._loadedRelativeName;
 
                 foreach (DiseaseView diseaseView in _diseaseView)
                 {
@@ -153,7 +155,7 @@ namespace VellaRio.eMedApp.Forms.Others
                                                         && i.Other_id == did
                                                         && i.Consult_id == vid
                                                         && i.Other_Field1 == concept.Other_Field1
-                                                        && i.Other_Field3 == concept.Other_Field3
+                                                        && i.Other_Field3 == keyName
                                                ).FirstOrDefault();
 
                     if (visitConcept == null || visitConcept.Consult_id != vid)
@@ -247,6 +249,7 @@ namespace VellaRio.eMedApp.Forms.Others
                     string sql = "Select * from VisitConcepts where Id=" + long.Parse(this._conceptId);
 
                     this._concept = domain.GetBySql(new VisitConcepts(), sql) as VisitConcepts;
+                    this._loadedRelativeName = this._concept.Other_Field3;
 
                     // Self-join on the entry key: returns the disease id of every row in the same
                     // entry as the loaded concept, the loaded row included.
@@ -404,11 +407,13 @@ namespace VellaRio.eMedApp.Forms.Others
                                 long vid = long.Parse(this._concept.Consult_id);
                                 string otherType = this._concept.Other_type;
                                 string field1 = this._concept.Other_Field1;
+                                string field3 = this._loadedRelativeName;
 
                                 List<VisitConcept> concepts = eMed.VisitConcepts.Where(i => i.Other_id == did
                                                                     && i.Consult_id == vid
                                                                     && i.Other_type == otherType
                                                                     && i.Other_Field1 == field1
+                                                                    && i.Other_Field3 == field3
                                                            ).ToList();
 
                                 foreach (VisitConcept visitConcept in concepts)
