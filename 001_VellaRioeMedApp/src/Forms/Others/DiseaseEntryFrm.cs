@@ -70,8 +70,8 @@ namespace VellaRio.eMedApp.Forms.Others
         {
             using (DomainAPIBase dba = new DomainAPIBase())
             {
-                _disease = dba.GetBySql(_disease,"select * from disease where Id="+ id) as Disease ;
-                _diseaseType = dba.GetBySql(_diseaseType,"select * from DiseaseType where Id="+ _disease.DiseaseTypeId) as Diseasetype ;
+                _disease = dba.GetBySql(new Disease(),"select * from disease where Id="+ id) as Disease ;
+                _diseaseType = _disease == null ? null : dba.GetBySql(new Diseasetype(),"select * from DiseaseType where Id="+ _disease.DiseaseTypeId) as Diseasetype ;
             }
 
             if (_disease != null)
