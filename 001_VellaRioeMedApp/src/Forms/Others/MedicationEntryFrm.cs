@@ -316,7 +316,12 @@ namespace VellaRio.eMedApp.Forms.Others
 			for (int i = 0; i < array.Length; i++)
 			{
 				string id = array[i];
-				Routemaster routemaster = this._routeMaster.Where((Routemaster r) => r.Id == Convert.ToInt32(id.Trim())).FirstOrDefault<Routemaster>();
+				int routeId;
+				if (!int.TryParse(id.Trim(), out routeId))
+				{
+					continue;
+				}
+				Routemaster routemaster = this._routeMaster.Where((Routemaster r) => r.Id == routeId).FirstOrDefault<Routemaster>();
 				if (routemaster != null)
 				{
 					this.m_routeCB.Items.Add(routemaster);
@@ -576,7 +581,7 @@ namespace VellaRio.eMedApp.Forms.Others
 		}
 		private void HandleDrugSelectionChanged(object sender, System.EventArgs e)
 		{
-			LoadDrug(this.m_drugDD.EditValue.ToString());
+			LoadDrug(Convert.ToString(this.m_drugDD.EditValue));
 		}
 		private void HandleToDateChanged(object sender, System.EventArgs e)
 		{
