@@ -142,11 +142,14 @@ namespace VellaRio.eMedApp.Forms.Others
                     // Nothing is written until this single Commit, after all five keys are staged.
                     db.Commit();
                 }
-                catch (Exception)
-                { return; }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("SMS Configuration could not be saved: " + ex.Message);
+                    return;
+                }
             }
-            // Reached only when nothing above threw; on failure the handler returns with no
-            // message and the form stays open.
+            // Reached only when nothing above threw; on failure the handler shows the error,
+            // returns, and the form stays open.
             if (MessageBox.Show("SMS Configuration Saved") == DialogResult.OK)
                 this.Close();
         }
