@@ -96,14 +96,14 @@ namespace VellaRio.eMedApp.Forms.Others
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
             return "";
         }
 
         public static HttpStatusCode SendSms(string mobile, string msg)
         {
-            string To = "915550000000";
+            string To = mobile;
            
             string MobileNo = "91" + To.Substring((To.Length - 10), (10));
            
