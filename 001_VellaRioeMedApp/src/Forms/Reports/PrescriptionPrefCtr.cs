@@ -62,6 +62,7 @@ namespace VellaRio.eMedApp.Forms.Reports
             {
                 m_englishRB.Checked = true;
                 m_showDatesCB.Checked = true;
+                m_nodateinreport.Checked = false;
                 m_followupDateTXT.Text = "MMM yyyy";
             }
             else
