@@ -193,6 +193,7 @@ namespace VellaRio.eMedApp.Forms.UserManagement
                         phy.SigningPhysicianId = phy.Id;
                     }
                     ctx.Commit();
+                    _phyId = phy.Id;
                 }
                 MessageBox.Show("details updated");
             }
