@@ -64,6 +64,7 @@ public class CreateUserCtr : UserControl
         }
         catch (Exception ex)
         {
+            MessageBox.Show(ex.Message);
         }
     }
 
@@ -141,6 +142,7 @@ public class CreateUserCtr : UserControl
         }
         catch (Exception ex)
         {
+            MessageBox.Show(ex.Message);
         }
     }
 
