@@ -179,6 +179,11 @@ namespace VellaRio.eMedApp.Forms.UserManagement
                 // the property so the form is not reloaded, and the other tabs can now save
                 // against it.
                 this._facId = model.Id;
+                if (facPhysicianCtrl1.FacilityId != model.Id)
+                {
+                    facPhysicianCtrl1.FacilityId = model.Id;
+                    facPhysicianCtrl1.Init();
+                }
             }
             MessageBox.Show("General info saved");
         }
