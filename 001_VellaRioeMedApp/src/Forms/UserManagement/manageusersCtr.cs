@@ -38,12 +38,12 @@ namespace VellaRio.eMedApp.Forms.UserManagement
                         throw new Exception("Multiple accounts with same username found. Please change username");
                     }
                     SyreToUser newuser = conn.DB.SyreToUsers.Where(s => s.Id == UserId).FirstOrDefault();
+                    if (users != null && users.Any(u => u.Id != UserId))
+                    {
+                      throw new Exception("This username is already taken");
+                    }
                     if (newuser==null)
                     {
-                      if (users != null && users.Count > 0)
-                      {
-                        throw new Exception("This username is already taken");
-                      }
                       newuser = new SyreToUser();
                     }
                     List<SyreToRole> roles = conn.DB.SyreToRoles.ToList();
@@ -133,7 +133,7 @@ namespace VellaRio.eMedApp.Forms.UserManagement
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 
