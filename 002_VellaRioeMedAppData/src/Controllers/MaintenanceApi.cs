@@ -37,9 +37,8 @@ namespace VellaRio.eMedAppData.Controllers
 
                 foreach(var item in lst)
                 {
-                    // A pair with no '=' throws IndexOutOfRange, and a value that contains '=' is
-                    // cut at the first one.
-                    var x=item.Split('=');
+                    // A pair with no '=' throws IndexOutOfRange; a value may itself contain '='.
+                    var x=item.Split(new[] { '=' }, 2);
 
                     if (x[0] == "server") Server = x[1];
                     else if (x[0] == "username") Username = x[1];
