@@ -157,10 +157,13 @@ namespace VellaRio.eMedAppData
             {
                 m_trans.Rollback();
                 m_trans = null;
-                Dispose();
             }
             catch
             {}
+            finally
+            {
+                Dispose();
+            }
 		}
 
         public void Commit()
