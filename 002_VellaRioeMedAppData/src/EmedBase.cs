@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Reflection;
 using System.Text;
 
@@ -206,7 +207,7 @@ namespace VellaRio.eMedAppData
                     {
                         if (property.PropertyType == typeof(string))
                         {
-                            whereClause += "'" + property.GetValue(this, null).ToString() + "'";
+                            whereClause += "'" + ReplaceSingleQuote(property.GetValue(this, null).ToString()) + "'";
                         }
                         else
                         {
@@ -258,7 +259,7 @@ namespace VellaRio.eMedAppData
                         }
                         else
                         {
-                            strBldr.Append (property.GetValue (this, null).ToString ());
+                            strBldr.Append (Convert.ToString(property.GetValue (this, null), CultureInfo.InvariantCulture));
                         }
 
                         strBldr.Append ("'");
@@ -293,8 +294,12 @@ namespace VellaRio.eMedAppData
                     continue;
 
                 var v = GetPropertyValue(property).ToString();
+                if (property.PropertyType == typeof(string))
+                    return property.GetValue(this, null) as string;
                 if (v.StartsWith("'") && v.EndsWith("'"))
                     return v.Substring(1, v.Length - 2);
+                if (v.Length > 0)
+                    return v;
             }
             return null;
         }
@@ -456,7 +461,7 @@ namespace VellaRio.eMedAppData
             }
             else
             {
-                strBldr.Append(property.GetValue(this, null).ToString());
+                strBldr.Append(Convert.ToString(property.GetValue(this, null), CultureInfo.InvariantCulture));
             }
 
             index += 1;
@@ -513,7 +518,7 @@ namespace VellaRio.eMedAppData
             }
             else
             {
-                strBldr.Append(property.GetValue(this, null).ToString());
+                strBldr.Append(Convert.ToString(property.GetValue(this, null), CultureInfo.InvariantCulture));
             }
 
             return strBldr.ToString();
