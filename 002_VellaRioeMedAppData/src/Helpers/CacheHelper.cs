@@ -311,7 +311,7 @@ namespace VellaRio.eMedAppData.Helpers
             // The load runs on a plain thread that nothing waits for, so LoadData returns before
             // any list is filled. Callers must not assume the static fields are non-null right
             // after LoadData; a field reads null until its own assignment in loadInBack has run.
-            System.Threading.Thread u = new System.Threading.Thread(new System.Threading.ThreadStart(loadInBack));
+            System.Threading.Thread u = new System.Threading.Thread(new System.Threading.ThreadStart(() => { try { loadInBack(); } catch { } }));
             // An exception thrown by loadInBack does not reach the caller of LoadData, because it
             // happens on the new thread. Lists assigned before the failing step stay filled and
             // later ones stay null.
