@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Text;
+using System.IO;
 using System.Linq;
 
 namespace VellaRio.eMedAppData.Helpers
@@ -12,13 +13,13 @@ namespace VellaRio.eMedAppData.Helpers
     public class LanguageHelper
     {
         /// <summary>
-        /// Loads the font file by a path relative to the working directory and lists the installed
+        /// Loads the font file by a path relative to the application base directory and lists the installed
         /// input languages. Each call appends again, so duplicates appear if it runs more than
         /// once.
         /// </summary>
         private static bool Init()
         {
-            _fonts.AddFontFile("resources/font/MANGAL.TTF");
+            _fonts.AddFontFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "resources/font/MANGAL.TTF"));
             foreach (System.Windows.Forms.InputLanguage il in System.Windows.Forms.InputLanguage.InstalledInputLanguages)
             {
                 var lang = new SupportedLanguage();
