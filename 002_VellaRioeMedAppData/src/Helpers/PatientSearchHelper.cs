@@ -62,7 +62,7 @@ namespace VellaRio.eMedAppData.Helpers
                             sql += " pm.p_firstName like '%" + part + "%' OR";
                             sql += " pm.p_lastname like '%" + part + "%' OR";
                             sql += " city.Name like '%" + part + "%' OR";
-                            sql += " resAdd.Locality like '%" + part + "%' ";
+                            sql += " loc.Locality like '%" + part + "%' ";
 
                             // OR goes between the terms but not after the last one, which keeps
                             // the bracket group valid.
@@ -112,9 +112,9 @@ namespace VellaRio.eMedAppData.Helpers
                     }
                     if (criteria.DOB != DateTime.MinValue)
                     {
-                        // The date is put in through DateTime.ToString, so the literal follows the
-                        // client's culture format and must be one that SQL Server can parse.
-                        sql += " AND pm.p_dob='" + criteria.DOB + "'";
+                        // The date is put in as an ISO 8601 literal, which SQL Server parses the
+                        // same way whatever the client's culture.
+                        sql += " AND pm.p_dob='" + criteria.DOB.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
                     }
 
                 }
