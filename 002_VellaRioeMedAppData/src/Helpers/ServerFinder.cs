@@ -25,7 +25,8 @@ namespace VellaRio.eMedAppData.Helpers
             try
             {
                 //Initiate the UDP connection
-                UdpClient client = new UdpClient();
+                using (UdpClient client = new UdpClient())
+                {
                 IPEndPoint localEndPoint = new IPEndPoint(IPAddress.Any, port);
                 // Binding the fixed port before joining is required to receive the group's
                 // datagrams. If another socket already holds the port, this throws and the method
@@ -45,6 +46,7 @@ namespace VellaRio.eMedAppData.Helpers
                 string message = Encoding.Default.GetString(data);
 
                 return remoteEndPoint.Address.ToString() + ":" + remoteEndPoint.Port.ToString();
+                }
             }
             catch
             { }
