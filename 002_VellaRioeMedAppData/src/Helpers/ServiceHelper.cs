@@ -260,7 +260,12 @@ namespace VellaRio.eMedAppData.Helpers
         {
             string str = FindServer();
 
-            str = str.Replace("http://","");
+            if (str == null)
+            {
+                return null;
+            }
+
+            str = str.Replace("https://","").Replace("http://","");
 
             var t = str.Split(new char[] { ':' });
 
