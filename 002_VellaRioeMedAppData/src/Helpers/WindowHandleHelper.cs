@@ -80,11 +80,12 @@ namespace VellaRio.eMedAppData.Helpers
             int count = 0;
             try
             {
-                // Children are visited by index, and each call disposes the child it visits.
+                // Children are visited by index from last to first, and each call disposes the
+                // child it visits.
                 if (uc is Control)
                 {
                     Control c = (Control)uc;
-                    for (int i = 0; i < c.Controls.Count; i++)
+                    for (int i = c.Controls.Count - 1; i >= 0; i--)
                     {
                         count += ClearControl((IDisposable)c.Controls[i]);
                     }

@@ -640,6 +640,8 @@ namespace VellaRio.eMedApp.Controls.Consult
 
         private void HandleMainTabIndexChanged(object sender, EventArgs e)
         {
+            // Disposing the tab pages leaves no tab selected; there is nothing to save or show.
+            if (m_mainTabControl.SelectedIndex < 0) return;
             // Takes the first selected index seen as the last one. AutoSave always returns true,
             // so the switch-back below never runs.
             if (_lastSelectedIndex < 0) _lastSelectedIndex = m_mainTabControl.SelectedIndex;
