@@ -31,9 +31,9 @@ namespace VellaRio.syreToReport.Appointment
             using (var gw = new eMedDBContext())
             {
                 var db = gw.DB;
-                // If no user has this id, phy is null and the next line throws.
+                // If no user has this id, phy is null and the name is left empty.
                 var phy = db.SyreToUsers.Where(i => i.Id == input.PhysicianId).FirstOrDefault();
-                PhysicianName = phy.Name;
+                PhysicianName = phy != null ? phy.Name : string.Empty;
                 var sql = @"
                     select apt.APPOINT_DATE   as AptTime,ltrim(rtrim(am.APPOINT_TYPE_DESC)) as AptType 
                     ,cast(pm.p_Code as bigint) as PatCode
