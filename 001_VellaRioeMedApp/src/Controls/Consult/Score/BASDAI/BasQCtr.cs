@@ -257,6 +257,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.BASDAI
         /// </summary>
         private void Save()
         {
+            if (ScoreQuestion == null) return;
             using (var emed = new eMedDBContext())
             {
                 var q = emed.DB.ScoreBASDAIs.Where(i => i.EncounterId == EncounterId && i.QuestionId == ScoreQuestion.Id).FirstOrDefault();
