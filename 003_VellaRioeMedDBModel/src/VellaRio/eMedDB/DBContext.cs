@@ -194,13 +194,16 @@ namespace VellaRio.eMedDB
 
                 // Errors from rollback or close are swallowed, so callers in a catch block go on
                 // to rethrow their own exception.
-                Dispose();
 
 
             }
             catch
             {
 
+            }
+            finally
+            {
+                Dispose();
             }
 
 
