@@ -120,9 +120,9 @@ namespace VellaRio.eMedApp.Forms.Master
         {
             try
             {
-                if (eMedGrid1.DataGridView.SelectedRows == null || eMedGrid1.DataGridView.SelectedRows.Count == 0) return;
+                if (!m_isUpdateMode && (eMedGrid1.DataGridView.SelectedRows == null || eMedGrid1.DataGridView.SelectedRows.Count == 0)) return;
                 var oDiag = new Diagnosis();
-                oDiag.Id = eMedGrid1.DataGridView.SelectedRows[0].Cells["Id"].Value.ToString();
+                oDiag.Id = m_isUpdateMode ? _diagnosisID : eMedGrid1.DataGridView.SelectedRows[0].Cells["Id"].Value.ToString();
                 var strDelete = "delete from Diagnosis where Id =" + oDiag.Id;
                 DBContext.RunQuery(strDelete);
                 PostSave();

@@ -184,7 +184,7 @@ namespace VellaRio.eMedApp.Forms.Master
                 if (eMedGrid1.DataGridView.SelectedRows == null) return;
 
                 LabTestGroupMaster labTestGroupMaster = new LabTestGroupMaster();
-                labTestGroupMaster.Id = eMedGrid1.DataGridView.SelectedRows[0].Cells["Id"].Value.ToString();
+                labTestGroupMaster.Id = m_isUpdateMode ? currentId : eMedGrid1.DataGridView.SelectedRows[0].Cells["Id"].Value.ToString();
 
                 string query = "delete from LabTestGroupMaster where Id =" + labTestGroupMaster.Id;
                 DBContext.RunQuery(query);
