@@ -70,6 +70,7 @@ namespace VellaRio.eMedApp.Forms.Master
                 cSign.ClinicalSignGroupId = csGr.Id;
                 
                 if (String.IsNullOrEmpty(cSign.Name)) throw new Exception("Please enter clinical sign name!!!");
+                if (csGr.Id == "-1") throw new Exception("Please select clinical sign group!!!");
                 if (Convert.ToInt32(cSign.Id)<=0)
                 {                   
                     DBContext.RunInsert(cSign.GetInsertString());

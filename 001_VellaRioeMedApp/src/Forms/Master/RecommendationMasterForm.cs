@@ -49,6 +49,7 @@ namespace VellaRio.eMedApp.Forms.Master
                 Recommendations.RecommendationGroupId = RecommendGrp.Id;
                 
                 if (String.IsNullOrEmpty(Recommendations.Description)) throw new Exception("Please enter Recommendations name!!!");
+                if (RecommendGrp.Id == "-1") throw new Exception("Please select Recommendations group!!!");
 
                 if (!(Convert.ToInt32(Recommendations.Id) > 0))
                 {

@@ -55,6 +55,8 @@ namespace VellaRio.eMedApp.Forms.Master
                 _SurgerySSG.SurgerySubGroupId = _SurgerySG.Id;
                 if (string.IsNullOrEmpty(_SurgerySSG.Name))
                     throw new Exception("Please enter SurgerySubSubGroup name!!!");
+                if (_SurgerySG.Id <= 0)
+                    throw new Exception("Please select SurgerySubGroup!!!");
                 if (_SurgerySSG.Id <= 0)
                 {
                     DBContext.RunInsert(_SurgerySSG.GetInsertString());
