@@ -148,6 +148,10 @@ namespace VellaRio.eMedApp.Forms.Master
                 queryString = titleMaster.GetUpdateString(this.IdColumnName);
             }
             else {
+                using (var ctx = new VellaRio.eMedDB.eMedDBContext())
+                {
+                    if (ctx.DB.Titlemasters.Any(i => i.title == titleMaster.title)) throw new Exception("This title already exists");
+                }
                 queryString = titleMaster.GetInsertString(this.IdColumnName);
             }
             return queryString;
