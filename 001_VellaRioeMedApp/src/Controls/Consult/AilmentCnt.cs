@@ -243,9 +243,8 @@ namespace VellaRio.eMedApp.Controls.Consult
                     ConceptTable.Rows.Add(row);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string fff = ex.Message;
             }
             eMedGrid.DataGridView.DataSource = ConceptTable;
             PostConceptShow();

@@ -147,7 +147,7 @@ namespace VellaRio.eMedApp.Controls.Consult
                 // Mosteller body surface area needs height in cm, which is why height is not
                 // divided by 100 here. Example: 70 kg and 170 cm give sqrt(70 × 170 / 3600) =
                 // sqrt(3.306) ≈ 1.82. Any exception, including a missing height unit, shows 0.
-                this.m_bsaNB.Value = (decimal)Math.Pow(((weight * (double)height) / 3600.0), 0.5);
+                this.m_bsaNB.Value = (decimal)Math.Pow(((weight * height) / 3600.0), 0.5);
 
             }
             catch { this.m_bsaNB.Value = 0; }

@@ -31,7 +31,7 @@ namespace VellaRio.eMedApp.Controls.Consult
             long consultId;
             // The id is converted to a long so the query text only ever holds an integer. An
             // unparsable id leaves consultId at 0.
-            long.TryParse(Convert.ToString(ConsultFile.Id, CultureInfo.InvariantCulture), NumberStyles.Integer, CultureInfo.InvariantCulture, out consultId);
+            long.TryParse(ConsultFile.Id, NumberStyles.Integer, CultureInfo.InvariantCulture, out consultId);
             using(VellaRio.eMedAppData.Helpers.DomainAPIBase domainAPI = new DomainAPIBase())
             {
                 _gync = domainAPI.GetBySql(_gync, "select * from Gynec WHERE ConsultId=" + consultId.ToString(CultureInfo.InvariantCulture)) as VellaRio.eMedAppData.Classes.Gynec;

@@ -179,10 +179,9 @@ namespace VellaRio.eMedApp.Forms.Others
 					','
 				});
 				this.m_strengthCB.Items.Clear();
-				string[] array2 = array;
-				for (int i = 0; i < array2.Length; i++)
+				for (int i = 0; i < array.Length; i++)
 				{
-					string item = array2[i];
+					string item = array[i];
 					this.m_strengthCB.Items.Add(item.Trim());
 				}
 				if (this.m_strengthCB.Items.Count > 0)
@@ -253,10 +252,9 @@ namespace VellaRio.eMedApp.Forms.Others
 				{
 					'*'
 				});
-				string[] array2 = array;
-				for (int i = 0; i < array2.Length; i++)
+				for (int i = 0; i < array.Length; i++)
 				{
-					string text = array2[i];
+					string text = array[i];
 					DataRow dataRow = dataTable.NewRow();
 					dataRow[0] = text;
 					// Blank segments are dropped, so "a**b*" yields two rows.
@@ -275,10 +273,9 @@ namespace VellaRio.eMedApp.Forms.Others
 				{
 					'*'
 				});
-				string[] array4 = array3;
-				for (int j = 0; j < array4.Length; j++)
+				for (int j = 0; j < array3.Length; j++)
 				{
-					string text2 = array4[j];
+					string text2 = array3[j];
 					DataRow dataRow2 = dataTable2.NewRow();
 					dataRow2[0] = text2;
 					if (!string.IsNullOrWhiteSpace(text2.Trim()))
@@ -546,7 +543,7 @@ namespace VellaRio.eMedApp.Forms.Others
 				// For T6 the to-date is the last day of the month containing from-date plus the
 				// day count: 10 Jan 2023 + 90 days = 10 Apr, plus a month = 10 May, first of that
 				// month = 1 May, minus one day = 30 Apr 2023.
-				System.DateTime dateTime = this.m_fromDate.Value.AddDays((double)((int)this.m_numDays.Value));
+				System.DateTime dateTime = this.m_fromDate.Value.AddDays((int)this.m_numDays.Value);
 				dateTime = dateTime.AddMonths(1);
 				dateTime = new System.DateTime(dateTime.Year, dateTime.Month, 1);
 				dateTime = dateTime.AddDays(-1.0);

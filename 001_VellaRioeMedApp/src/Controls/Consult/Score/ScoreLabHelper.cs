@@ -18,20 +18,20 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
             // Looks up the test only within the group whose Id is 1; if that group is missing, the
             // next line throws on routineGroup.Id.
             var routineGroup = emed.DB.LabTestGroupMasters.Where(i => i.Id == 1).FirstOrDefault();
-            var crpTest = emed.DB.LabTestMasters.Where(i => i.Code == labCode && i.LabtestGroupId == routineGroup.Id).FirstOrDefault();
-            if (crpTest != null)
+            var labTest = emed.DB.LabTestMasters.Where(i => i.Code == labCode && i.LabtestGroupId == routineGroup.Id).FirstOrDefault();
+            if (labTest != null)
             {
                 // The visit must exist; otherwise FirstOrDefault gives null and reading P_id
                 // throws.
                 var pid = emed.DB.ConsultFiles.Where(i => i.Id == encounterId).FirstOrDefault().P_id;
-                int testType = 0;
+                int testType = (int)VellaRio.eMedDB.Enums.PatientTestType.LabTest;
                 // Takes the patient's most recent record of type 0 that is not deleted, by
                 // TestDate, not necessarily the record tied to this visit.
                 var patCinic = emed.DB.PatientTestClinics.Where(i => i.PatientId == pid && i.IsDeleted == false
                 && i.TestType == testType).OrderByDescending(x => x.TestDate).FirstOrDefault();
                 if (patCinic != null)
                 {
-                    var test = emed.DB.PatientTests.Where(i => i.PatientTestClinicId == patCinic.Id && i.TestMasterId == crpTest.Id).FirstOrDefault();
+                    var test = emed.DB.PatientTests.Where(i => i.PatientTestClinicId == patCinic.Id && i.TestMasterId == labTest.Id).FirstOrDefault();
                     if (test != null)
                     {
                         try
@@ -53,8 +53,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
 
         public static double GetCRP(eMedDBContext emed, long encounterId)
         {
-            double crp = LoadLabTest(emed, "CRP-N", encounterId);
-            return crp;
+            return LoadLabTest(emed, "CRP-N", encounterId);
         }
 
         /// <summary>
@@ -70,8 +69,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
 
         public static double GetESR(eMedDBContext emed, long encounterId)
         {
-            double crp = LoadLabTest(emed, "ESRwes", encounterId);
-            return crp;
+            return LoadLabTest(emed, "ESRwes", encounterId);
         }
 
         /// <summary>

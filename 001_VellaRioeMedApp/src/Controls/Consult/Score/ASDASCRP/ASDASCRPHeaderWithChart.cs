@@ -41,7 +41,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.ASDASCRP
                 var all = (from x in model.ScoreASDASCRPs
                            join y in model.ConsultFiles on x.VisitId equals y.Id
                            where y.P_id == pat
-                           select new ChartView { Score = (double)x.CRP, VisitDate = (DateTime)y.Consult_Date }).OrderBy(i => i.VisitDate).ToList();
+                           select new ChartView { Score = (double)x.CRP, VisitDate = y.Consult_Date }).OrderBy(i => i.VisitDate).ToList();
 
                 scoreChart2.ScoreType = "ASDASCRP";
                 scoreChart2.VisitId = EncounterId;

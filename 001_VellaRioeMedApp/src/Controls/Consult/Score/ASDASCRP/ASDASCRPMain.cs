@@ -142,8 +142,8 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.ASDASCRP
         {
             var width = this.Width;
             // 40/60 split, truncated: a width of 1210 gives 484 and 726.
-            asdascrpHeader1.Width = (int)(((double)width) * 0.4);
-            m_question_panel.Width = (int)(((double)width) * 0.6);
+            asdascrpHeader1.Width = (int)(width * 0.4);
+            m_question_panel.Width = (int)(width * 0.6);
             return;
         }
 
