@@ -41,9 +41,9 @@ namespace VellaRio.eMedAppData.Helpers
             // Entries with equal names keep their relative order.
             sfxList = sfxList.OrderBy(r => r.Name).ToList();
 
-            foreach (Suffix btch in sfxList)
+            foreach (Suffix item in sfxList)
             {
-                cmb.Items.Add(btch);
+                cmb.Items.Add(item);
             }
 
             // With no defId, the first entry in sorted order is selected. With an empty list,
@@ -96,11 +96,11 @@ namespace VellaRio.eMedAppData.Helpers
 
             // Only active facilities reach the combo. The cached list is not filtered, so other
             // callers still see inactive entries.
-            foreach (FacilityMaster godwn in locList)
+            foreach (FacilityMaster item in locList)
             {
-                if (godwn.Active)
+                if (item.Active)
                 {
-                    cmb.Items.Add(godwn);
+                    cmb.Items.Add(item);
                 }
             }
             if (string.IsNullOrEmpty(defId))
@@ -113,10 +113,10 @@ namespace VellaRio.eMedAppData.Helpers
             {
                 // Id is compared as it is, without ToString. The lookup runs over the full list,
                 // so it can return an inactive facility that was never added to the combo.
-                FacilityMaster godown_t = locList.Where(r => r.Id == defId).SingleOrDefault();
-                if (godown_t != null)
+                FacilityMaster selected = locList.Where(r => r.Id == defId).SingleOrDefault();
+                if (selected != null)
                 {
-                    cmb.SelectedItem = godown_t;
+                    cmb.SelectedItem = selected;
                 }
             }
         }
@@ -150,9 +150,9 @@ namespace VellaRio.eMedAppData.Helpers
             // default when defId is empty.
             locList = locList.OrderBy(r => r.Sequence).ToList();
 
-            foreach (ConsultTypeMaster godwn in locList)
+            foreach (ConsultTypeMaster item in locList)
             {
-                cmb.Items.Add(godwn);
+                cmb.Items.Add(item);
             }
             if (string.IsNullOrEmpty(defId))
             {
@@ -160,10 +160,10 @@ namespace VellaRio.eMedAppData.Helpers
             }
             else
             {
-                ConsultTypeMaster godown_t = locList.Where(r => r.Id.ToString() == defId).SingleOrDefault();
-                if (godown_t != null)
+                ConsultTypeMaster selected = locList.Where(r => r.Id.ToString() == defId).SingleOrDefault();
+                if (selected != null)
                 {
-                    cmb.SelectedItem = godown_t;
+                    cmb.SelectedItem = selected;
                 }
             }
         }
@@ -197,9 +197,9 @@ namespace VellaRio.eMedAppData.Helpers
             // here.
             locList = locList.OrderBy(r => r.APPOINT_TYPE_DESC).ToList();
 
-            foreach (APPOINTTYPEMAST godwn in locList)
+            foreach (APPOINTTYPEMAST item in locList)
             {
-                cmb.Items.Add(godwn);
+                cmb.Items.Add(item);
             }
             if (string.IsNullOrEmpty(defId))
             {
@@ -207,10 +207,10 @@ namespace VellaRio.eMedAppData.Helpers
             }
             else
             {
-                APPOINTTYPEMAST godown_t = locList.Where(r => r.Id.ToString() == defId).SingleOrDefault();
-                if (godown_t != null)
+                APPOINTTYPEMAST selected = locList.Where(r => r.Id.ToString() == defId).SingleOrDefault();
+                if (selected != null)
                 {
-                    cmb.SelectedItem = godown_t;
+                    cmb.SelectedItem = selected;
                 }
             }
         }
@@ -244,9 +244,9 @@ namespace VellaRio.eMedAppData.Helpers
             // defId.
             locList = locList.OrderBy(r => r.Sequence).ToList();
 
-            foreach (AptStatusMaster godwn in locList)
+            foreach (AptStatusMaster item in locList)
             {
-                cmb.Items.Add(godwn);
+                cmb.Items.Add(item);
             }
             if (string.IsNullOrEmpty(defId))
             {
@@ -254,10 +254,10 @@ namespace VellaRio.eMedAppData.Helpers
             }
             else
             {
-                AptStatusMaster godown_t = locList.Where(r => r.Id.ToString() == defId).SingleOrDefault();
-                if (godown_t != null)
+                AptStatusMaster selected = locList.Where(r => r.Id.ToString() == defId).SingleOrDefault();
+                if (selected != null)
                 {
-                    cmb.SelectedItem = godown_t;
+                    cmb.SelectedItem = selected;
                 }
             }
         }
@@ -304,9 +304,9 @@ namespace VellaRio.eMedAppData.Helpers
                 locList = locList.Where(r => r.type == type.ToString()).OrderBy(r => r.Name).ToList();
             }
 
-            foreach (Speciality godwn in locList)
+            foreach (Speciality item in locList)
             {
-                cmb.Items.Add(godwn);
+                cmb.Items.Add(item);
             }
             if (string.IsNullOrEmpty(defId))
             {
@@ -316,10 +316,10 @@ namespace VellaRio.eMedAppData.Helpers
             {
                 // The lookup runs over the filtered list, so a defId belonging to another type
                 // selects nothing.
-                Speciality godown_t = locList.Where(r => r.Id.ToString() == defId).SingleOrDefault();
-                if (godown_t != null)
+                Speciality selected = locList.Where(r => r.Id.ToString() == defId).SingleOrDefault();
+                if (selected != null)
                 {
-                    cmb.SelectedItem = godown_t;
+                    cmb.SelectedItem = selected;
                 }
             }
         }
@@ -351,9 +351,9 @@ namespace VellaRio.eMedAppData.Helpers
 
             locList = locList.OrderBy(r => r.Name).ToList();
 
-            foreach (GynFlowMaster godwn in locList)
+            foreach (GynFlowMaster item in locList)
             {
-                cmb.Items.Add(godwn);
+                cmb.Items.Add(item);
             }
             if (string.IsNullOrEmpty(defId))
             {
@@ -361,10 +361,10 @@ namespace VellaRio.eMedAppData.Helpers
             }
             else
             {
-                GynFlowMaster godown_t = locList.Where(r => r.Id.ToString() == defId).SingleOrDefault();
-                if (godown_t != null)
+                GynFlowMaster selected = locList.Where(r => r.Id.ToString() == defId).SingleOrDefault();
+                if (selected != null)
                 {
-                    cmb.SelectedItem = godown_t;
+                    cmb.SelectedItem = selected;
                 }
             }
         }
@@ -398,9 +398,9 @@ namespace VellaRio.eMedAppData.Helpers
             // "10" comes before "9".
             locList = locList.OrderBy(r => r.Name).ToList();
 
-            foreach (GyncCycleLengthMaster godwn in locList)
+            foreach (GyncCycleLengthMaster item in locList)
             {
-                cmb.Items.Add(godwn);
+                cmb.Items.Add(item);
             }
             if (string.IsNullOrEmpty(defId))
             {
@@ -408,10 +408,10 @@ namespace VellaRio.eMedAppData.Helpers
             }
             else
             {
-                GyncCycleLengthMaster godown_t = locList.Where(r => r.Id.ToString() == defId).SingleOrDefault();
-                if (godown_t != null)
+                GyncCycleLengthMaster selected = locList.Where(r => r.Id.ToString() == defId).SingleOrDefault();
+                if (selected != null)
                 {
-                    cmb.SelectedItem = godown_t;
+                    cmb.SelectedItem = selected;
                 }
             }
         }
@@ -443,9 +443,9 @@ namespace VellaRio.eMedAppData.Helpers
 
             locList = locList.OrderBy(r => r.Name).ToList();
 
-            foreach (GyncRegularityMaster godwn in locList)
+            foreach (GyncRegularityMaster item in locList)
             {
-                cmb.Items.Add(godwn);
+                cmb.Items.Add(item);
             }
             if (string.IsNullOrEmpty(defId))
             {
@@ -453,10 +453,10 @@ namespace VellaRio.eMedAppData.Helpers
             }
             else
             {
-                GyncRegularityMaster godown_t = locList.Where(r => r.Id.ToString() == defId).SingleOrDefault();
-                if (godown_t != null)
+                GyncRegularityMaster selected = locList.Where(r => r.Id.ToString() == defId).SingleOrDefault();
+                if (selected != null)
                 {
-                    cmb.SelectedItem = godown_t;
+                    cmb.SelectedItem = selected;
                 }
             }
         }
@@ -487,9 +487,9 @@ namespace VellaRio.eMedAppData.Helpers
 
             locList = locList.OrderBy(r => r.Name).ToList();
 
-            foreach (GyncAmountMaster godwn in locList)
+            foreach (GyncAmountMaster item in locList)
             {
-                cmb.Items.Add(godwn);
+                cmb.Items.Add(item);
             }
             if (string.IsNullOrEmpty(defId))
             {
@@ -497,10 +497,10 @@ namespace VellaRio.eMedAppData.Helpers
             }
             else
             {
-                GyncAmountMaster godown_t = locList.Where(r => r.Id.ToString() == defId).SingleOrDefault();
-                if (godown_t != null)
+                GyncAmountMaster selected = locList.Where(r => r.Id.ToString() == defId).SingleOrDefault();
+                if (selected != null)
                 {
-                    cmb.SelectedItem = godown_t;
+                    cmb.SelectedItem = selected;
                 }
             }
         }

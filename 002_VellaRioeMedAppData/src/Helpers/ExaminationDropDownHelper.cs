@@ -43,9 +43,9 @@ namespace VellaRio.eMedAppData.Helpers
             // Sorting makes a new list, so the cached list keeps its original order.
             list = list.OrderBy(r => r.Name).ToList();
 
-            foreach (var factory in list)
+            foreach (var item in list)
             {
-                cmb.Items.Add(factory);
+                cmb.Items.Add(item);
             }
 
             if (string.IsNullOrEmpty(defId))
@@ -96,9 +96,9 @@ namespace VellaRio.eMedAppData.Helpers
 
             list = list.OrderBy(r => r.Name).ToList();
 
-            foreach (var factory in list)
+            foreach (var item in list)
             {
-                cmb.Items.Add(factory);
+                cmb.Items.Add(item);
             }
 
             if (string.IsNullOrEmpty(defId))
@@ -144,9 +144,9 @@ namespace VellaRio.eMedAppData.Helpers
 
             list = list.OrderBy(r => r.Name).ToList();
 
-            foreach (var factory in list)
+            foreach (var item in list)
             {
-                cmb.Items.Add(factory);
+                cmb.Items.Add(item);
             }
 
             if (string.IsNullOrEmpty(defId))
@@ -194,9 +194,9 @@ namespace VellaRio.eMedAppData.Helpers
             // OrderBy is stable.
             list = list.OrderBy(r => r.Sequence).ToList();
 
-            foreach (var factory in list)
+            foreach (var item in list)
             {
-                cmb.Items.Add(factory);
+                cmb.Items.Add(item);
             }
 
             if (string.IsNullOrEmpty(defId))
@@ -242,9 +242,9 @@ namespace VellaRio.eMedAppData.Helpers
             // Sequence decides order; ties keep their loaded order.
             list = list.OrderBy(r => r.Sequence).ToList();
 
-            foreach (var factory in list)
+            foreach (var item in list)
             {
-                cmb.Items.Add(factory);
+                cmb.Items.Add(item);
             }
 
             if (string.IsNullOrEmpty(defId))
@@ -290,9 +290,9 @@ namespace VellaRio.eMedAppData.Helpers
             // Sequence decides order; ties keep their loaded order.
             list = list.OrderBy(r => r.Sequence).ToList();
 
-            foreach (var factory in list)
+            foreach (var item in list)
             {
-                cmb.Items.Add(factory);
+                cmb.Items.Add(item);
             }
 
             if (string.IsNullOrEmpty(defId))
@@ -338,9 +338,9 @@ namespace VellaRio.eMedAppData.Helpers
             // Sequence decides order; ties keep their loaded order.
             list = list.OrderBy(r => r.Sequence).ToList();
 
-            foreach (var factory in list)
+            foreach (var item in list)
             {
-                cmb.Items.Add(factory);
+                cmb.Items.Add(item);
             }
 
             if (string.IsNullOrEmpty(defId))
@@ -386,9 +386,9 @@ namespace VellaRio.eMedAppData.Helpers
             // Sequence decides order; ties keep their loaded order.
             list = list.OrderBy(r => r.Sequence).ToList();
 
-            foreach (var factory in list)
+            foreach (var item in list)
             {
-                cmb.Items.Add(factory);
+                cmb.Items.Add(item);
             }
 
             if (string.IsNullOrEmpty(defId))

@@ -51,8 +51,8 @@ namespace VellaRio.eMedApp.Controls.Consult
             if (!string.IsNullOrEmpty(this.PatientId))
             {
                 // long.Parse throws on a non-numeric PatientId, and this is outside the try below.
-                string _com = "select * from patientMedia where PatientId=" + long.Parse(PatientId) + " and IsPrimary=1";
-                var dt = DBContext.RunQuery(_com);
+                string sql = "select * from patientMedia where PatientId=" + long.Parse(PatientId) + " and IsPrimary=1";
+                var dt = DBContext.RunQuery(sql);
 
                 if (dt.Rows.Count == 0)
                 {
@@ -177,8 +177,8 @@ namespace VellaRio.eMedApp.Controls.Consult
                     return "";
                 content = GetImageData(fileName);
             }
-            string _com = "select * from patientMedia where PatientId=" + long.Parse(this.PatientId) + " and IsPrimary=1";
-            var dt = DBContext.RunQuery(_com);
+            string sql = "select * from patientMedia where PatientId=" + long.Parse(this.PatientId) + " and IsPrimary=1";
+            var dt = DBContext.RunQuery(sql);
 
             var media = new PatientMedia();
             // A new record takes its file name from this upload. An existing primary record keeps
@@ -217,8 +217,8 @@ namespace VellaRio.eMedApp.Controls.Consult
             media.Id = ServiceHelper.GetClient().UploadDocument(ctx.SyreToUser.Username, ctx.SyreToUser.Password, ctx.Facility.Id, medId, long.Parse(media.PatientId), media.OriginalFileName, content, null);
             media.IsPrimary = true;
 
-            _com = "Update  patientMedia Set IsPrimary=1 where Id=" + long.Parse(media.Id);
-            DBContext.RunQuery(_com);
+            sql = "Update  patientMedia Set IsPrimary=1 where Id=" + long.Parse(media.Id);
+            DBContext.RunQuery(sql);
             PatientId = PatientId;
             // Clears the capture and reloads, so the control shows the photo just marked primary.
             this.CancelWebCam();

@@ -223,9 +223,9 @@ namespace VellaRio.eMedApp.Controls.Consult
                 }
             }
             if (node == null) return;
-            string leId = node.Tag.ToString();
+            string groupId = node.Tag.ToString();
             string  name = node.Text.Trim();
-            if (string.IsNullOrEmpty(leId)) return;
+            if (string.IsNullOrEmpty(groupId)) return;
             EmedGrid1.AddCount = false;
 
             EmedGrid1.HeaderText = "Laboratory Tests ( " + name.Trim() + " ) : ";
@@ -240,7 +240,7 @@ namespace VellaRio.eMedApp.Controls.Consult
                 sql += " LEFT JOIN VISITCONCEPTS as vc on vc.Other_Id=lm.Id and vc.Consult_Id=" + ConsultFile.Id;
                 sql += " AND vc.Other_Type='" + ConceptType.ToString() + "'";
             // Doubling single quotes keeps the group id inside its string literal.
-            sql += " WHERE lm.LabtestGroupId='" + leId.Replace("'", "''") + "'";
+            sql += " WHERE lm.LabtestGroupId='" + groupId.Replace("'", "''") + "'";
 
             }
 

@@ -213,17 +213,17 @@ namespace VellaRio.eMedApp.Controls.Hospital
                 this.m_Ward.Items.Clear();
                 this.m_WatchBedSite.Items.Clear();
                 this.m_RoomClass.Items.Clear();
-                foreach (WardType at in db.DB.WardTypes)
+                foreach (WardType ward in db.DB.WardTypes)
                 {
-                    this.m_Ward.Items.Add(at.Name);
+                    this.m_Ward.Items.Add(ward.Name);
                 }
-                foreach (BedSiteType at in db.DB.BedSiteTypes)
+                foreach (BedSiteType site in db.DB.BedSiteTypes)
                 {
-                    this.m_WatchBedSite.Items.Add(at.Name);
+                    this.m_WatchBedSite.Items.Add(site.Name);
                 }
-                foreach (RoomClass at in db.DB.RoomClasses)
+                foreach (RoomClass roomClass in db.DB.RoomClasses)
                 {
-                    this.m_RoomClass.Items.Add(at.Name);
+                    this.m_RoomClass.Items.Add(roomClass.Name);
                 }
 
             }

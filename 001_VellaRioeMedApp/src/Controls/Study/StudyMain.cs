@@ -50,19 +50,19 @@ namespace VellaRio.eMedApp.Controls.Study
             using (eMedDBContext context = new eMedDBContext())
             {
                 // Ordering by Id keeps the row order stable across reloads.
-                List<PatientStudy> nds = context.DB.PatientStudies.Where(x => x.PatientId == pid).OrderBy(o=>o.Id).ToList();
+                List<PatientStudy> studies = context.DB.PatientStudies.Where(x => x.PatientId == pid).OrderBy(o=>o.Id).ToList();
                 DataTable dt = new DataTable();
                 // These column names must match the cell names read in HandleCellClick.
                 dt.Columns.Add("ID");
                 dt.Columns.Add("Study ID");
                 dt.Columns.Add("Study Name");
 
-                foreach (PatientStudy collabNote in nds)
+                foreach (PatientStudy study in studies)
                 {
                     DataRow row = dt.NewRow();
-                    row["ID"] = collabNote.Id;
-                    row["Study ID"] = collabNote.StudyID;
-                    row["Study Name"] = collabNote.StudyName;
+                    row["ID"] = study.Id;
+                    row["Study ID"] = study.StudyID;
+                    row["Study Name"] = study.StudyName;
                     dt.Rows.Add(row);
                 }
                 eMedGrid1.DataGridView.DataSource = dt;
@@ -121,15 +121,15 @@ namespace VellaRio.eMedApp.Controls.Study
             }
             try
             {
-                PatientStudy ndn = new PatientStudy();
-                ndn.Created = DateTime.Now;
-                ndn.Updated = DateTime.Now;
-                ndn.PatientId = pid;
-                ndn.StudyID = studyId;
-                ndn.StudyName = studyName;
+                PatientStudy study = new PatientStudy();
+                study.Created = DateTime.Now;
+                study.Updated = DateTime.Now;
+                study.PatientId = pid;
+                study.StudyID = studyId;
+                study.StudyName = studyName;
                 using (eMedDBContext context = new eMedDBContext())
                 {
-                    context.DB.PatientStudies.Add(ndn);
+                    context.DB.PatientStudies.Add(study);
                     context.DB.SaveChanges();
                     context.Commit();
                     // The form is cleared only after the commit succeeds, so a failed save keeps

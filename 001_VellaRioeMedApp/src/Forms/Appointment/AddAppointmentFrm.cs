@@ -584,16 +584,16 @@ namespace VellaRio.eMedApp.Forms.Appointment
 
         class APPTime
         {
-            FacilityMaster _l;
+            FacilityMaster _facility;
             public APPTime(FacilityMaster l)
             {
-                _l = l;
+                _facility = l;
             }
             public DateTime DateTime;
 
             public override string ToString()
             {
-                return DateTime.ToString(_l.TimeFormat);
+                return DateTime.ToString(_facility.TimeFormat);
             }
         }
     }

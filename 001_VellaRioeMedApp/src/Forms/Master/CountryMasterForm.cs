@@ -74,24 +74,24 @@ namespace VellaRio.eMedApp.Forms.Master
         {
             try
             {
-                var objCounty = new Country();
-                objCounty.Name = m_countryNameTB.Text;
+                var country = new Country();
+                country.Name = m_countryNameTB.Text;
 
-                if (string.IsNullOrEmpty(objCounty.Name))
+                if (string.IsNullOrEmpty(country.Name))
                     throw new Exception("Please enter country!!!");
 
-                var query = "select * from Country where Name = '" + EscapeSql(objCounty.Name) + "'";
+                var query = "select * from Country where Name = '" + EscapeSql(country.Name) + "'";
                 var dtConfi = DBContext.RunQuery(query);
                 if (m_isUpdateMode)
                 {
-                    if (objCounty.Name != m_updateCountry.Name)
+                    if (country.Name != m_updateCountry.Name)
                     {
                         if (dtConfi.Rows.Count>0)
                             throw new Exception("This country has already been added");
 
-                        var updateCounty = "update Country set Name='" + EscapeSql(objCounty.Name) + "'";
-                        updateCounty = updateCounty + " where Name=" + "'" + EscapeSql(m_updateCountry.Name) + "'";
-                        DBContext.RunQuery(updateCounty);
+                        var updateSql = "update Country set Name='" + EscapeSql(country.Name) + "'";
+                        updateSql = updateSql + " where Name=" + "'" + EscapeSql(m_updateCountry.Name) + "'";
+                        DBContext.RunQuery(updateSql);
                     }
                 }
                 else
@@ -99,7 +99,7 @@ namespace VellaRio.eMedApp.Forms.Master
                     if (dtConfi.Rows.Count > 0)
                         throw new Exception("This country has already been added");
 
-                    var strQuery = objCounty.GetInsertString();
+                    var strQuery = country.GetInsertString();
                     DBContext.RunQuery(strQuery);
 
                 }

@@ -66,9 +66,9 @@ namespace VellaRio.eMedApp.Forms.Master
                 // The placeholder Id "-1" matches no stored group, so Save treats it as "create
                 // new" and Delete is blocked by the index-0 check.
                 m_imgGrpDD.Items.Add(new Option { Id = "-1", Name = "--select group--" });
-                foreach (ImagingGroup num in list)
+                foreach (ImagingGroup imagingGroup in list)
                 {
-                    m_imgGrpDD.Items.Add(new Option { Id = num.Id.ToString(), Name = num.Name });
+                    m_imgGrpDD.Items.Add(new Option { Id = imagingGroup.Id.ToString(), Name = imagingGroup.Name });
                 }
 
                 try
@@ -97,19 +97,19 @@ namespace VellaRio.eMedApp.Forms.Master
                 List<MedicalPractioner> list = db.MedicalPractioners.OrderBy(i => i.FirstName).ToList();
                 m_medicalPrectitionerCB.Items.Clear();
                 m_medicalPrectitionerCB.Items.Add(new Option { Id = "-1", Name = "--select practitioner--" });
-                foreach (MedicalPractioner num in list)
+                foreach (MedicalPractioner practitioner in list)
                 {
                     // Concatenation with single spaces means a missing middle name leaves a double
                     // space; Trim on each part requires all three names to be non-null or this
                     // throws.
-                    string name = num.FirstName.Trim() + " " + num.Middlename.Trim() + " " + num.Lastname.Trim();
+                    string name = practitioner.FirstName.Trim() + " " + practitioner.Middlename.Trim() + " " + practitioner.Lastname.Trim();
 
-                    if (!string.IsNullOrWhiteSpace(num.ESTABLISHMENT))
+                    if (!string.IsNullOrWhiteSpace(practitioner.ESTABLISHMENT))
                     {
-                        name = name + " (" + num.ESTABLISHMENT.Trim() + ")";
+                        name = name + " (" + practitioner.ESTABLISHMENT.Trim() + ")";
                     }
 
-                    m_medicalPrectitionerCB.Items.Add(new Option { Id = num.Id.ToString(), Name = name });
+                    m_medicalPrectitionerCB.Items.Add(new Option { Id = practitioner.Id.ToString(), Name = name });
                 }
             }
 

@@ -161,23 +161,23 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
         }
         void FillData()
         {
-            using (var ce_do = new eMedDBContext())
+            using (var context = new eMedDBContext())
             { 
-                _master = ce_do.DB.ExamLists.Where(i => i.ExamTypeId == ExamTypeId).OrderBy(o => o.PRINTORD).ToList();
+                _master = context.DB.ExamLists.Where(i => i.ExamTypeId == ExamTypeId).OrderBy(o => o.PRINTORD).ToList();
             }
             List<SkeletalMain> joints = new List<SkeletalMain>();
             ConsultFile visitInfo = new ConsultFile();
             countJoin = new CountJoin();
-            using (var ce_do = new eMedDBContext())
+            using (var context = new eMedDBContext())
             {
-                joints = ce_do.DB.SkeletalMains.Where(i => i.ConsultId == VisitId).ToList();
+                joints = context.DB.SkeletalMains.Where(i => i.ConsultId == VisitId).ToList();
                 // VisitId must name an existing consult, because visitInfo is dereferenced below
                 // without a null check.
-                visitInfo = ce_do.DB.ConsultFiles.Where(i => i.Id == VisitId).FirstOrDefault();
+                visitInfo = context.DB.ConsultFiles.Where(i => i.Id == VisitId).FirstOrDefault();
                 // The previous and next visits bound the window for lab results, counting only
                 // consults of type master 1 for the same patient.
-                var nextVisit = ce_do.DB.ConsultFiles.Where(i => i.Id > VisitId && i.P_id == visitInfo.P_id && i.ConsultTypeMasterId == 1).OrderBy(x => x.Id).FirstOrDefault();
-                var prevVisit = ce_do.DB.ConsultFiles.Where(x => x.Id < VisitId && x.P_id == visitInfo.P_id && x.ConsultTypeMasterId == 1).OrderByDescending(x => x.Id).FirstOrDefault();
+                var nextVisit = context.DB.ConsultFiles.Where(i => i.Id > VisitId && i.P_id == visitInfo.P_id && i.ConsultTypeMasterId == 1).OrderBy(x => x.Id).FirstOrDefault();
+                var prevVisit = context.DB.ConsultFiles.Where(x => x.Id < VisitId && x.P_id == visitInfo.P_id && x.ConsultTypeMasterId == 1).OrderByDescending(x => x.Id).FirstOrDefault();
 
                 var nextVisitDate = visitInfo.Consult_Date.Date.AddDays(1).AddDays(1);
                 var prevVisitDate = visitInfo.Consult_Date.Date;
@@ -198,7 +198,7 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
                 // The enum's integer value, which is what the TestType column is compared against.
                 int testType = VellaRio.eMedDB.Enums.PatientTestType.Clinic.GetHashCode();
                 // Newest first, so dates[0] is the latest clinic test day inside the window.
-                List<DateTime> dates = ce_do.DB.PatientTestClinics.Where(x => x.TestType == testType && x.PatientId == visitInfo.P_id && x.TestDate >= prevVisitDate && x.TestDate < nextVisitDate && !x.IsDeleted).OrderByDescending(x => x.TestDate).Select(x => x.TestDate).ToList();
+                List<DateTime> dates = context.DB.PatientTestClinics.Where(x => x.TestType == testType && x.PatientId == visitInfo.P_id && x.TestDate >= prevVisitDate && x.TestDate < nextVisitDate && !x.IsDeleted).OrderByDescending(x => x.TestDate).Select(x => x.TestDate).ToList();
 
                 var fromCompareDate = visitInfo.Consult_Date.Date;
                 if (dates != null && dates.Count > 0)
@@ -211,12 +211,12 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
 
                 // Newest created first, so FirstOrDefault on a test id picks the latest entry for
                 // that day.
-                this.patientTests = ce_do.DB.PatientTests.Join(ce_do.DB.PatientTestClinics, x => x.PatientTestClinicId, y => y.Id, (x, y) => new { x = x, y = y }).Where(h => h.y.TestType == testType && h.y.PatientId == visitInfo.P_id && h.y.TestDate >= fromCompareDate && h.y.TestDate < toCompareDate && !h.y.IsDeleted).OrderByDescending(h => h.y.CreateDate).Select(h => h.x).ToList();
+                this.patientTests = context.DB.PatientTests.Join(context.DB.PatientTestClinics, x => x.PatientTestClinicId, y => y.Id, (x, y) => new { x = x, y = y }).Where(h => h.y.TestType == testType && h.y.PatientId == visitInfo.P_id && h.y.TestDate >= fromCompareDate && h.y.TestDate < toCompareDate && !h.y.IsDeleted).OrderByDescending(h => h.y.CreateDate).Select(h => h.x).ToList();
 
-                _assessment = ce_do.DB.SelfAssmts.Where(i => i.IsSelf == true && i.ConsultId == VisitId).FirstOrDefault();
+                _assessment = context.DB.SelfAssmts.Where(i => i.IsSelf == true && i.ConsultId == VisitId).FirstOrDefault();
                 if (_assessment == null)
                     _assessment = new SelfAssmt();
-                _phyAssessment = ce_do.DB.SelfAssmts.Where(i => i.IsSelf == false && i.ConsultId == VisitId).FirstOrDefault();
+                _phyAssessment = context.DB.SelfAssmts.Where(i => i.IsSelf == false && i.ConsultId == VisitId).FirstOrDefault();
                 if (_phyAssessment == null)
                     _phyAssessment = new SelfAssmt();
                           
@@ -227,8 +227,8 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
                 {
                     try
                     {
-                        var esr = this.patientTests.Where(i => i.TestMasterId == CRPLabTestId).FirstOrDefault();
-                        crp = double.Parse(esr.ResultText);
+                        var crpTest = this.patientTests.Where(i => i.TestMasterId == CRPLabTestId).FirstOrDefault();
+                        crp = double.Parse(crpTest.ResultText);
                     }
                     catch
                     {
@@ -290,9 +290,9 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
         void ShowScore()
         {
             ScoreDAS28 score = new ScoreDAS28();
-            using (var ce_do = new eMedDBContext())
+            using (var context = new eMedDBContext())
             {
-                score = ce_do.DB.ScoreDAS28.Where(i => i.VisitId == VisitId).FirstOrDefault();
+                score = context.DB.ScoreDAS28.Where(i => i.VisitId == VisitId).FirstOrDefault();
             }
             double esr = 0;
             if (this.patientTests != null && this.patientTests.Count > 0)
@@ -357,43 +357,43 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
         
         public void SaveScore(ScoreCalculator calc)
         {
-            using (var ce_do = new eMedDBContext())
+            using (var context = new eMedDBContext())
             {
                 // Keeps one ScoreDAS28 row per visit, updating it if present and adding it
                 // otherwise.
-                ScoreDAS28 dasScore = ce_do.DB.ScoreDAS28.Where(i => i.VisitId == VisitId).FirstOrDefault();
+                ScoreDAS28 dasScore = context.DB.ScoreDAS28.Where(i => i.VisitId == VisitId).FirstOrDefault();
                 if (dasScore == null)
                 {
                     dasScore = new ScoreDAS28();
                     dasScore.VisitId = VisitId;
-                    ce_do.DB.ScoreDAS28.Add(dasScore);
+                    context.DB.ScoreDAS28.Add(dasScore);
                 }
                 dasScore.VAS = calc.VAS;
                 // Truncated to int, e.g. ESR 12.8 is stored as 12.
                 dasScore.ESR = (int)calc.TotalESR;
                 dasScore.TotalScore = (decimal)calc.Score;
-                ce_do.DB.SaveChanges();
+                context.DB.SaveChanges();
                 // The encounter score is keyed by visit and ReportName, so each report type keeps
                 // its own row for the visit.
-                ScoreSectionEncounter score = ce_do.DB.ScoreSectionEncounters.Where(i => i.VisitId == VisitId && i.ScoreType == ReportName).FirstOrDefault();
+                ScoreSectionEncounter score = context.DB.ScoreSectionEncounters.Where(i => i.VisitId == VisitId && i.ScoreType == ReportName).FirstOrDefault();
                 if (score == null)
                 {
                     score = new ScoreSectionEncounter();
                     score.VisitId = VisitId;
                     score.ScoreType = ReportName;
-                    ce_do.DB.ScoreSectionEncounters.Add(score);
+                    context.DB.ScoreSectionEncounters.Add(score);
                 }
                 // ACREULAR charts CDAI. Every other report charts the rounded DAS28 total just
                 // stored.
                 if (ReportName == "ACREULAR")
                 {
-                    score.Score = (double)calc.CalculateCDAI();
+                    score.Score = calc.CalculateCDAI();
                 }
                 else
                 {
-                    score.Score = (double)(decimal)dasScore.TotalScore;
+                    score.Score = (double)dasScore.TotalScore;
                 }
-                ce_do.Commit();
+                context.Commit();
             }
                 // The chart is refreshed after the commit, so it reads the value just saved.
                 this.scoreChart1.ScoreType = this.ReportName;

@@ -55,17 +55,17 @@ namespace VellaRio.eMedApp.Forms.Master.Prescription
                     var db = eMedDBContext.DB;
                     // The grid lists recommendations in their stored drugRecommend_dispord order,
                     // not insertion order.
-                    var db12 = db.DrugPerfomaRecommends.Where(d => d.Drugperfoma_id == PrescriptionId).OrderBy(d => d.drugRecommend_dispord);
+                    var recommendations = db.DrugPerfomaRecommends.Where(d => d.Drugperfoma_id == PrescriptionId).OrderBy(d => d.drugRecommend_dispord);
 
                     // ToList runs the query inside the using block. Binding the deferred query
                     // would enumerate it after the context is disposed.
-                    var barcodes = db12.Select(d => new
+                    var rows = recommendations.Select(d => new
                     {
                         Id = d.ID,
                         Reco = d.drugRecommend_remark
 
                     }).ToList();
-                    eMedGrid1.DataGridView.DataSource = barcodes;
+                    eMedGrid1.DataGridView.DataSource = rows;
                 }
                 // Id stays in the data source so edit and delete can read it, but the grid hides
                 // it.

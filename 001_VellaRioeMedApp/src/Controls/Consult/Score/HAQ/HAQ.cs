@@ -368,15 +368,15 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.HAQ
             {
                 // This is null when the visit has no saved score for the item.
                 var ecd = ScoreEncounterDetail.Where(i => i.SectionItemId == item.Id).FirstOrDefault();
-                IScoreQuestion twd = CreateQuestion();
-                twd.Section = this;
-                twd.ScoreSectionItem = item;
-                twd.VisitId = VisitId;
-                twd.ScoreEncounterDetail = ecd;
-                UserControl q = (UserControl)twd;
+                IScoreQuestion question = CreateQuestion();
+                question.Section = this;
+                question.ScoreSectionItem = item;
+                question.VisitId = VisitId;
+                question.ScoreEncounterDetail = ecd;
+                UserControl q = (UserControl)question;
                 kryptonPanel1.Controls.Add(q);
                 q.Dock = DockStyle.Bottom;
-                twd.Render();
+                question.Render();
                 height += q.Height;
             }
             // The sum of the question heights, plus the header, plus 10 pixels of padding.

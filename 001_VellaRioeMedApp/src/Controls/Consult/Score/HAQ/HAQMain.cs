@@ -219,24 +219,24 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.HAQ
             // Save score to the database
             using (var dbc = new eMedDBContext())
             {
-                eMedDB.Model.ScoreSectionEncounter efDa =
+                eMedDB.Model.ScoreSectionEncounter encounter =
                     (from i in dbc.DB.ScoreSectionEncounters
                      where i.VisitId == this.VisitId && i.ScoreType == this.ScoreType 
                      select i).FirstOrDefault();
 
                 // No row for this visit and score type yet, so one is created; later calls update
                 // it.
-                if (efDa == null)
+                if (encounter == null)
                 {
-                    efDa = new eMedDB.Model.ScoreSectionEncounter();
+                    encounter = new eMedDB.Model.ScoreSectionEncounter();
 
-                    efDa.VisitId = this.VisitId;
-                    efDa.ScoreType = this.ScoreType;
+                    encounter.VisitId = this.VisitId;
+                    encounter.ScoreType = this.ScoreType;
 
-                    dbc.DB.ScoreSectionEncounters.Add(efDa);
+                    dbc.DB.ScoreSectionEncounters.Add(encounter);
                 }
 
-                efDa.Score = score;
+                encounter.Score = score;
                 
                 dbc.Commit();
             }

@@ -111,8 +111,8 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.HAQ2
                 // 1.833, which is 14.67 steps, so the score is 14 × 0.125 = 1.75.
                 double avg = (total * 1.0) / count;
                 double step = 0.125;
-                int myInt = (int)(avg / step);
-                this.Score = myInt * step;
+                int steps = (int)(avg / step);
+                this.Score = steps * step;
             }
             
         }
