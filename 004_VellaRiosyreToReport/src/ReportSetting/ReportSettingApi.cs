@@ -74,8 +74,8 @@ namespace VellaRio.syreToReport.ReportSetting
                 {
                     report = new SyreToReport();
                     report.IsActive = true;
-                    // The name is stored upper-cased while lookups compare exactly, so a
-                    // mixed-case name finds no row on later lookups.
+                    // The name is stored upper-cased, as the report preferences store it; lookups
+                    // ignore case.
                     report.Name = reportName.ToUpper();
                     report.Sequence = 1;
                     // Id is the row count plus one, e.g. 4 existing reports give Id 5.

@@ -38,7 +38,8 @@ namespace VellaRio.eMedApp.Controls.Consult.Score.PASI
         {
             _reinit = false;
             plaqueCharacteristics1.EncounterId = this.EncounterId;
-            // Moves the panel out of m_panel1 into this control.
+            // PlaqueCharacteristics.Parent hides Control.Parent, so this only sets the owner told of
+            // score changes; the panel stays in m_panel1.
             plaqueCharacteristics1.Parent = this;
             plaqueCharacteristics1.InitAll();
 
