@@ -211,6 +211,19 @@ namespace VellaRio.eMed.Tests
                 Assert.True(Ui.Field<Control>(restore, "m_createrestorebt").Enabled);
                 restore.Close();
             });
+            // The backup button's thread reaches the form only through Invoke.
+            bool check = Control.CheckForIllegalCrossThreadCalls;
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try
+            {
+                BackupFrm shown = null;
+                bool done = false;
+                Ui.Run(() => Ui.Click(shown = Ui.Show(new BackupFrm(true)), "HandleCreateBackup"));
+                for (int i = 0; i < 200 && !done; i++, System.Threading.Thread.Sleep(100))
+                    Ui.Run(() => done = Ui.Field<Control>(shown, "m_backupBT").Enabled);
+                Ui.Run(() => { Assert.Contains("Backup status: True", Ui.Field<TextBox>(shown, "kryptonTextBox1").Text); shown.Close(); });
+            }
+            finally { Control.CheckForIllegalCrossThreadCalls = check; }
         }
 
         [Fact]

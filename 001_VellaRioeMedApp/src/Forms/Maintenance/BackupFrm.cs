@@ -169,7 +169,7 @@ namespace VellaRio.eMedApp.Forms.Maintenance
 						Log("Total time taken : " + msg);
 						Log("Backup status: " + m_backupStatus.IsSuccess.ToString());
 						// A failed or nameless backup still makes DoBackup return true. Callers
-						// must check m_backupStatus.IsSuccess rather than the return value.
+						// must check m_backupStatus.IsSuccess as well as the return value.
 						if (!m_backupStatus.IsSuccess)
 						{
 							break;
@@ -200,13 +200,23 @@ namespace VellaRio.eMedApp.Forms.Maintenance
 			finally
 			{
 				// Runs on every outcome, so the backup button is always re-enabled.
-				m_backupBT.Enabled = true;
+				OnUi(() => m_backupBT.Enabled = true);
 			}
 			return true;
 		}
 
+		/// <summary>
+		/// Runs the action on the form's thread; the backup, restore and download threads reach
+		/// the controls only through it.
+		/// </summary>
+		void OnUi(Action action)
+		{
+			if (InvokeRequired) Invoke(action); else action();
+		}
+
 		void Log(string x)
 		{
+			if (InvokeRequired) { Invoke(new Action<string>(Log), x); return; }
 			// Newest entry goes on top. The stamp holds only minutes and seconds.
 			kryptonTextBox1.Text = DateTime.Now.ToString("mm:ss") + "  " + x + Environment.NewLine + kryptonTextBox1.Text;
 		}
@@ -256,13 +266,15 @@ namespace VellaRio.eMedApp.Forms.Maintenance
 			try
 			{
 				// Index 0 is the placeholder entry, not a backup file.
-				if (m_backuplist.SelectedIndex == 0)
+				int index = 0;
+				Option option = null;
+				OnUi(() => { index = m_backuplist.SelectedIndex; option = (Option)m_backuplist.SelectedItem; });
+				if (index == 0)
 				{
 					MessageBox.Show("Please select a correct backup file");
-					m_createrestorebt.Enabled = true;
+					OnUi(() => m_createrestorebt.Enabled = true);
 					return;
 				}
-				Option option = (Option)m_backuplist.SelectedItem;
 				UserModel user = eMedContext.GetContext().UserModel;
 				Application.DoEvents();
 				AuthenticationClient client = ServiceHelper.GetAuthClient();
@@ -308,7 +320,7 @@ namespace VellaRio.eMedApp.Forms.Maintenance
 			}
 			finally
 			{
-				m_createrestorebt.Enabled = true;
+				OnUi(() => m_createrestorebt.Enabled = true);
 			}
 		}
 
@@ -373,6 +385,7 @@ namespace VellaRio.eMedApp.Forms.Maintenance
 		/// </summary>
 		void UpdateDownloadBt(bool enabled)
 		{
+			if (InvokeRequired) { Invoke(new Action<bool>(UpdateDownloadBt), enabled); return; }
 			m_downloadBT.Enabled = enabled;
 			m_backdownloadBT.Enabled = enabled;
 			m_downloadBT.Enabled = enabled;
@@ -388,7 +401,8 @@ namespace VellaRio.eMedApp.Forms.Maintenance
 			UpdateDownloadBt(false);
 			MaintenanceApi api = new MaintenanceApi();
 			api.SERVER = (string)server;
-			string file = (string)m_filesDD.SelectedItem;
+			string file = null;
+			OnUi(() => file = (string)m_filesDD.SelectedItem);
 			file = file.Trim();
 			Log("I will download this file: " + file);
 			MaintenanceApi.ResModel model = await api.DownloadBackup(ftpInfo, file);
@@ -453,12 +467,11 @@ namespace VellaRio.eMedApp.Forms.Maintenance
 			{
 				// Cleared first so a match from an earlier run cannot start a download.
 				m_downloadReady = false;
-				await DoBackup();
-				if (!m_backupStatus.IsSuccess)
+				if (!await DoBackup() || !m_backupStatus.IsSuccess)
 				{
 					throw new Exception("can't download -- last backup did not succeed");
 				}
-				await LoadFiles(ftpInfo);
+				await (Task<bool>)Invoke(new Func<Task<bool>>(() => LoadFiles(ftpInfo)));
 				Log("loading ftp finished: ");
 				// Matches case-insensitively on the name without extension, either as-is or with
 				// the "doc_" prefix. For example, "D:\bk\syreto_01.bak" selects "syreto_01.zip" or
@@ -474,7 +487,7 @@ namespace VellaRio.eMedApp.Forms.Maintenance
 					string itemName = System.IO.Path.GetFileNameWithoutExtension(item);
 					if (item != null && (backfilename.ToLower() == itemName.ToLower() || docFile.ToLower() == itemName.ToLower()))
 					{
-						m_filesDD.SelectedIndex = i;
+						OnUi(() => m_filesDD.SelectedIndex = i);
 						Log("selecting this file for download: " + item);
 						m_downloadReady = true;
 						break;
