@@ -386,6 +386,7 @@ namespace VellaRio.eMed.Tests
             var v = Visits("DAPSA");
             long v1 = v[1];
             Labs(v, 24, "1.5");
+            Labs(v, 24, "9", DateTime.Today); // after the first visit, so not its CRP
             using (var c = new eMedDBContext())
             {
                 c.DB.SelfAssmts.Add(new SelfAssmt { ConsultId = v[1], IsSelf = true, Global = 4, Pain = 5 });
@@ -716,12 +717,12 @@ namespace VellaRio.eMed.Tests
         }
 
         /// <summary>A clinic lab result of the patient on the day of the first visit.</summary>
-        static void Labs(long[] v, long test, string result)
+        static void Labs(long[] v, long test, string result, DateTime? date = null)
         {
             using (var c = new eMedDBContext())
             {
                 // Dated at midnight, as the lab entry screen dates a test.
-                var t = new PatientTestClinic { PatientId = v[0], TestType = 0, TestDate = First, ConsultId = v[1], CreateDate = DateTime.Now };
+                var t = new PatientTestClinic { PatientId = v[0], TestType = 0, TestDate = date ?? First, ConsultId = v[1], CreateDate = DateTime.Now };
                 c.DB.PatientTestClinics.Add(t);
                 c.DB.SaveChanges();
                 c.DB.PatientTests.Add(new PatientTest { PatientTestClinicId = t.Id, TestMasterId = test, ResultText = result });

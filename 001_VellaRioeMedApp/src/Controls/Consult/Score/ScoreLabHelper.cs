@@ -10,8 +10,8 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
     public class ScoreLabHelper
     {
         /// <summary>
-        /// Returns 0 when the test code is not found, the patient has no test record of type 0, the
-        /// test is missing from that record, or the result text does not parse.
+        /// Returns 0 when the test code is not found, the patient has no test record of type 0 by the
+        /// visit's date, the test is missing from that record, or the result text does not parse.
         /// </summary>
         private static double LoadLabTest(eMedDBContext emed, string labCode, long encounterId)
         {
@@ -23,12 +23,13 @@ namespace VellaRio.eMedApp.Controls.Consult.Score
             {
                 // The visit must exist; otherwise FirstOrDefault gives null and reading P_id
                 // throws.
-                var pid = emed.DB.ConsultFiles.Where(i => i.Id == encounterId).FirstOrDefault().P_id;
+                var visit = emed.DB.ConsultFiles.Where(i => i.Id == encounterId).FirstOrDefault();
+                var pid = visit.P_id;
                 int testType = (int)VellaRio.eMedDB.Enums.PatientTestType.LabTest;
                 // Takes the patient's most recent record of type 0 that is not deleted, by
-                // TestDate, not necessarily the record tied to this visit.
+                // TestDate, among those dated on or before this visit.
                 var patCinic = emed.DB.PatientTestClinics.Where(i => i.PatientId == pid && i.IsDeleted == false
-                && i.TestType == testType).OrderByDescending(x => x.TestDate).FirstOrDefault();
+                && i.TestType == testType && i.TestDate <= visit.Consult_Date).OrderByDescending(x => x.TestDate).FirstOrDefault();
                 if (patCinic != null)
                 {
                     var test = emed.DB.PatientTests.Where(i => i.PatientTestClinicId == patCinic.Id && i.TestMasterId == labTest.Id).FirstOrDefault();
