@@ -514,18 +514,23 @@ namespace VellaRio.eMed.Tests
         }
 
         [Fact]
-        public void PrescriptionWithoutAFrequencyIsRefused()
+        public void PrescriptionWithoutAFrequencyIsRefusedAndShowsOnlyTheChosenDrugsEffects()
         {
             Session.Login();
             var pid = NewPatient();
             var drugId = Insert("insert into Drug (Drug_Name, drug_brandname, drug_strength, drug_row) values ('" + Session.Unique("Drug") + "', 'Brand', '5 mg', 1)");
+            var warned = Insert("insert into Drug (Drug_Name, drug_brandname, drug_strength, drug_row, drug_adverseEffect) values ('" + Session.Unique("Drug") + "', 'Brand', '5 mg', 1, 'Nausea*Rash')");
             Ui.Run(() =>
             {
                 NewVisit(pid, "Personal", out long id);
                 var f = Ui.Show(new MedicationEntryFrm(id.ToString()) { ConceptType = "Drug_Prescription" });
                 Ui.Click(f, "HandleSaveClick");
                 Assert.Equal("Please select a drug", Ui.LastMessage);
+                Func<int> effects = () => ((DataTable)Ui.Field<eMedGrid>(f, "m_adverseEffectGrid").DataGridView.DataSource).Rows.Count;
+                Ui.Field<DevExpress.XtraEditors.SearchLookUpEdit>(f, "m_drugDD").EditValue = long.Parse(warned);
+                Assert.Equal(2, effects());
                 Ui.Field<DevExpress.XtraEditors.SearchLookUpEdit>(f, "m_drugDD").EditValue = long.Parse(drugId);
+                Assert.Equal(0, effects()); // no effects of its own, so none of the drug before
                 Ui.Click(f, "HandleSaveClick");
                 Assert.Equal("Please select/enter frequency", Ui.LastMessage);
                 Assert.Null(Scalar("select Id from VisitConcepts where Consult_id=" + id));
@@ -746,6 +751,11 @@ namespace VellaRio.eMed.Tests
             Session.Login();
             var pid = NewPatient();
             var other = NewPatient();
+            using (var db = new eMedDBContext())
+            {
+                db.DB.PatientMasters.Single(p => p.Id == other).p_dob = DateTime.Today.AddYears(-40).AddDays(1);
+                db.Commit();
+            }
             Ui.Run(() =>
             {
                 var c = NewVisit(pid, "Personal", out long id);
@@ -753,6 +763,7 @@ namespace VellaRio.eMed.Tests
                 Assert.EndsWith("Consult No. " + c.ConsultFile.Consult_No + " (" + DateTime.Today.ToString("dd/MM/yyyy") + ")", header.Text);
                 c.PatientMaster = new PatientSearchHelper().GetPatientMaster(other.ToString());
                 Assert.DoesNotContain("Consult No.", header.Text);
+                Assert.Contains("Age : 39 years", header.Text); // the 40th birthday is tomorrow
                 Assert.Null(c.ConsultFile);
             });
         }

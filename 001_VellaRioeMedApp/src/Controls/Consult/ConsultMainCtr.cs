@@ -101,10 +101,10 @@ namespace VellaRio.eMedApp.Controls.Consult
             _currPatient = master;
             this.m_currPatientHeader.Text = "";
             var space = "     ";
-            // This is the difference in calendar years only. The age falls back to a day count
-            // only when the birth year equals the current year, for example 40 days for a birth 40
-            // days earlier in the same year.
+            // Whole years, one less while this year's birthday is still ahead. Under a year the age
+            // is a day count, for example 40 days for a birth 40 days earlier.
             var age = DateTime.Now.Year - master.p_dob.Year;
+            if (master.p_dob.Date > DateTime.Now.AddYears(-age)) age--;
             int days = 0;
             if (age == 0)
             {

@@ -263,8 +263,8 @@ namespace VellaRio.eMedApp.Forms.Others
 						dataTable.Rows.Add(dataRow);
 					}
 				}
-				this.m_adverseEffectGrid.DataGridView.DataSource = dataTable;
 			}
+			this.m_adverseEffectGrid.DataGridView.DataSource = dataTable;
 			DataTable dataTable2 = new DataTable();
 			dataTable2.Columns.Add("Precautions");
 			if (this._drug.drug_precaution != null)
@@ -283,8 +283,8 @@ namespace VellaRio.eMedApp.Forms.Others
 						dataTable2.Rows.Add(dataRow2);
 					}
 				}
-				this.m_precautionGrid.DataGridView.DataSource = dataTable2;
 			}
+			this.m_precautionGrid.DataGridView.DataSource = dataTable2;
 			long drugId = long.Parse(this._drug.Id);
 			// Rows are limited to drugs already recorded as other_id for this visit and concept
 			// type.
