@@ -238,7 +238,7 @@ namespace VellaRio.eMed.Tests
         }
 
         [Fact]
-        public void WardsTabStartsOnTheFirstTypesAndASecondWardHasNoPatientNames()
+        public void WardsTabStartsOnTheFirstTypesAndASecondWardHasNoPatientNamesOrTablet()
         {
             Session.Login();
             var name = NewHospital();
@@ -250,10 +250,12 @@ namespace VellaRio.eMed.Tests
                 Assert.Equal("General", Ui.Field<ComboBox>(w, "m_Ward").Text);
                 Ui.Field<TextBox>(w, "m_name").Text = "W1";
                 Ui.Field<TextBox>(w, "m_PatientNames").Text = "Ravi, Mala";
+                Ui.Field<CheckBox>(w, "m_MedTekWatch").Checked = true;
                 Ui.Click(w, "HandleSaveClick");
                 var row = VellaRio.eMedAppData.DBContext.RunQuery("select WardTypeId, BedSiteTypeId, RoomClassId, PatientNames from HospitalRoom where Name='W1' and HospitalFloorId=" + w.HospitalId).Rows[0];
                 Assert.Equal("0 0 0 Ravi, Mala", string.Join(" ", row.ItemArray));
                 Assert.Equal("", Ui.Field<TextBox>(w, "m_PatientNames").Text);
+                Assert.False(Ui.Field<CheckBox>(w, "m_MedTekWatch").Checked);
             });
         }
 

@@ -85,6 +85,7 @@ namespace VellaRio.eMedApp.Controls.Hospital
             m_IsolationRoom.Checked = false;
             m_WardCode.Text = ""; ;
             m_PatientNames.Text = "";
+            m_MedTekWatch.Checked = false;
         }
 
         public void EditItem(HospitalView view)
