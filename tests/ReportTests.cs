@@ -383,15 +383,18 @@ namespace VellaRio.eMed.Tests
                 Assert.Contains("Class=" + D.BedClass, Shown(screen, "BedClassDS"));
 
                 // A hospital saved without an address, as the Hospital manager allows.
-                long bare;
+                long bare, lost;
                 using (var db = new eMedDBContext())
                 {
                     bare = Add(db, new Hospital { Name = "Bare" + D.Code, AddressId = Add(db, new Address()).Id, ContactId = Add(db, new PersonContact()).Id }).Id;
+                    // An address id that matches no row, and a phone number without its STD code.
+                    lost = Add(db, new Hospital { Name = "Lost" + D.Code, AddressId = 0, ContactId = Add(db, new PersonContact { OffTelephone1 = "26400000" }).Id }).Id;
                     db.Commit();
                 }
                 note = Shown(Letter("HandleHospitalAdmissionNote", bare), "HospAdmissionDS");
                 Assert.Contains("HospitalAddress=Medical Officer on Duty", note);
                 Assert.Contains("PatientName=Mr. " + D.First + "  Kumar", note);
+                Assert.Contains("Telephone:  26400000", Shown(Letter("HandleHospitalAdmissionNote", lost), "HospAdmissionDS"));
             });
         }
 

@@ -53,11 +53,11 @@ namespace VellaRio.eMedApp.Controls.Report.HospAdmission
                 }
                 if (_contact != null)
                 {
-                    // The phone line is added only when the first office number has text; the STD
-                    // code is trimmed without a null check.
+                    // The phone line is added only when the first office number has text; a
+                    // missing STD code leaves it out.
                     if (!string.IsNullOrWhiteSpace(_contact.OffTelephone1))
                     {
-                        dsp = dsp + Environment.NewLine + Environment.NewLine + "Telephone: " + _contact.OffStdCode.Trim() + " " + _contact.OffTelephone1.Trim();
+                        dsp = dsp + Environment.NewLine + Environment.NewLine + "Telephone: " + (_contact.OffStdCode ?? "").Trim() + " " + _contact.OffTelephone1.Trim();
                     }
 
                 }
@@ -114,8 +114,8 @@ namespace VellaRio.eMedApp.Controls.Report.HospAdmission
                 try
                 {
                     // If no hospital matched, reading _labDetails.AddressId throws and the catch
-                    // substitutes an empty Address.
-                    _clinicAddress = DB.Addresses.Where(i => i.Id == _labDetails.AddressId).FirstOrDefault();
+                    // substitutes an empty Address; so does an address id that matches no row.
+                    _clinicAddress = DB.Addresses.Where(i => i.Id == _labDetails.AddressId).FirstOrDefault() ?? new Address();
                 }
                 catch (Exception ex)
                 {
