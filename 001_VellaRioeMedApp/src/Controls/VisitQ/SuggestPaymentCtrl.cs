@@ -86,8 +86,8 @@ namespace VellaRio.eMedApp.Controls.VisitQ
                 }
 
                 // A new context reads back the invoice that may have just been created. If it
-                // still cannot be found, the throw below ends the refresh and the boxes keep their
-                // earlier values.
+                // still cannot be found, the throw below ends the refresh with a message and the
+                // boxes keep their earlier values.
                 using (var dbContext = new eMedDBContext())
                 {
                     var db = dbContext.DB;
@@ -125,8 +125,9 @@ namespace VellaRio.eMedApp.Controls.VisitQ
                 // Recomputes the balance from the boxes, replacing the NetAmount text set above.
                 Calculate();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
             WaitSplashScreen.CloseScreen();

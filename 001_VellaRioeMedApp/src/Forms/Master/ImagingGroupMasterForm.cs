@@ -210,9 +210,8 @@ namespace VellaRio.eMedApp.Forms.Master
             {
 
                 // Index 0 is the placeholder; clearing the fields here makes the next Save an
-                // insert. Index -1 during Items.Clear falls through and fails on a null Option,
-                // shown as a message.
-                if (m_imgGrpDD.SelectedIndex == 0)
+                // insert. Index -1 during Items.Clear clears them as well.
+                if (m_imgGrpDD.SelectedIndex <= 0)
                 {
                     this.m_imagingGroupNameTB.Text = "";
                     this.m_ImagingGroupCodeTB.Text = "";
