@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using VellaRio.eMedApp.Controls.Common;
 using VellaRio.eMedApp.Forms.Master;
@@ -61,6 +62,14 @@ namespace VellaRio.eMed.Tests
                 AppDB.ConnectionSring = null;
                 DBContext.ConnectionSring = null;
             }
+        }
+
+        [Fact]
+        public async Task ServerFinderGivesUpWhenNoServerAnnounces()
+        {
+            var find = Task.Run(() => new VellaRio.eMedAppData.Helpers.ServerFinder().Find());
+            Assert.Same(find, await Task.WhenAny(find, Task.Delay(30000)));
+            Assert.Equal("", await find);
         }
 
         [Fact]

@@ -19,7 +19,7 @@ namespace VellaRio.eMedAppData.Helpers
         /// <summary>
         /// Finds a application root address
         /// </summary>
-        /// <returns>application root address (within LAN)</returns>
+        /// <returns>application root address (within LAN), or "" when none announces within 5 seconds</returns>
         public string Find()
         {
             try
@@ -41,6 +41,7 @@ namespace VellaRio.eMedAppData.Helpers
                 //Initiate the Received endpoint, it will grab the endpoint of the sender
                 IPEndPoint remoteEndPoint = new IPEndPoint(IPAddress.Any, 0);
                 //Receive the multicast packet
+                client.Client.ReceiveTimeout = 5000;
                 Byte[] data = client.Receive(ref remoteEndPoint);
 
                 string message = Encoding.Default.GetString(data);
