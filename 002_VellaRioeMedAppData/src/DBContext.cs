@@ -63,13 +63,14 @@ namespace VellaRio.eMedAppData
             return r;
 		}
 
-		public DataTable ExecuteQuery (string sql)
+		public DataTable ExecuteQuery (string sql, params SqlParameter[] parameters)
 		{
             SqlCommand cmd = null;
 
             try
             {
                 cmd = new SqlCommand(sql, m_conn, m_trans);
+                cmd.Parameters.AddRange(parameters);
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
                 DataTable table = new DataTable();
                 da.Fill(table);

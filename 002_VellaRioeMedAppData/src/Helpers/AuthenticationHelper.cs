@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Linq;
 
 namespace VellaRio.eMedAppData.Helpers
@@ -7,8 +8,8 @@ namespace VellaRio.eMedAppData.Helpers
     {
         public static Classes.SyreToUser Authenticate (DBContext db, string username, string password)
         {
-            var sql = "select * from SyreToUser where Username='" + EscapeQuotes(username) + "' and password='" + EscapeQuotes(password) + "'";
-            var table = db.ExecuteQuery(sql);
+            var sql = "select * from SyreToUser where Username=@username and password=@password";
+            var table = db.ExecuteQuery(sql, new SqlParameter("@username", username), new SqlParameter("@password", password));
             if (table.Rows.Count == 0)
                 throw new Exception("Invalid credentials");
 
@@ -16,11 +17,6 @@ namespace VellaRio.eMedAppData.Helpers
             syretoUser.Load(table.Rows[0]);
 
             return syretoUser;
-        }
-
-        private static string EscapeQuotes(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
         }
     }
 }
