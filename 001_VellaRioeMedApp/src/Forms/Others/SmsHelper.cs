@@ -110,8 +110,8 @@ namespace VellaRio.eMedApp.Forms.Others
 
             string message = HttpUtility.UrlEncode(msg);
             StringBuilder postData = new StringBuilder();
-            postData.AppendFormat("EmailID={0}", "sms.account@mail.example");
-            postData.AppendFormat("&Password={0}", "<SMS_PASSWORD>");
+            postData.AppendFormat("EmailID={0}", System.Configuration.ConfigurationManager.AppSettings["SmsEmailID"]);
+            postData.AppendFormat("&Password={0}", System.Configuration.ConfigurationManager.AppSettings["SmsPassword"]);
             postData.AppendFormat("&MobileNo={0}", MobileNo);
             postData.AppendFormat("&SenderID={0}", "ALERTS");
             postData.AppendFormat("&Message={0}", message);
