@@ -211,6 +211,20 @@ namespace VellaRio.eMed.Tests
                 Assert.True(Ui.Field<Control>(restore, "m_createrestorebt").Enabled);
                 restore.Close();
             });
+            // Online, a server lookup that fails is logged and the form stays open.
+            string root = context.RootAddress;
+            try
+            {
+                context.RootAddress = "http://127.0.0.1:1/vellario.com/";
+                BackupFrm online = null;
+                string log = "";
+                Ui.Run(() => online = Ui.Show(new BackupFrm(true)));
+                for (int i = 0; i < 50 && log == ""; i++, System.Threading.Thread.Sleep(100))
+                    Ui.Run(() => log = Ui.Field<TextBox>(online, "kryptonTextBox1").Text);
+                Ui.Run(() => online.Close());
+                Assert.Contains("error loading servers", log);
+            }
+            finally { context.RootAddress = root; }
             // The backup button's thread reaches the form only through Invoke.
             bool check = Control.CheckForIllegalCrossThreadCalls;
             Control.CheckForIllegalCrossThreadCalls = true;

@@ -72,19 +72,26 @@ namespace VellaRio.eMedApp.Forms.Maintenance
 		{
 			// The server and file lists exist only in backup mode.
 			if (!isbakcup) return;
-			MaintenanceApi api = new MaintenanceApi();
-			api.SERVER = eMedContext.GetContext().RootAddress;
-			List<string> servers = await api.GetServers();
-			ftpInfo = await api.GetFtpInfo();
-			foreach (var s in servers)
+			try
 			{
-				if (!string.IsNullOrEmpty(s))
+				MaintenanceApi api = new MaintenanceApi();
+				api.SERVER = eMedContext.GetContext().RootAddress;
+				List<string> servers = await api.GetServers();
+				ftpInfo = await api.GetFtpInfo();
+				foreach (var s in servers)
 				{
-					m_serversDD.Items.Add(s.Trim());
+					if (!string.IsNullOrEmpty(s))
+					{
+						m_serversDD.Items.Add(s.Trim());
+					}
 				}
-			}
 
-			await LoadFiles(ftpInfo);
+				await LoadFiles(ftpInfo);
+			}
+			catch (Exception exc)
+			{
+				Log("error loading servers : " + exc.Message);
+			}
 		}
 
 		async Task<bool> LoadFiles(string ftpInfo)
@@ -399,36 +406,43 @@ namespace VellaRio.eMedApp.Forms.Maintenance
 		async void DownloadBackup(object server)
 		{
 			UpdateDownloadBt(false);
-			MaintenanceApi api = new MaintenanceApi();
-			api.SERVER = (string)server;
-			string file = null;
-			OnUi(() => file = (string)m_filesDD.SelectedItem);
-			file = file.Trim();
-			Log("I will download this file: " + file);
-			MaintenanceApi.ResModel model = await api.DownloadBackup(ftpInfo, file);
-			// An empty id means the local server did not accept the job. Controls are re-enabled
-			// before returning.
-			if (string.IsNullOrEmpty(model.id))
+			try
 			{
-				Log("Could not download the file. Settings on local server  " + api.SERVER + " are not correct. " + model.message);
-				UpdateDownloadBt(true);
-				return;
-			}
-			Log("Starting download...");
-			Application.DoEvents();
-			System.Threading.Thread.Sleep(1000);
-			// Polls once a second. An empty message means the local server has finished.
-			while (true)
-			{
-				string msg = await api.GetDownloadMessage(model.id);
-				if (string.IsNullOrEmpty(msg))
+				MaintenanceApi api = new MaintenanceApi();
+				api.SERVER = (string)server;
+				string file = null;
+				OnUi(() => file = (string)m_filesDD.SelectedItem);
+				file = file.Trim();
+				Log("I will download this file: " + file);
+				MaintenanceApi.ResModel model = await api.DownloadBackup(ftpInfo, file);
+				// An empty id means the local server did not accept the job. Controls are re-enabled
+				// before returning.
+				if (string.IsNullOrEmpty(model.id))
 				{
-					Log("Process finished");
-					break;
+					Log("Could not download the file. Settings on local server  " + api.SERVER + " are not correct. " + model.message);
+					UpdateDownloadBt(true);
+					return;
 				}
-				Log(msg);
+				Log("Starting download...");
 				Application.DoEvents();
 				System.Threading.Thread.Sleep(1000);
+				// Polls once a second. An empty message means the local server has finished.
+				while (true)
+				{
+					string msg = await api.GetDownloadMessage(model.id);
+					if (string.IsNullOrEmpty(msg))
+					{
+						Log("Process finished");
+						break;
+					}
+					Log(msg);
+					Application.DoEvents();
+					System.Threading.Thread.Sleep(1000);
+				}
+			}
+			catch (Exception exc)
+			{
+				Log(exc.Message);
 			}
 			UpdateDownloadBt(true);
 		}
